@@ -1,0 +1,12 @@
+using Reach.Kernel.Common.Interfaces;
+using Reach.Kernel.Shared.Common.Enums.Identity;
+
+namespace Reach.Kernel.Shared.Features.AssistantConnections;
+
+public record AssistantConnectionRequestForGet
+{
+    /// <summary>
+    /// The assistant that is asking to connect.
+    /// </summary>
+    public AssistantClient Assistant { get; init; } = default!;
+}

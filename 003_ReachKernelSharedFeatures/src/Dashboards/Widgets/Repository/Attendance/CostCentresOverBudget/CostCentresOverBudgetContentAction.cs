@@ -1,0 +1,11 @@
+using System.Text.Json.Serialization;
+
+namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Attendance.CostCentresOverBudget;
+
+/// <summary>Drilldown content actions for "Cost Centres Over Budget" (Seed-24 §7.4).</summary>
+[JsonConverter(typeof(JsonStringEnumConverter))]
+public enum CostCentresOverBudgetContentAction
+{
+    /// <summary>Read-only per-line drill-down (Method 2).</summary>
+    ViewLines
+}

@@ -1,0 +1,14 @@
+using System.Text.Json.Serialization;
+
+namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Attendance.PeriodPayElementAuthorisation;
+
+[JsonConverter(typeof(JsonStringEnumConverter))]
+public enum PeriodPayElementAuthorisationContentAction
+{
+    /// <summary>
+    /// ViewQueue is zero and acts as the default; every member is written by name.
+    /// </summary>
+    ViewQueue,
+    ViewQueueReview,
+    ViewQueueFinalisation
+}

@@ -1,0 +1,12 @@
+namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Leave.LeaveBrokenChecks;
+
+using System.Text.Json.Serialization;
+
+/// <summary>
+/// Written to JSON by name, so renaming ViewWorklist breaks existing payloads.
+/// </summary>
+[JsonConverter(typeof(JsonStringEnumConverter))]
+public enum LeaveBrokenChecksContentAction
+{
+    ViewWorklist,
+}

@@ -1,0 +1,25 @@
+using Reach.Kernel.Shared.Common.Models;
+using Reach.Kernel.Shared.Common.Models.Employees;
+
+namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Leave.LeaveBrokenChecks;
+
+/// <summary>
+/// Payload for the leave entries that failed checks; holds only the paged list.
+/// </summary>
+public class LeaveBrokenChecksQueueContent
+{
+	public PagedList<LeaveBrokenChecksQueueItem> Page { get; set; } = new();
+}
+
+
+public class LeaveBrokenChecksQueueItem
+{
+	public Guid LeaveEntryId { get; set; }
+
+	public Guid EmployeeId { get; set; }
+
+	/// <summary>
+	/// Marked non-null with null! and must be set when the item is built.
+	/// </summary>
+	public EmployeeCardForGet EmployeeCard { get; set; } = null!;
+}

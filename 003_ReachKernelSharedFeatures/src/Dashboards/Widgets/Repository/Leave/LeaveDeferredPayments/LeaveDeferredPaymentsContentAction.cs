@@ -1,0 +1,17 @@
+using System.Text.Json.Serialization;
+using Reach.Kernel.Shared.Features.Dashboards.Widgets.Abstractions;
+
+namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Leave.LeaveDeferredPayments;
+
+#region Actions
+
+/// <summary>
+/// The JSON text is the member name, so ViewOutstanding must keep its spelling.
+/// </summary>
+[JsonConverter(typeof(JsonStringEnumConverter))]
+public enum LeaveDeferredPaymentsContentAction
+{
+    ViewOutstanding
+}
+
+#endregion

@@ -1,0 +1,15 @@
+namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Personnel.WorkforceAnniversary;
+
+using System.Text.Json.Serialization;
+
+/// <summary>
+/// Members carry implicit values from zero, so inserting one shifts later numbers; JSON uses names.
+/// </summary>
+[JsonConverter(typeof(JsonStringEnumConverter))]
+public enum WorkforceAnniversaryWidgetContentAction
+{
+    ViewAnniversaries,
+    ViewAnniversariesThisMonth,
+    ViewAnniversariesNext90Days,
+    ViewAnniversariesAllUpcoming
+}

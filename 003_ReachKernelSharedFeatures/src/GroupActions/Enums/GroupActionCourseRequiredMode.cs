@@ -1,0 +1,16 @@
+namespace Reach.Kernel.Shared.Features.GroupActions.Enums;
+
+using System.Text.Json.Serialization;
+
+/// <summary>
+/// Starts at one, so zero selects no mode.
+/// </summary>
+[JsonConverter(typeof(JsonStringEnumConverter))]
+public enum GroupActionCourseRequiredMode
+{
+    FromCurriculum = 1,
+
+    Everyone = 2,
+
+    Nobody = 3
+}

@@ -1,0 +1,38 @@
+namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Commands;
+
+/// <summary>
+/// Income carrying changes to an existing driving entitlement category,
+/// denoted by Id.
+/// </summary>
+public class CategoryForUpdate
+{
+    /// <summary>
+    /// Identifier of the category to update.
+    /// </summary>
+    public Guid Id { get; set; }
+
+    /// <summary>
+    /// Catalogue code, e.g. "G", "D" or "A".
+    /// </summary>
+    public string? Code { get; set; }
+
+    /// <summary>
+    /// Optional, null when the employee holds the permanent entitlement.
+    /// </summary>
+    public DateOnly? ValidFrom { get; set; }
+
+    /// <summary>
+    /// Optional, null when the employee holds the permanent entitlement.
+    /// </summary>
+    public DateOnly? ValidTo { get; set; }
+
+    /// <summary>
+    /// Provisional licence restrictions, where applicable.
+    /// </summary>
+    public string? Restrictions { get; set; }
+
+    /// <summary>
+    /// Provisional licence, where applicable.
+    /// </summary>
+    public bool IsProvisional { get; set; }
+}

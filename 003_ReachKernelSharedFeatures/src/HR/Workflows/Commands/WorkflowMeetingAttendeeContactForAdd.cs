@@ -1,0 +1,11 @@
+namespace Reach.Kernel.Shared.Features.HR.Workflows.Commands;
+
+/// <summary>
+/// One row per contact; the notify flags apply to this attendee only.
+/// </summary>
+public class WorkflowMeetingAttendeeContactForAdd
+{
+  public Guid ContactId { get; set; }
+  public bool NotifyEmail { get; set; }
+  public bool NotifySms { get; set; }
+}

@@ -1,0 +1,9 @@
+namespace Reach.Kernel.Shared.Common.Interfaces;
+
+/// <summary>
+/// The expiry is nullable, so an unset one is null, not DateTimeOffset.MinValue.
+/// </summary>
+public interface IConsentWithExpiry
+{
+	DateTimeOffset? ConsentExpiresOn { get; set; }
+}

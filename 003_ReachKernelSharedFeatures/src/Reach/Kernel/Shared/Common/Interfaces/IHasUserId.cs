@@ -1,0 +1,9 @@
+namespace Reach.Kernel.Shared.Common.Interfaces;
+
+/// <summary>
+/// UserId is read-only through this interface.
+/// </summary>
+public interface IHasUserId
+{
+    Guid UserId { get; }
+}

@@ -1,0 +1,6 @@
+namespace Reach.Kernel.Shared.Features.TimeManagement.Shifts.Commands.LeavePayAllocations;
+
+/// <summary>
+/// Removal carries only the Id of the allocation.
+/// </summary>
+public record ShiftLeavePayAllocationForRemove(Guid Id);

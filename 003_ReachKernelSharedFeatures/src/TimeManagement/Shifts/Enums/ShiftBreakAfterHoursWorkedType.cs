@@ -1,0 +1,13 @@
+using System.Text.Json.Serialization;
+
+namespace Reach.Kernel.Shared.Features.TimeManagement.Shifts.Enums;
+
+[JsonConverter(typeof(JsonStringEnumConverter))]
+public enum ShiftBreakAfterHoursWorkedType
+{
+    Custom = 0,
+    AutoDeducted = 1,
+    AutoPaid = 2,
+    ClockInClockOutPaid = 3,
+    ClockInClockOutDeducted = 4
+}

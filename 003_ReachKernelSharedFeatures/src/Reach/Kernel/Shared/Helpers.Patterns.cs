@@ -15,5 +15,15 @@ namespace Reach.Kernel.Shared
         /// </summary>
         [GeneratedRegex("^Periods\\[(?<index>\\d+)\\]\\.Months$")]
         internal static partial Regex PeriodMonthsRegEx();
+
+        /// <summary>
+        /// <c>Regex</c> for every character of a phone number that is not a digit
+        /// </summary>
+        private static readonly Regex PhoneRegex = new Regex("[^0-9]");
+
+        /// <summary>
+        /// What a matched character is replaced with: nothing
+        /// </summary>
+        private const string ReplaceWithBlank = "";
     }
 }

@@ -4,6 +4,8 @@ using Reach.Kernel.Shared.Resources;
 using System.Text.Json.Serialization;
 using Reach.Kernel.Shared.Common.Attributes;
 using Reach.Kernel.Shared.Common.Abstractions;
+using Reach.Kernel.Shared.Common.Extensions;
+using Reach.Kernel.Shared.Common.Serialization;
 
 namespace Reach.Kernel.Shared.Common;
 
@@ -77,10 +79,10 @@ public class ApiResponse
         
         // Validation errors take precedence over general errors; a 404 gets its own title.
         return HasValidationErrors
-            ? "Constants.Ui.TitleValidationError"
+            ? Constants.Ui.TitleValidationError
             : HasGeneralError
-                ? Is404NotFoundError ? "Constants.Ui.Title404NotFoundError" 
-                : "Constants.Ui.TitleRequestError"
+                ? Is404NotFoundError ? Constants.Ui.Title404NotFoundError 
+                : Constants.Ui.TitleRequestError
                 : default;
     }
 }

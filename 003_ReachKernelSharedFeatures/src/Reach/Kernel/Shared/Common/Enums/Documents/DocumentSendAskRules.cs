@@ -24,7 +24,7 @@ public static class DocumentSendAskRules
     /// <param name="ask">The value the ask slot holds.</param>
     /// <returns>True for a defined, non-zero ask.</returns>
     public static bool IsChosen(DocumentSendAsk ask) =>
-        ask is not DocumentSendAsk.NotAsked &&
+        ask is not DocumentSendAsk.Unset &&
         Enum.IsDefined(ask);
 
     /// <summary>

@@ -51,6 +51,6 @@ public sealed class DraftQuery
     public TEnum? Choice<TEnum>(string name) where TEnum : struct, Enum => _values.TryGetValue(name, out var value) && Enum.TryParse<TEnum>(value, true, out var choice) && Enum.IsDefined(choice) ? choice : null;
 
     /// <summary>Writes only non-empty values, with escaped value text.</summary>
-    public static string Write(IEnumerable<(string Name, string Value)> values)
-        => string.Join("&", values.Where(pair => !string.IsNullOrEmpty(pair.Value)).Select(pair => $"{pair.Name}={Uri.EscapeDataString(pair.Value)}"));
+    public static string Write(params IEnumerable<(string Name, string? Value)> values)
+        => string.Join("&", values.Where(pair => !string.IsNullOrEmpty(pair.Value)).Select(pair => $"{pair.Name}={Uri.EscapeDataString(pair.Value!)}"));
 }

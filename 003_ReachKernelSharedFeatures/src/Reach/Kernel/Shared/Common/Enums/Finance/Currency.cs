@@ -13,5 +13,9 @@ public enum Currency
     Usd = 2,
     Aud = 3,
     Sek = 4,
-    Cad = 5
+    Cad = 5,
+    /// <summary>
+    /// Below zero, so it leaves the stored values alone: no currency given.
+    /// </summary>
+    NotSpecified = -1
 }

@@ -10,4 +10,8 @@ public enum LifecycleStatus
     /// </summary>
     Draft = 0,
     Complete = 1,
+    /// <summary>
+    /// Below zero, so it leaves the stored values alone: a status not yet read or given.
+    /// </summary>
+    NotSpecified = -1,
 }

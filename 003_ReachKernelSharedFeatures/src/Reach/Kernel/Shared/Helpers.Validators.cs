@@ -10,12 +10,12 @@ namespace Reach.Kernel.Shared
         /// <summary>
         /// <c>Regex</c> for Tax File Number
         /// </summary>
-        private static readonly Regex TaxFileNumberRegEx = new Regex("^[9]([0-9]{3})[ |-]([0-9]{3})[ |-]([0-9]{3})$");
+        private static readonly Regex TaxFileNumberRegEx = new Regex("^([0-9]{3})[ -]([0-9]{3})[ -]([0-9]{3})$");
 
         /// <summary>
         /// <c>Regex</c> for Medicare Number
         /// </summary>
-        private static readonly Regex MedicareNumberRegEx = new Regex("^([0-9]{4})[ |-]([0-9]{5})[ |-]([0-9]{1})$");
+        private static readonly Regex MedicareNumberRegEx = new Regex("^([0-9]{4})[ -]([0-9]{5})[ -]([0-9]{1})$");
 
         /// <summary>
         /// <c>Regex</c> for Medicare Position Number
@@ -25,13 +25,13 @@ namespace Reach.Kernel.Shared
         /// <summary>
         /// <c>Regex</c> for Usi Number
         /// </summary>
-        [GeneratedRegex("^[A-Z9]{5}[0-9]{6}[A-Z0-9]{5}$")]
+        [GeneratedRegex("^[2-9A-HJ-NP-Z]{10}$")]
         private static partial Regex UsiNumberRegEx();
 
         /// <summary>
         /// <c>Regex</c> for BSB Number
         /// </summary>
-        [GeneratedRegex("^[0-9]{2}-[0-9]{2}-[0-9]{2}$")]
+        [GeneratedRegex("^[0-9]{6}$")]
         private static partial Regex BSBRegEx();
 
         /// <summary>
@@ -99,8 +99,7 @@ namespace Reach.Kernel.Shared
         /// <returns> A boolean value</returns>
         public static bool IsValidBSB(string input)
         {
-            // Stripping removes every hyphen and whitespace before matching the hyphenated
-            // pattern, so this check can never return true.
+            // Hyphens and whitespace are dropped first, so "12-34-56" and "123456" both pass.
             input = BlankRegEx().Replace(input, ReplaceWithBlank);
             return BSBRegEx().IsMatch(input);
         }

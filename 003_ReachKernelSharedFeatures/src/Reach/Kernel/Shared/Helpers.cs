@@ -57,10 +57,9 @@ namespace Reach.Kernel.Shared
             FullPhoneNumber = PhoneRegex.Replace(FullPhoneNumber, ReplaceWithBlank);
             if (long.TryParse(FullPhoneNumber, out long FullPhoneNumberValue))
             {
-                // For 10 or more digits the last 10 form the local number, but only while fewer
-                // than 20 digits remain; e.g. "61412345678" gives 11-10=1, so local 1 and country
-                // 6141234567.
-                int Zeroes = (FullPhoneNumber.Length >= 10 ? FullPhoneNumber.Length - 10 : FullPhoneNumber.Length);
+                // For 10 or more digits the last 10 form the local number and the digits before
+                // them the country code; e.g. "442079460000" gives country 44, local 2079460000.
+                int Zeroes = (FullPhoneNumber.Length >= 10 ? 10 : FullPhoneNumber.Length);
                 // The exponent is capped at 10, so a long input still splits within what fits in a
                 // long.
                 LocalNumber = FullPhoneNumberValue % (long)Math.Pow(10, Zeroes > 10 ? 10 : Zeroes);

@@ -39,7 +39,8 @@ public class EnrolmentDraftCommandConverter : JsonConverter<IEnrolmentDraftComma
     {
         var concreteType = value.GetType();
         // Lookup is by exact runtime type, so subclasses of a registered type are not matched.
-        var discriminator = EnrolmentDraftCommandRegistry.ResolveDiscriminator(concreteType);
+        var discriminator = EnrolmentDraftCommandRegistry.ResolveDiscriminator(concreteType)
+            ?? throw new JsonException($"Unknown enrolment draft command type: {concreteType.Name}");
 
         writer.WriteStartObject();
         writer.WriteString(TypeDiscriminator, discriminator);

@@ -41,7 +41,8 @@ public class FormSectionConverter : JsonConverter<IFormSection>
     {
         var concreteType = value.GetType();
         // Lookup is by exact runtime type, so derived section types need their own registration.
-        var discriminator = FormSectionRegistry.ResolveDiscriminator(concreteType);
+        var discriminator = FormSectionRegistry.ResolveDiscriminator(concreteType)
+            ?? throw new JsonException($"Unknown form section type: {concreteType.Name}");
 
         writer.WriteStartObject();
         writer.WriteString(TypeDiscriminator, discriminator);

@@ -11,15 +11,15 @@ public record BiostarAirIntegrationForGet : IHasId, IAudit
   public string Description { get; set; } = string.Empty;
   public bool Enabled { get; set; }
   /// <summary>
-  /// Defaults to Eu when no region has been set.
+  /// Defaults to Europe when no region has been set.
   /// </summary>
-  public BiostarAirRegion Region { get; set; } = BiostarAirRegion.Eu;
+  public BiostarAirRegion Region { get; set; } = BiostarAirRegion.Europe;
   public DateTimeOffset? GoLiveDateUtc { get; set; }
-  public BiostarAirEmployeeSyncDirection EmployeeSyncDirection { get; set; } = BiostarAirEmployeeSyncDirection.None;
+  public BiostarAirEmployeeSyncDirection EmployeeSyncDirection { get; set; } = BiostarAirEmployeeSyncDirection.Unset;
   public bool SyncAccessLevelsToAir { get; set; }
 
   public string? InviteAddress { get; set; }
-  public BiostarAirInviteState InviteState { get; set; } = BiostarAirInviteState.None;
+  public BiostarAirInviteState InviteState { get; set; } = BiostarAirInviteState.Unset;
   public string? InviteFailureCode { get; set; }
   public string? InviteFailureText { get; set; }
   public DateTimeOffset? InviteAddressCreatedAt { get; set; }

@@ -58,7 +58,7 @@ public static class GroupActionHealthAssessmentRules
         lastEndsBy > firstStartsAt && (lastEndsBy - firstStartsAt).TotalMinutes >= appointmentMinutes;
 
     /// <summary>Whether the kind is set and a defined assessment type.</summary>
-    public static bool IsKind(HealthAssessmentType kind) => kind is not HealthAssessmentType.None
+    public static bool IsKind(HealthAssessmentType kind) => kind is not HealthAssessmentType.Unset
         && Enum.IsDefined(kind);
 
     /// <summary>

@@ -1,5 +1,4 @@
 using Reach.Kernel.Shared.Features.GroupActions.Enums;
-using Reach.Kernel.Shared.Features.HR.Employees.Appraisals.Enums;
 
 namespace Reach.Kernel.Shared.Features.GroupActions;
 

@@ -33,12 +33,12 @@ public static class GroupActionRunStateRules
             _ => GroupActionChipKind.Cancelled,
         };
         // A Failed run state that reaches here comes from rows needing a look, since halted runs
-        // have already returned; an Idle run with nobody on it shows Took no one.
+        // have already returned; an Idle run with nobody on it shows Nobody on it.
         return runState switch
         {
-            GroupActionRunState.Working => onlyTakingOffLeft ? GroupActionChipKind.HalfDoneTakingOffLeft : GroupActionChipKind.HalfDone,
+            GroupActionRunState.Working => onlyTakingOffLeft ? GroupActionChipKind.TakingOff : GroupActionChipKind.Working,
             GroupActionRunState.Failed => GroupActionChipKind.DoneNeedALook,
-            _ => anyoneOnIt ? GroupActionChipKind.Done : GroupActionChipKind.TookNoOne,
+            _ => anyoneOnIt ? GroupActionChipKind.Done : GroupActionChipKind.NobodyOnIt,
         };
     }
 

@@ -17,23 +17,23 @@ public static class GroupActionTypeDescriptors
     public static readonly GroupActionTypeDescriptor Course = new(
         GroupActionType.Course,
         new GroupActionTypePermissions(
-            WindowRead: [PermissionNames.Courses.Read],
+            Read: [PermissionNames.Courses.Read],
             Add: [PermissionNames.Courses.Create],
-            Edit: [PermissionNames.Courses.Update],
+            Change: [PermissionNames.Courses.Update],
             Remove: [PermissionNames.Courses.Delete],
-            BeAlerted: [PermissionNames.Courses.Update]),
+            Record: [PermissionNames.Courses.Update]),
         // A course's group record is its set of booked courses, so a record kind is offered
         // once the course binds to that record type.
         [new GroupActionRecordKindDescriptor(GroupActionRecordKind.Course, true, "Course")],
         GroupActionRunsAs.Starter,
         GroupActionRunMode.Background,
         GroupActionMode.KeepInLine,
-        alertHrManagers: true,
-        throttleMilliseconds: 2000,
+        RunWritesAreAudited: true,
+        MaximumPeople: 2000,
         // Any of a person's course bookings can be ended, so every verb is available.
-        editableColumnVerbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
+        Verbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
         // Every reason the course binder can leave a person off with.
-        reasonCycle: new HashSet<GroupActionReason>
+        Reasons: new HashSet<GroupActionReason>
         {
             GroupActionReason.NotEmployed,
             GroupActionReason.StarterRemoved,
@@ -57,15 +57,15 @@ public static class GroupActionTypeDescriptors
             GroupActionReason.AttendedDayOverlapsAnotherSession,
             GroupActionReason.TheirOwnRecord
         },
-        leftAsTheyAreReasons: new HashSet<GroupActionReason> { GroupActionReason.KeptTheirDays },
+        KeepReasons: new HashSet<GroupActionReason> { GroupActionReason.KeptTheirDays },
         DataRetentionGroup.PerformanceAndTraining,
-        TranslationKeyPrefix: "GroupAction_Course_")
+        WordsPrefix: "GroupAction_Course_")
     {
         // An object initializer runs after the constructor, so this set is what the property holds
-        // once Course is built. If the constructor stores its leftAsTheyAreReasons argument in
+        // once Course is built. If the constructor stores its KeepReasons argument in
         // this property, this replaces the KeptTheirDays set passed above rather than adding to
         // it. In that case a person skipped with KeptTheirDays would no longer count as left as
-        // they are. Both reasons here also appear in this descriptor's reasonCycle. Keep them in
+        // they are. Both reasons here also appear in this descriptor's Reasons. Keep them in
         // step: a reason listed here but missing from the cycle could never be reached. To add a
         // reason, add it to this set, not only to the constructor argument.
         LeftAsTheyAreReasons = new HashSet<GroupActionReason> { GroupActionReason.KeptTheirRecord, GroupActionReason.TheirOwnRecord }
@@ -77,23 +77,23 @@ public static class GroupActionTypeDescriptors
     public static readonly GroupActionTypeDescriptor ReviewRound = new(
         GroupActionType.ReviewRound,
         new GroupActionTypePermissions(
-            WindowRead: [PermissionNames.Reviews.Read],
+            Read: [PermissionNames.Reviews.Read],
             Add: [PermissionNames.Reviews.Create],
-            Edit: [PermissionNames.Reviews.Update],
+            Change: [PermissionNames.Reviews.Update],
             Remove: [PermissionNames.Reviews.Delete],
-            BeAlerted: [PermissionNames.Reviews.Update]),
+            Record: [PermissionNames.Reviews.Update]),
         // A round's group record is the reviews it opened, so a record kind is offered once
         // Review binds to that record type.
         [new GroupActionRecordKindDescriptor(GroupActionRecordKind.Review, true, "Review")],
         GroupActionRunsAs.Starter,
         GroupActionRunMode.Background,
         GroupActionMode.KeepInLine,
-        alertHrManagers: true,
-        throttleMilliseconds: 2000,
+        RunWritesAreAudited: true,
+        MaximumPeople: 2000,
         // Any of a person's round reviews can be ended, so every verb is available.
-        editableColumnVerbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
+        Verbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
         // The round's own reasons plus the group action ones shared with every type.
-        reasonCycle: new HashSet<GroupActionReason>
+        Reasons: new HashSet<GroupActionReason>
         {
             GroupActionReason.NotEmployed,
             GroupActionReason.StarterRemoved,
@@ -119,14 +119,14 @@ public static class GroupActionTypeDescriptors
             GroupActionReason.NeedsAReviewerOrTime,
             GroupActionReason.ReviewingAtTheSameTime
         },
-        leftAsTheyAreReasons: new HashSet<GroupActionReason>
+        KeepReasons: new HashSet<GroupActionReason>
         {
             GroupActionReason.ChangedOnTheirRecord,
             GroupActionReason.SignedOff,
             GroupActionReason.MeetingAlreadyHeld
         },
         DataRetentionGroup.PerformanceAndTraining,
-        TranslationKeyPrefix: "GroupAction_ReviewRound_");
+        WordsPrefix: "GroupAction_ReviewRound_");
 
     /// <summary>
     /// A group health assessment, which asks every person to complete one.
@@ -134,11 +134,11 @@ public static class GroupActionTypeDescriptors
     public static readonly GroupActionTypeDescriptor HealthAssessment = new(
         GroupActionType.HealthAssessment,
         new GroupActionTypePermissions(
-            WindowRead: [PermissionNames.HealthAssessments.Read],
+            Read: [PermissionNames.HealthAssessments.Read],
             Add: [PermissionNames.HealthAssessments.Create],
-            Edit: [PermissionNames.HealthAssessments.Update],
+            Change: [PermissionNames.HealthAssessments.Update],
             Remove: [PermissionNames.HealthAssessments.Delete],
-            BeAlerted: []),
+            Record: []),
         // A health assessment's group record is its submitted assessments, so a record kind is
         // offered once HealthAssessment binds to that record type.
         [new GroupActionRecordKindDescriptor(GroupActionRecordKind.HealthAssessment, true, "HealthAssessment")],
@@ -146,11 +146,11 @@ public static class GroupActionTypeDescriptors
         GroupActionRunMode.Background,
         // A person has one health assessment against them, so it can only be given once.
         GroupActionMode.CreateOnce,
-        alertHrManagers: true,
-        throttleMilliseconds: 2000,
+        RunWritesAreAudited: true,
+        MaximumPeople: 2000,
         // Any assessment a person has submitted against them can be deleted, so all verbs apply.
-        editableColumnVerbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
-        reasonCycle: new HashSet<GroupActionReason>
+        Verbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
+        Reasons: new HashSet<GroupActionReason>
         {
             GroupActionReason.NotEmployed,
             GroupActionReason.StarterRemoved,
@@ -169,9 +169,9 @@ public static class GroupActionTypeDescriptors
             GroupActionReason.CannotBeInvited
         },
         // A health assessment leaves no person as they are — each is given one or not.
-        leftAsTheyAreReasons: new HashSet<GroupActionReason>(),
+        KeepReasons: new HashSet<GroupActionReason>(),
         DataRetentionGroup.HealthAndWellbeing,
-        TranslationKeyPrefix: "GroupAction_HealthAssessment_");
+        WordsPrefix: "GroupAction_HealthAssessment_");
 
     /// <summary>
     /// A group benefit, which gives every person a benefit. A person either has the benefit or not,
@@ -180,11 +180,11 @@ public static class GroupActionTypeDescriptors
     public static readonly GroupActionTypeDescriptor Benefit = new(
         GroupActionType.Benefit,
         new GroupActionTypePermissions(
-            WindowRead: [PermissionNames.Benefits.Read],
+            Read: [PermissionNames.Benefits.Read],
             Add: [PermissionNames.Benefits.Create],
-            Edit: [PermissionNames.Benefits.Update],
+            Change: [PermissionNames.Benefits.Update],
             Remove: [PermissionNames.Benefits.Delete],
-            BeAlerted: []),
+            Record: []),
         // A benefit's group record is its data content, so a record kind is offered once the content is
         // bound as a Benefit-type record.
         [new GroupActionRecordKindDescriptor(GroupActionRecordKind.Benefit, true, "Benefit")],
@@ -192,11 +192,11 @@ public static class GroupActionTypeDescriptors
         GroupActionRunMode.Background,
         // A benefit is given once.
         GroupActionMode.CreateOnce,
-        alertHrManagers: true,
-        throttleMilliseconds: 2000,
+        RunWritesAreAudited: true,
+        MaximumPeople: 2000,
         // Any verb applies to the data the action created.
-        editableColumnVerbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
-        reasonCycle: new HashSet<GroupActionReason>
+        Verbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
+        Reasons: new HashSet<GroupActionReason>
         {
             GroupActionReason.NotEmployed,
             GroupActionReason.StarterRemoved,
@@ -211,17 +211,17 @@ public static class GroupActionTypeDescriptors
             GroupActionReason.LeavesBeforeItStarts,
             GroupActionReason.TheirOwnRecord
         },
-        leftAsTheyAreReasons: new HashSet<GroupActionReason>(),
+        KeepReasons: new HashSet<GroupActionReason>(),
         DataRetentionGroup.PensionsAndBenefits,
-        TranslationKeyPrefix: "GroupAction_Benefit_")
+        WordsPrefix: "GroupAction_Benefit_")
     {
         // The constructor gets an empty set, and this initializer runs afterwards. So
         // KeptTheirRecord and TheirOwnRecord are the set the property holds once Benefit is built.
-        // Both are also in this descriptor's reasonCycle, so a person skipped with either one can
+        // Both are also in this descriptor's Reasons, so a person skipped with either one can
         // be counted as left as they are rather than as not given the benefit. If the constructor
         // stores its argument in this property, any reason passed there is overwritten by this
         // line. New left-as-they-are reasons for Benefit therefore belong here. Any reason added
-        // here should also be added to reasonCycle above.
+        // here should also be added to Reasons above.
         LeftAsTheyAreReasons = new HashSet<GroupActionReason> { GroupActionReason.KeptTheirRecord, GroupActionReason.TheirOwnRecord }
     };
 
@@ -231,21 +231,21 @@ public static class GroupActionTypeDescriptors
     public static readonly GroupActionTypeDescriptor PolicyChange = new(
         GroupActionType.PolicyChange,
         new GroupActionTypePermissions(
-            WindowRead: [PermissionNames.Employments.Read],
+            Read: [PermissionNames.Employments.Read],
             Add: [PermissionNames.Employments.Update],
-            Edit: [PermissionNames.Employments.Update],
+            Change: [PermissionNames.Employments.Update],
             Remove: [PermissionNames.Employments.Update],
-            BeAlerted: []),
+            Record: []),
         // No named content is binding, so no record kind has anywhere to go.
         [],
         GroupActionRunsAs.Starter,
         GroupActionRunMode.Background,
         GroupActionMode.CreateOnce,
-        alertHrManagers: true,
-        throttleMilliseconds: 2000,
+        RunWritesAreAudited: true,
+        MaximumPeople: 2000,
         // Every verb but Cancel applies.
-        editableColumnVerbs: System.Enum.GetValues<GroupActionVerb>().Where(verb => verb != GroupActionVerb.Cancel).ToHashSet(),
-        reasonCycle: new HashSet<GroupActionReason>
+        Verbs: System.Enum.GetValues<GroupActionVerb>().Where(verb => verb != GroupActionVerb.Cancel).ToHashSet(),
+        Reasons: new HashSet<GroupActionReason>
         {
             GroupActionReason.NotEmployed,
             GroupActionReason.StarterRemoved,
@@ -263,9 +263,9 @@ public static class GroupActionTypeDescriptors
             GroupActionReason.UsualCostCentreNotOnThePolicy,
             GroupActionReason.TheirOwnRecord
         },
-        leftAsTheyAreReasons: new HashSet<GroupActionReason>(),
+        KeepReasons: new HashSet<GroupActionReason>(),
         DataRetentionGroup.PayTimeAndHoliday,
-        TranslationKeyPrefix: "GroupAction_PolicyChange_")
+        WordsPrefix: "GroupAction_PolicyChange_")
     {
         // A change moves every person onto a policy, with no day to choose.
         HasNoDays = true,
@@ -278,20 +278,20 @@ public static class GroupActionTypeDescriptors
     public static readonly GroupActionTypeDescriptor WorkPatternChange = new(
         GroupActionType.WorkPatternChange,
         new GroupActionTypePermissions(
-            WindowRead: [PermissionNames.Employments.Read],
+            Read: [PermissionNames.Employments.Read],
             Add: [PermissionNames.Employments.Update],
-            Edit: [PermissionNames.Employments.Update],
+            Change: [PermissionNames.Employments.Update],
             Remove: [PermissionNames.Employments.Update],
-            BeAlerted: []),
+            Record: []),
         // No named content is binding, so no record kind has anywhere to go.
         [],
         GroupActionRunsAs.Starter,
         GroupActionRunMode.Background,
         GroupActionMode.CreateOnce,
-        alertHrManagers: true,
-        throttleMilliseconds: 2000,
-        editableColumnVerbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
-        reasonCycle: new HashSet<GroupActionReason>
+        RunWritesAreAudited: true,
+        MaximumPeople: 2000,
+        Verbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
+        Reasons: new HashSet<GroupActionReason>
         {
             GroupActionReason.NotEmployed,
             GroupActionReason.StarterRemoved,
@@ -320,9 +320,9 @@ public static class GroupActionTypeDescriptors
             GroupActionReason.PutBack,
             GroupActionReason.TheirOwnRecord
         },
-        leftAsTheyAreReasons: new HashSet<GroupActionReason>(),
+        KeepReasons: new HashSet<GroupActionReason>(),
         DataRetentionGroup.PayTimeAndHoliday,
-        TranslationKeyPrefix: "GroupAction_WorkPatternChange_")
+        WordsPrefix: "GroupAction_WorkPatternChange_")
     {
         // A change moves every person onto a work pattern from the first day of a pay period, so
         // there is no effective date to choose.

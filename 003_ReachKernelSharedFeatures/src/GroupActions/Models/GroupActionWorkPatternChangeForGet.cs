@@ -1,7 +1,6 @@
 using System.Text.Json.Serialization;
 using Reach.Kernel.Shared.Features.GroupActions.Commands;
 using Reach.Kernel.Shared.Features.GroupActions.Enums;
-using Reach.Kernel.Shared.Features.HR.Employees.WorkPatterns.Enums;
 
 namespace Reach.Kernel.Shared.Features.GroupActions.Models;
 

@@ -1,4 +1,3 @@
-using Reach.Kernel.Shared.Features.HR.Employees.WorkPatterns.Enums;
 
 namespace Reach.Kernel.Shared.Features.GroupActions.Models;
 

@@ -340,4 +340,18 @@ public enum ExternalEntityType
     /// models exclude the policy's collections.
     /// </summary>
     EmploymentPolicy = 65,
+
+    /// <summary>
+    /// Source-system groups of people (named by migrated shift rules). Only group entity types may
+    /// stand in a people-group column.
+    /// </summary>
+    UserGroup = 66,
+    LevelGroup = 67,
+    McsGroup = 68,
+    AreaGroup = 69,
+    ReportingGroup = 70,
+    ScheduleGroup = 71,
+    AreaGroupType = 72,
+    ScheduleGroupType = 73,
+    DepartmentGroupType = 74,
 }

@@ -42,6 +42,8 @@ public static class SupremaTnaRowPath
                 CultureInfo.InvariantCulture,
                 out row))
         {
+            // A failed parse writes 0, so the -1 promised for a false return is put back.
+            row = -1;
             return false;
         }
 

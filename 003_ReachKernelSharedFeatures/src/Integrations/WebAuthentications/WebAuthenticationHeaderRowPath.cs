@@ -1,5 +1,6 @@
 using System.Globalization;
 using System.Text.RegularExpressions;
+using Reach.Kernel.Shared.Features.Integrations.WebAuthentications.Commands;
 
 namespace Reach.Kernel.Shared.Features.Integrations.WebAuthentications;
 
@@ -8,7 +9,7 @@ namespace Reach.Kernel.Shared.Features.Integrations.WebAuthentications;
 /// </summary>
 public static partial class WebAuthenticationHeaderRowPath
 {
-    public const string ListPropertyName = nameof(WebAuthenticationIntegrationModel.CustomHeaders);
+    public const string ListPropertyName = nameof(WebAuthenticationCommandBase.CustomHeaders);
 
     /// <summary>
     /// A key is either "new-" with one to six digits or a GUID in "D" form, and the property is

@@ -18,7 +18,8 @@ public static class LeaveUnitFormat
         // Prefer the shortest readable format
         if ( hours != 0 && mins != 0 ) return $"{hours}h {mins}m";
         // An input of zero returns "0m", never an empty string.
-        if ( hours == 0 ) return $"{mins}m";
+        // Under an hour the whole total is the minutes, so -30 keeps its sign.
+        if ( hours == 0 ) return $"{total}m";
         return $"{hours}h";
     }
 }

@@ -41,12 +41,21 @@ public static class FitNoteRowPath
         if (end < 0 || end + 1 >= path.Length || path[end + 1] != '.' ||
             !int.TryParse(path.AsSpan(FitNotes.Length + 1, end - FitNotes.Length - 1), NumberStyles.None, CultureInfo.InvariantCulture, out row))
         {
+            // A failed parse writes 0, so the -1 promised for a false return is put back.
+            row = -1;
             return false;
         }
 
         // Everything after the dot is the property, dots included, so a nested path such as
         // "FitNotes[2].Scan.Status" reads back as row 2 and property "Scan.Status".
         propertyName = path[(end + 2)..];
-        return propertyName.Length > 0;
+        if (propertyName.Length > 0)
+        {
+            return true;
+        }
+
+        row = -1;
+        propertyName = null;
+        return false;
     }
 }

@@ -60,7 +60,7 @@ public static class CompanySickPayRules
     /// The half-rate element goes on the timesheet, so it is a paid element read in hours.
     /// </summary>
     public static bool HalfPayElementFits(PayElementType type, PayElementValueType valueType) =>
-        type == PayElementType.PayHours
+        type == PayElementType.Standard
         && valueType is PayElementValueType.HoursAndMinutes or PayElementValueType.HoursAndMinutesDecimal;
 
     /// <summary>

@@ -97,8 +97,8 @@ public sealed record LeavePolicyDraft(string Name)
                     ? (day, month)
                     : null;
 
-            // A missing or None rule keeps the default FullAmount, and a missing cost keeps the
-            // default, so reading back never yields None.
+            // A missing or Unset rule keeps the default FullAmount, and a missing cost keeps the
+            // default, so reading back never yields Unset.
             categories.Add(draft with
             {
                 StartsOnAnniversary = date is null && string.Equals(startText,
@@ -107,7 +107,7 @@ public sealed record LeavePolicyDraft(string Name)
                 StartMonth = date?.Month ?? draft.StartMonth,
                 Rule = parsed.Choice<LeaveEntitlementRuleType>($"c{index}rule") switch
                 {
-                    { } rule and not LeaveEntitlementRuleType.None => rule,
+                    { } rule and not LeaveEntitlementRuleType.Unset => rule,
                     _ => draft.Rule,
                 },
                 Bands = LeavePolicyDraftBand.Tidy(Bands(parsed.Text($"c{index}bands", 400))),

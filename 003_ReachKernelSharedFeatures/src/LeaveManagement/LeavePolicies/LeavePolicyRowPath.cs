@@ -108,6 +108,8 @@ public static class LeavePolicyRowPath
             || !int.TryParse(rest.AsSpan(open + 1, close - open - 1), NumberStyles.None,
                 CultureInfo.InvariantCulture, out row))
         {
+            // A failed parse writes 0, so the -1 promised for a false return is put back.
+            row = -1;
             return false;
         }
 

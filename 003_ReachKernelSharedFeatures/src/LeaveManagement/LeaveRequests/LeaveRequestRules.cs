@@ -9,8 +9,8 @@ public static class LeaveRequestRules
 
   /// <summary>
   /// IsDefined rejects numbers cast to the enum without a named member. For example,
-  /// (LeaveRequestMethod)99 gives false, as do Unknown and App.
+  /// (LeaveRequestMethod)99 gives false, as do Unset and App.
   /// </summary>
   public static bool CanBeRecordedByHand(LeaveRequestMethod method) =>
-    Enum.IsDefined(method) && method != LeaveRequestMethod.Unknown && method != LeaveRequestMethod.App;
+    Enum.IsDefined(method) && method != LeaveRequestMethod.Unset && method != LeaveRequestMethod.App;
 }

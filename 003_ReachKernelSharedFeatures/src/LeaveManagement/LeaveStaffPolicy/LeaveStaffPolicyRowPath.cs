@@ -53,6 +53,8 @@ public static class LeaveStaffPolicyRowPath
         if (!int.TryParse(path.AsSpan(prefix.Length, closing - prefix.Length),
                 NumberStyles.None, CultureInfo.InvariantCulture, out rule))
         {
+            // A failed parse writes 0, so the -1 promised for a false return is put back.
+            rule = -1;
             return false;
         }
 

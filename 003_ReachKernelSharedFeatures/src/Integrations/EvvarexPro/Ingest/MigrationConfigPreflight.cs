@@ -278,13 +278,13 @@ namespace Reach.Kernel.Shared.Features.Integrations.EvvarexPro.Ingest
                 return;
 
             var sources = item.PaidBreakAllocation.SourcePayElementExternalIds ?? new System.Collections.Generic.List<string>();
-            // ThresholdMinutes (1 to 2880, two days) is checked only for WorkedMinutes.
+            // ThresholdMinutes (1 to 2880, two days) is checked only for FixedDuration.
             // HalfShiftTarget needs a positive shift target, and `is not > 0` also catches an
             // absent one. Sources must number 1 to 100, be distinct and not include either
             // destination.
             if (item.PaidBreakAllocation.Minutes < 1 || item.PaidBreakAllocation.Minutes > 1440
                 || !System.Enum.IsDefined(item.PaidBreakAllocation.ThresholdBasis)
-                || (item.PaidBreakAllocation.ThresholdBasis == PaidBreakThresholdBasis.WorkedMinutes
+                || (item.PaidBreakAllocation.ThresholdBasis == PaidBreakThresholdBasis.FixedDuration
                     && (item.PaidBreakAllocation.ThresholdMinutes < 1 || item.PaidBreakAllocation.ThresholdMinutes > 2880))
                 || (item.PaidBreakAllocation.ThresholdBasis == PaidBreakThresholdBasis.HalfShiftTarget && item.TargetShiftDurationInMinutes is not > 0)
                 || sources.Count < 1 || sources.Count > 100
@@ -497,7 +497,7 @@ namespace Reach.Kernel.Shared.Features.Integrations.EvvarexPro.Ingest
             // that do not run forward all return false. Those are never reported as outside the
             // bounds.
             if (item.OfficialStartTime >= item.OfficialEndTime
-                || entry.StartDayReference != ShiftDayReference.OnSameShiftDay
+                || entry.StartDayReference != ShiftDayReference.SameDayAsShiftStart
                 || entry.EndTime <= entry.StartTime)
                 return false;
 

@@ -121,8 +121,8 @@ public static class MigrationCostCentreSourcePreflight
         // booking.
         if (item.IsRemoved)
         {
-            return item.RemovalReason is MigrationCostCentreRemovalReason.ExternallyAbsent or
-                MigrationCostCentreRemovalReason.NoCostCentreIntervals &&
+            return item.RemovalReason is MigrationCostCentreRemovalReason.WorkDeleted or
+                MigrationCostCentreRemovalReason.NoIntervals &&
                 item.Intervals.Count == 0 && item.Booking is null
                 ? null
                 : Finding("UnprovenSourceRemoval", "Source removal needs an existence check proving the work absent or its complete interval set empty.");

@@ -39,12 +39,12 @@ public class EvvarexProAgentConfiguration
     /// one of the hashed settings changes.</summary>
     public static string ComputeVersion(EvvarexProAgentConfiguration configuration)
     {
-        // Entries with Target None are dropped, so adding or removing them never changes the
+        // Entries with Target Unmapped are dropped, so adding or removing them never changes the
         // version. Sorting by Index makes list order irrelevant. For example, indexes 5 then 2
         // give "2:…,5:…".
         var groupings = string.Join(',',
             (configuration.GroupingTargets ?? [])
-                .Where(entry => entry.Target != EvvarexProGroupingTarget.None)
+                .Where(entry => entry.Target != EvvarexProGroupingTarget.Unmapped)
                 .OrderBy(entry => entry.Index)
                 .Select(entry => $"{entry.Index.ToString(CultureInfo.InvariantCulture)}:{entry.Target}"));
 
@@ -67,7 +67,7 @@ public class EvvarexProAgentConfiguration
             canonical = canonical + "|" + reasonCategoryMoves;
         }
 
-        if (configuration.ImportScope != EvvarexProImportScope.FullHistory)
+        if (configuration.ImportScope != EvvarexProImportScope.Full)
         {
             canonical = canonical + "|scope:" + configuration.ImportScope;
         }

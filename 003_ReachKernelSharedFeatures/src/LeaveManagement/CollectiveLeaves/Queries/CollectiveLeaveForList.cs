@@ -31,22 +31,22 @@ public record CollectiveLeaveForList : IHasId, IAudit
     public UkNation Nations { get; set; }
 
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public CollectiveLeaveStatus Status { get; set; } = CollectiveLeaveStatus.InForce;
+    public CollectiveLeaveStatus Status { get; set; } = CollectiveLeaveStatus.Active;
 
     public bool CancelledOnceStarted { get; set; }
 
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public LeaveAuthorizationStatus DefaultAuthorizationStatus { get; set; } = LeaveAuthorizationStatus.Authorized;
+    public LeaveAuthorizationStatus DefaultAuthorizationStatus { get; set; } = LeaveAuthorizationStatus.ApprovedFinalised;
 
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public CollectiveLeaveProcessingStatus ProcessingStatus { get; set; } = CollectiveLeaveProcessingStatus.Pending;
+    public CollectiveLeaveProcessingStatus ProcessingStatus { get; set; } = CollectiveLeaveProcessingStatus.NotProcessed;
 
     public DateTimeOffset? LastProcessedAt { get; set; }
 
     public int ProcessedEmployeeCount { get; set; }
 
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public CollectiveLeaveRotationBehavior RotationBehavior { get; set; } = CollectiveLeaveRotationBehavior.NoReset;
+    public CollectiveLeaveRotationBehavior RotationBehavior { get; set; } = CollectiveLeaveRotationBehavior.Continue;
 
     public int? ResetToWeekNumber { get; set; }
 

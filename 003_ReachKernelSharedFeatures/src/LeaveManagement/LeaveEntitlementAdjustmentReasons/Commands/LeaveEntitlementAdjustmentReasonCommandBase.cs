@@ -7,7 +7,7 @@ namespace Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntitlementAdjustmen
 /// Fields shared by create and update commands. Organization changes and retirement live in the
 /// subclasses.
 /// </summary>
-public abstract class LeaveEntitlementAdjustmentReasonCommandBase : IHasIdName<Guid>
+public abstract class LeaveEntitlementAdjustmentReasonCommandBase : IHasIdName
 {
 	public Guid Id { get; set; }
 	public string Name { get; set; } = string.Empty;

@@ -9,7 +9,7 @@ namespace Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntitlementAdjustmen
 /// List row for an adjustment reason, with audit stamps and the organizations it is linked to.
 /// </summary>
 public record LeaveEntitlementAdjustmentReasonForList :
-	IHasIdName<Guid>,
+	IHasIdName,
 	IHasRetired,
 	IAudit,
 	IHasOrganizations

@@ -1,5 +1,4 @@
 using Reach.Kernel.Shared.Common.Interfaces;
-using Reach.Kernel.Shared.Features.HR.Employees.Queries;
 using Reach.Kernel.Shared.Features.HR.Organizations.Queries;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveCategories.Queries;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Enums;

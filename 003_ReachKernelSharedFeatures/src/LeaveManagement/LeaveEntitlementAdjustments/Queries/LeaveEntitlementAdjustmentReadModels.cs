@@ -1,5 +1,4 @@
 using Reach.Kernel.Shared.Common.Interfaces;
-using Reach.Kernel.Shared.Common.Messages;
 using Reach.Kernel.Shared.Common.Models.Employees;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveCategories.Queries;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntitlementAdjustmentReasons.Queries;

@@ -41,8 +41,8 @@ public static class FitNoteCoverageClassifier
 
         // The required range: due from StartDate + (N-1) days (N=1 means the start
         // date itself) through the finish date, clamped to today.
-        var requiredFrom = triggerDays is { } n
-            ? entryStartDate.AddDays(n - 1)
+        var requiredFrom = triggerDays is { } days
+            ? entryStartDate.AddDays(days - 1)
             : entryStartDate;
         // Example: start 1 March with a trigger of 8 gives requiredFrom 8 March; if today is 5
         // March, requiredTo is 5 March and the check below returns NotRequired.
@@ -93,11 +93,11 @@ public static class FitNoteCoverageClassifier
             // False when the first counted note starts after requiredFrom, or when there are no
             // notes at all.
             var covered = cursor > requiredFrom;
-            // A note that starts inside the range but after a gap gives Partial with no
+            // A note that starts inside the range but after a gap gives Gap with no
             // CoveredUntilDate.
             return new FitNoteCoverage
             {
-                State = anyInRange ? FitNoteCoverageState.Partial
+                State = anyInRange ? FitNoteCoverageState.Gap
                       :              FitNoteCoverageState.Missing,
                 RequiredFromDate = requiredFrom,
                 // The start is covered through the day before the first gap; if the

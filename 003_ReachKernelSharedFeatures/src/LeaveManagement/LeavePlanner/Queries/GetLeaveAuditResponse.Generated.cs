@@ -1,5 +1,6 @@
 using Reach.Kernel.Shared.Features.LeaveManagement.LeavePlanner.Queries;
 using Reach.Kernel.Shared.Common.Models;
+using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Queries;
 
 namespace Reach.Kernel.Shared.Features.LeaveManagement.LeavePlanner.Queries;
 /// <summary>

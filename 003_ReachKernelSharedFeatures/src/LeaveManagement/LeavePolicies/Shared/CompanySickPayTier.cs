@@ -122,7 +122,7 @@ public static class TimeOffInLieuRules {
     {
         // A fixed amount also works on a plain number or a yes/no element, where no hours exist to
         // multiply.
-        return RatioAccepts(valueType) || valueType == Features.TimeManagement.PayElements.Enums.PayElementValueType.Decimal ||
+        return RatioAccepts(valueType) || valueType == Features.TimeManagement.PayElements.Enums.PayElementValueType.Number ||
                valueType == Features.TimeManagement.PayElements.Enums.PayElementValueType.Boolean;
     }
 

@@ -14,7 +14,7 @@ public record DeviceGroupForList : IHasIdName, IHasRetired, IAudit, IHasOrganiza
     /// changes the JSON clients see.
     /// </summary>
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public DeviceGroupSource Source { get; set; } = DeviceGroupSource.Manual;
+    public DeviceGroupSource Source { get; set; } = DeviceGroupSource.Reach;
     public string? SourceSystemName { get; set; } = null;
     /// <summary>
     /// Starts empty, so an unfilled list serializes as [] rather than null.

@@ -29,8 +29,8 @@ public static partial class DeviceRules
     /// </summary>
     public static bool RequiresSite(DeviceType deviceType) => deviceType is DeviceType.GeoClockingPoint;
 
-    /// <summary>Only manual and Suprema sources may be chosen.</summary>
-    public static bool CanBeChosen(DeviceSource source) => source is DeviceSource.Manual or DeviceSource.Suprema;
+    /// <summary>Only Reach (manual) and Suprema sources may be chosen.</summary>
+    public static bool CanBeChosen(DeviceSource source) => source is DeviceSource.Reach or DeviceSource.Suprema;
 
     /// <summary>
     /// Biostar and BiostarAir are not choosable sources, so these readers come only from the

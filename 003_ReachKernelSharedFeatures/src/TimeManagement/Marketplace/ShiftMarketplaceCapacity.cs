@@ -51,8 +51,8 @@ public sealed record ShiftMarketplaceCapacity(
             : jobProfileId is not null && LineRemaining.TryGetValue(jobProfileId.Value, out var onProfile) && onProfile > 0 ? null
             : UntypedRemaining > 0 ? null
             : jobProfileId is not null && LineRemaining.TryGetValue(jobProfileId.Value, out _)
-                ? ShiftMarketplaceEligibilityReason.ForOtherJobProfile
-                : ShiftMarketplaceEligibilityReason.ForSomeoneElse;
+                ? ShiftMarketplaceEligibilityReason.ProfileFull
+                : ShiftMarketplaceEligibilityReason.NoProfileLine;
 }
 
 /// <summary>

@@ -9,7 +9,7 @@ public static class FixedBreakWindowBounds
     /// </summary>
     public static bool IsAutomatic(BreakDeductionMode mode)
     {
-        return mode == BreakDeductionMode.AutoMatchToLongestSegment ||
+        return mode == BreakDeductionMode.AutoDeduct ||
                mode == BreakDeductionMode.WorkedThroughOrShortBreak;
     }
 

@@ -18,4 +18,7 @@ public enum DeviceType
 	NfcPuckAttendance = 7,
 	NfcPuckAssemblyPoint = 8,
 	GeoClockingPoint = 9,
+	TimestampLogin = 10,
+	TimestampGroupLogin = 11,
+	NotificationsConsole = 12,
 }

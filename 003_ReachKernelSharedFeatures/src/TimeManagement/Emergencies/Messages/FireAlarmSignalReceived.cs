@@ -1,5 +1,6 @@
 using System;
 using Reach.Kernel.Shared.Features.TimeManagement.Emergencies.Enums;
+using Reach.Kernel.Shared.Features.TimeManagement.Evacuations.Enums;
 
 namespace Reach.Kernel.Shared.Features.TimeManagement.Emergencies.Messages
 {

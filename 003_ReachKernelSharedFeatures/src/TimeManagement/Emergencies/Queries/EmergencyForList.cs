@@ -20,7 +20,7 @@ public record EmergencyForList : IHasId
     public EmergencyKind Kind { get; set; }
 
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public EmergencyProcedure Procedure { get; set; } = EmergencyProcedure.Evacuation;
+    public EmergencyProcedure Procedure { get; set; } = EmergencyProcedure.Evacuate;
 
     [JsonConverter(typeof(JsonStringEnumConverter))]
     public EmergencyStatus Status { get; set; }

@@ -7,7 +7,7 @@ public record GetLabourBudgetsResponse
     /// <summary>
     /// Starts out as an empty list rather than null, so callers can enumerate it without checking.
     /// </summary>
-    public PagedList<LabourBudgetForList> LabourBudgets { get; set; } = [];
+    public PagedList<LabourBudgetForList> LabourBudgets { get; set; } = new();
 
     /// <summary>
     /// Whether any cost centre is defined.

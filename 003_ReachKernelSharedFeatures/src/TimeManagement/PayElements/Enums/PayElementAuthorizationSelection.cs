@@ -8,7 +8,7 @@ public enum PayElementAuthorizationSelection
 {
     Inherited = 0,
     ApprovedFinalised = PayElementDefaultAuthorizationStatus.ApprovedFinalised,
-    AuthorizationRequired = PayElementDefaultAuthorizationStatus.AuthorizationRequired,
+    AuthorizationRequired = PayElementDefaultAuthorizationStatus.AwaitingReview,
 }
 
 public static class PayElementAuthorizationSelectionExtensions

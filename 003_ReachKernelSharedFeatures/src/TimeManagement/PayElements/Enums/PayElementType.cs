@@ -39,4 +39,15 @@ public enum PayElementType
 
 	/// <summary>Calculated not done at a rate.</summary>
 	Unallocated = 8,
+	/// <summary>Net as paid.</summary>
+	NetPaid = 9,
+	/// <summary>System-managed: time from clockings.</summary>
+	TimeClocking = 10,
+	/// <summary>System-managed flexitime markers.</summary>
+	FlexitimeAccumulated = 11,
+	FlexitimeBalance = 12,
+	FlexitimeInhibitsAccumulation = 13,
+	FlexitimeDoesNotInhibitAccumulation = 14,
+	/// <summary>No type chosen yet (a wizard draft); never stored.</summary>
+	Unset = -1,
 }

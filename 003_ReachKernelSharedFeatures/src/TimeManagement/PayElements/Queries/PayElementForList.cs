@@ -1,7 +1,6 @@
 namespace Reach.Kernel.Shared.Features.TimeManagement.PayElements.Queries;
 
 using Reach.Kernel.Shared.Common.Interfaces;
-using Reach.Kernel.Shared.Common.Models.FrontEnd.Tables;
 using Reach.Kernel.Shared.Features.TimeManagement.PayElements.Enums;
 using System.Text.Json.Serialization;
 

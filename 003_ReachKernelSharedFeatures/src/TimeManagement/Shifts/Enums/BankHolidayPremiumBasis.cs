@@ -14,4 +14,6 @@ public enum BankHolidayPremiumBasis
     /// <summary>Apply the enveloped premium to the shifts whose original calendar date is the bank-holiday date
     /// — covers night shifts that start on the eve and run into the day.</summary>
     ShiftsDatedOnTheHoliday,
+    /// <summary>No bank-holiday premium.</summary>
+    None,
 }

@@ -10,4 +10,5 @@ public enum ShiftType
 {
     Fixed,
     Flexitime,
+    Normal,
 }

@@ -2,7 +2,6 @@ using System;
 using Reach.Kernel.Shared.Common.Interfaces;
 using Reach.Kernel.Shared.Features.Tenants.RulePresets.Queries;
 using Reach.Kernel.Shared.Features.TimeManagement.Shifts.Enums;
-using Reach.Kernel.Shared.Localization;
 
 
 namespace Reach.Kernel.Shared.Features.TimeManagement.Shifts.Queries;

@@ -1,5 +1,4 @@
 using Reach.Kernel.Shared.Features.TimeManagement.Shifts.Enums;
-using Reach.Kernel.Shared.Localization;
 
 namespace Reach.Kernel.Shared.Features.TimeManagement.Shifts.Queries;
 

@@ -1,4 +1,3 @@
-using Reach.Kernel.Shared.Localization;
 
 namespace Reach.Kernel.Shared.Features.TimeManagement.Shifts.Queries;
 

@@ -32,7 +32,7 @@ public record ShiftForGet : IHasIdName, IAudit, IRetirable
     /// serializer options say.
     /// </summary>
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public ShiftType ShiftType { get; set; } = ShiftType.Clock;
+    public ShiftType ShiftType { get; set; } = ShiftType.Normal;
 
     /// <summary>
     /// <see cref="ShiftWorkdayType.Workday"/> for shifts that open a working
@@ -141,7 +141,7 @@ public record ShiftForGet : IHasIdName, IAudit, IRetirable
 
     public bool IsPaidBreakAllocationEnabled { get; set; }
     public int PaidBreakAllocationMinutes { get; set; }
-    public PaidBreakThresholdBasis PaidBreakThresholdBasis { get; set; } = PaidBreakThresholdBasis.Duration;
+    public PaidBreakThresholdBasis PaidBreakThresholdBasis { get; set; } = PaidBreakThresholdBasis.FixedDuration;
     /// <summary>
     /// When a payload omits this value, System.Text.Json keeps the initializer, so it reads as 30
     /// minutes and not 0. The Duration basis above behaves the same way.

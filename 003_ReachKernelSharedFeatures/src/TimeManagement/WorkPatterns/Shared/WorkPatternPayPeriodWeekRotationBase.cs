@@ -1,6 +1,5 @@
 #region
 
-using Reach.Kernel.Shared.Features.TimeManagement.Common.Interfaces;
 using Reach.Kernel.Shared.Features.TimeManagement.Common.Models.PayElements;
 
 #endregion

@@ -1,7 +1,6 @@
 using Reach.Kernel.Shared.Common.Interfaces;
 using Reach.Kernel.Shared.Common.Models;
 using Reach.Kernel.Shared.Common.Models.Employees;
-using Reach.Kernel.Shared.Extensions;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveReasons.Queries;
 using Reach.Kernel.Shared.Features.TimeManagement.Rosters.Shared.Models;
 using Reach.Kernel.Shared.Features.TimeManagement.Rosters.Queries.Shared;

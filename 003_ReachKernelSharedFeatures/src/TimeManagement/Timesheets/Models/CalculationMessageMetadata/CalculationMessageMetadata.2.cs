@@ -1,6 +1,5 @@
 #nullable enable
 using Reach.Kernel.Shared.Features.TimeManagement.PayElements.Enums;
-using Reach.Kernel.Shared.Features.TimeManagement.Rosters.Models.CalculationMessageMetadata;
 using Reach.Kernel.Shared.Features.TimeManagement.Timesheets.Enums;
 using System;
 using System.Collections.Generic;

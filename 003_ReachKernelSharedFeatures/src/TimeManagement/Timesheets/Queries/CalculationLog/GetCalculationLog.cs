@@ -53,12 +53,12 @@ namespace Reach.Kernel.Shared.Features.TimeManagement.Timesheets.Queries.Calcula
     public class GetCalculationLogResponse
     {
         /// <summary>
-        /// These four start as null despite their non-null types; the producer must assign each
+        /// The three objects among these start as null despite their non-null types; the producer must assign each
         /// before returning, or they serialise as null.
         /// </summary>
         public CostCentreCalculationForGet CostCentres { get; set; } = null!;
 
-        public CalculationLogScope Scope { get; set; } = null!;
+        public CalculationLogScope Scope { get; set; }
 
         public CalculationPeriodSummaryForGet PeriodSummary { get; set; } = null!;
 

@@ -2,7 +2,7 @@ namespace Reach.Kernel.Shared.Features.TimeManagement.Timesheets.Queries.Shifts;
 
 #region using
 
-using Common.Enums.Calculations;
+using Reach.Kernel.Shared.Common.Enums.Calculations;
 using System.Text.Json.Serialization;
 
 #endregion

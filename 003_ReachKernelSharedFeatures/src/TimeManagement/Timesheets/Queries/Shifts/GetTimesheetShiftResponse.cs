@@ -2,7 +2,7 @@ namespace Reach.Kernel.Shared.Features.TimeManagement.Timesheets.Queries.Shifts;
 
 #region using
 
-using Common.Models.Employees;
+using Reach.Kernel.Shared.Common.Models.Employees;
 
 #endregion
 

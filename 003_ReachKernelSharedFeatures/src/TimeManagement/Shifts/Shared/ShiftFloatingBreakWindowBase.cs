@@ -1,0 +1,18 @@
+using System.Text.Json.Serialization;
+using Reach.Kernel.Shared.Features.TimeManagement.Common.Enums;
+using Reach.Kernel.Shared.Features.TimeManagement.PayElements.Enums;
+using Reach.Kernel.Shared.Features.TimeManagement.Shifts.Enums;
+
+namespace Reach.Kernel.Shared.Features.TimeManagement.Shifts.Shared;
+
+/// <summary>
+/// A floating break window, as ShiftFloatingBreakWindowForGet without Id, ShiftId and segments.
+/// </summary>
+public abstract class ShiftFloatingBreakWindowBase
+{
+    public TimeSpan? WindowStart { get; set; }
+    public TimeSpan? WindowEnd { get; set; }
+    public ShiftDayReference StartDayReference { get; set; }
+    public int MinimumGapSizeMinutes { get; set; } = 5;
+    public Guid? FloatingBreakCalculatorRuleId { get; set; }
+}

@@ -61,13 +61,19 @@ public static partial class LabourBudgetRowPath
         // The key is either new- with digits or 36 hex digits and dashes; the regex only checks
         // length and characters, so the Guid parse below does the real check.
         string key = match.Groups["key"].Value;
-        propertyName = match.Groups["property"].Value;
+        string property = match.Groups["property"].Value;
 
         // A key with the new- prefix is read as a position; any other key must be a Guid in D
         // form.
         if (key.StartsWith(NewPrefix, StringComparison.Ordinal))
         {
-            return TryReadNew(key, out row);
+            if (!TryReadNew(key, out row))
+            {
+                return false;
+            }
+
+            propertyName = property;
+            return true;
         }
 
         if (!Guid.TryParseExact(key, "D", out Guid id))
@@ -76,6 +82,7 @@ public static partial class LabourBudgetRowPath
         }
 
         row = new LabourBudgetRow { SavedId = id };
+        propertyName = property;
         return true;
     }
 

@@ -311,7 +311,7 @@ public class RosterMissingCostForGet
 
     /// <summary>
     /// The pay policy that failed, when the cause is in the policy rather than the rate.
-    /// Null for <see cref="RosterMissingCostReason.NoRate" />.
+    /// Null for <see cref="RosterMissingCostReason.NoPayRate" />.
     /// </summary>
     public string? PayPolicyName { get; set; }
 

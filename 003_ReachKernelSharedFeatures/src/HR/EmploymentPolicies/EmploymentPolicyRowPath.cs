@@ -10,12 +10,12 @@ namespace Reach.Kernel.Shared.Features.HR.EmploymentPolicies;
 public static partial class EmploymentPolicyRowPath
 {
     /// <summary>The branch of the editor model holding the stages, named here so the two ends agree.</summary>
-    public const string Stages = nameof(EmploymentPolicyEditor.Stages);
+    public const string Stages = nameof(Commands.CreateEmploymentPolicyCommandBase.Stages);
     /// <summary>
     /// These names must match the words in the path pattern, or no path built here would parse.
     /// </summary>
-    public const string Actions = nameof(EmploymentPolicyStageRow.Actions);
-    public const string Tasks = nameof(EmploymentPolicyStageRow.Tasks);
+    public const string Actions = nameof(Commands.Stage.EmploymentPolicyStageForAdd.Actions);
+    public const string Tasks = nameof(Commands.Stage.EmploymentPolicyStageForAdd.Tasks);
 
     /// <summary>The path of an action's cell — its name, its description, its waiting period.</summary>
     public static string ForAction(

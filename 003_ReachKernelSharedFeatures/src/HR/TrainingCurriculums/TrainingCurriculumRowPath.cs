@@ -13,8 +13,8 @@ public static class TrainingCurriculumRowPath
 	/// Built from nameof, so renaming the save models' properties keeps these paths matching the
 	/// bound property names.
 	/// </summary>
-	public const string Sections = nameof( TrainingCurriculumForSave.Sections );
-	public const string Clauses = nameof( TrainingCurriculumSectionForSave.Clauses );
+	public const string Sections = nameof( Queries.TrainingCurriculumForGet.Sections );
+	public const string Clauses = nameof( Queries.TrainingCurriculumSectionForGet.Clauses );
 
 	/// <summary>
 	/// Indexes are zero-based row positions; section 2 and "Title" give "Sections[2].Title".

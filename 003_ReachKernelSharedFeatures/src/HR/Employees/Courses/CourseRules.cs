@@ -6,9 +6,9 @@ public static class CourseRules
 {
     /// <summary>
     /// Whether a pass state is one there is a course to disclose at all. Everything but
-    /// NotAttended is a result of a course an employee has been to.
+    /// Unset (never written) is a result of a course an employee has been to.
     /// </summary>
-    public static bool HasResult(TrainingPassState passState) => passState != TrainingPassState.NotAttended;
+    public static bool HasResult(TrainingPassState passState) => passState != TrainingPassState.Unset;
 
     /// <summary>
     /// Whether a pass state is one an employee passed.

@@ -19,7 +19,7 @@ public static class CredentialRules
     /// number plate. A biometric credential does not.
     /// </summary>
     public static bool TakesIdentifier(CredentialType credentialType) =>
-        credentialType is CredentialType.PIN
+        credentialType is CredentialType.Pin
             or CredentialType.Card
             or CredentialType.SmartCard
             or CredentialType.Fob
@@ -54,8 +54,8 @@ public static class CredentialRules
     /// Whether a credential of this type is biometric.
     /// </summary>
     public static bool IsBiometric(CredentialType credentialType) => credentialType is
-        CredentialType.Fingerprint or CredentialType.Face or CredentialType.IrisFace
-        or CredentialType.BiometricTemplate or CredentialType.FingerprintImage;
+        CredentialType.Fingerprint or CredentialType.Face or CredentialType.Iris
+        or CredentialType.Voice or CredentialType.Palm;
 
     /// <summary>
     /// Whether a number plate is at most <see cref="MaximumNumberPlateLength"/> characters of

@@ -2,6 +2,8 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.CustomFields;
 
 using System.Text.RegularExpressions;
 using Reach.Kernel.Shared.Features.HR.Employees.CustomFields.Enums;
+using Reach.Kernel.Shared.Features.HR.Employees.CustomFields.Commands;
+using Reach.Kernel.Shared.Features.HR.Employees.Employees.Commands;
 
 public static partial class CustomFieldRules
 {
@@ -148,9 +150,15 @@ public static partial class CustomFieldRules
       return false;
     }
 
-    index = int.Parse(
+    if (!int.TryParse(
       match.Groups["index"].Value,
-      System.Globalization.CultureInfo.InvariantCulture);
+      System.Globalization.NumberStyles.None,
+      System.Globalization.CultureInfo.InvariantCulture,
+      out index))
+    {
+      index = -1;
+      return false;
+    }
 
     propertyName = match.Groups["property"].Value;
 

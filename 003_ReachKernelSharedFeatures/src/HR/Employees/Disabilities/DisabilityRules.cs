@@ -24,7 +24,7 @@ public static class DisabilityRules
     /// Tells what it is — either a free-text description or a category.
     /// </summary>
     public static bool SaysWhatItIs(string? details, DisabilityCategory category) =>
-        !string.IsNullOrWhiteSpace(details) || category != DisabilityCategory.Unspecified;
+        !string.IsNullOrWhiteSpace(details) || category != DisabilityCategory.Unknown;
 
     /// <summary>
     /// Access to Work applies only to tenants in the United Kingdom.

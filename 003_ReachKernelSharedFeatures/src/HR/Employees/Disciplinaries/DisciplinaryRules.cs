@@ -11,11 +11,11 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.Disciplinaries;
 public static class DisciplinaryRules
 {
     /// <summary>
-    /// The outcome a board sign-off can record: anything but <see cref="DisciplinaryStatus.None"/>
+    /// The outcome a board sign-off can record: anything but <see cref="DisciplinaryStatus.Pending"/>
     /// and <see cref="DisciplinaryStatus.Investigating"/>.
     /// </summary>
     public static bool SignsOff(DisciplinaryStatus status) =>
-        status is not (DisciplinaryStatus.None or DisciplinaryStatus.Investigating);
+        status is not (DisciplinaryStatus.Pending or DisciplinaryStatus.Investigating);
 
     /// <summary>
     /// The status a board can go on to decide a sanction: a signed-off outcome that is not

@@ -24,7 +24,7 @@ public static partial class RightToWorkRules
     /// one.
     /// </summary>
     public static bool IsOutcome(RightToWorkStatus status) =>
-        status is RightToWorkStatus.CompletedAccepted
+        status is RightToWorkStatus.CompletedClear
             or RightToWorkStatus.CompletedUnclear
             or RightToWorkStatus.CompletedFailed
             or RightToWorkStatus.CompletedExpired;

@@ -19,9 +19,7 @@ public static class EmploymentCategoryLifecycleExtensions
     [
         EmploymentCategory.Unset,
         EmploymentCategory.Candidate,
-        EmploymentCategory.EmployeePartTime,
-        EmploymentCategory.EmployeeFullTime,
-        EmploymentCategory.Contractor
+        EmploymentCategory.Employee
     ];
 
     /// <summary>
@@ -29,9 +27,7 @@ public static class EmploymentCategoryLifecycleExtensions
     /// </summary>
     public static readonly EmploymentCategory[] EmployedCategories =
     [
-        EmploymentCategory.EmployeePartTime,
-        EmploymentCategory.EmployeeFullTime,
-        EmploymentCategory.Contractor
+        EmploymentCategory.Employee
     ];
 
     public static EmployeeLifecycle GetLifecycle(this EmploymentCategory category)

@@ -7,7 +7,6 @@ using Reach.Kernel.Shared.Common.Models.Documents;
 using Reach.Kernel.Shared.Common.Models.Meetings;
 using Reach.Kernel.Shared.Common.Models.Tasks;
 using Reach.Kernel.Shared.Features.HR.Employees.Accidents.Enums;
-using Reach.Kernel.Shared.Features.HR.Employees.Common;
 using Reach.Kernel.Shared.Features.HR.Sites;
 
 namespace Reach.Kernel.Shared.Features.HR.Employees.Accidents.Queries;

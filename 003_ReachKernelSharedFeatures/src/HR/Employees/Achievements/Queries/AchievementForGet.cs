@@ -3,7 +3,6 @@ using Reach.Kernel.Shared.Common.Enums.Lifecycles;
 using Reach.Kernel.Shared.Common.Interfaces;
 using Reach.Kernel.Shared.Common.Models.Comments;
 using Reach.Kernel.Shared.Common.Models.Documents;
-using Reach.Kernel.Shared.Common.Models.HR;
 using Reach.Kernel.Shared.Common.Models.Tasks;
 using Reach.Kernel.Shared.Common.Models.Meetings;
 using Reach.Kernel.Shared.Features.HR.AchievementTypes;
@@ -29,13 +28,13 @@ public record AchievementForGet : IHasId, IAudit, ILifecycle
     /// changes the JSON clients receive.
     /// </summary>
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public AchievementLevel Level { get; set; } = AchievementLevel.NotSpecified;
+    public AchievementLevel Level { get; set; } = AchievementLevel.Unset;
     public string? AwardedByName { get; set; }
     public DateOnly? ExpiresOn { get; set; }
     public bool IsPublic { get; set; }
     public decimal? RewardValue { get; set; }
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public Currency RewardCurrency { get; set; } = Currency.NotSpecified;
+    public Currency RewardCurrency { get; set; } = default;
     public string? RewardDescription { get; set; }
     public bool IsNomination { get; set; }
     public string? NominatedBy { get; set; }
@@ -49,7 +48,7 @@ public record AchievementForGet : IHasId, IAudit, ILifecycle
     public List<TaskForGet> Tasks { get; set; } = new();
     public List<MeetingForGet> Meetings { get; set; } = new();
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public LifecycleStatus LifecycleStatus { get; set; } = LifecycleStatus.NotSpecified;
+    public LifecycleStatus LifecycleStatus { get; set; } = LifecycleStatus.Draft;
     public DateTimeOffset? CompletedOn { get; set; }
     public string? CompletedBy { get; set; }
     public DateTimeOffset CreatedOn { get; set; }

@@ -36,9 +36,9 @@ public record AssessmentForGet : IHasId, IAudit, ILifecycle
 	/// <summary>
 	/// The outcome of the assessment
 	/// </summary>
-	/// <example>"NotYet"</example>
+	/// <example>"Unset"</example>
 	[JsonConverter(typeof(JsonStringEnumConverter))]
-	public AssessmentOutcome Outcome { get; set; } = AssessmentOutcome.NotYet;
+	public AssessmentOutcome Outcome { get; set; } = AssessmentOutcome.Unset;
 
     /// <summary>
     /// The date when the assessment took place

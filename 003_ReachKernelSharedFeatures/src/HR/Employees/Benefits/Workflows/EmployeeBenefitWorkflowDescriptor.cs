@@ -1,5 +1,4 @@
 using Reach.Kernel.Shared.Common.Constants;
-using Reach.Kernel.Shared.Common.Models.Entities;
 using Reach.Kernel.Shared.Features.HR.Employees.Benefits.Commands;
 using Reach.Kernel.Shared.Features.HR.Workflows.Descriptors;
 
@@ -32,7 +31,8 @@ public class EmployeeBenefitWorkflowDescriptor : WorkflowEntityDescriptorBase<Cr
     public override string FeatureScopeKey => "Menu.HR.Personnel.EmploymentAndCompensation.Benefits";
 
     /// <summary>
-    /// Parameter keys taken from the benefit create command.
+    /// Parameter keys taken from the benefit create command, plus the workflow-only CanExpire,
+    /// EnrollmentInDays and ExpiresInDays (days counted from the workflow start, as for achievements).
     /// </summary>
     public override IReadOnlyCollection<string> ParameterKeys =>
     [
@@ -49,10 +49,10 @@ public class EmployeeBenefitWorkflowDescriptor : WorkflowEntityDescriptorBase<Cr
         nameof(CreateBenefitCommandBase.TaxableValue),
         nameof(CreateBenefitCommandBase.IsAutoEnrolled),
         nameof(CreateBenefitCommandBase.IncludesDependents),
-        nameof(CreateBenefitCommandBase.CanExpire),
+        "CanExpire",
         nameof(CreateBenefitCommandBase.Terms),
-        nameof(CreateBenefitCommandBase.EnrollmentInDays),
-        nameof(CreateBenefitCommandBase.ExpiresInDays),
+        "EnrollmentInDays",
+        "ExpiresInDays",
         nameof(CreateBenefitCommandBase.Status),
     ];
 }

@@ -1,6 +1,5 @@
 using Reach.Kernel.Shared.Common.Interfaces;
 using Reach.Kernel.Shared.Common.Models;
-using Reach.Kernel.Shared.Features.HR.Employees.Shared;
 using System.Text.Json.Serialization;
 using Reach.Kernel.Shared.Features.HR.Employees.Courses.Enums;
 using Reach.Kernel.Shared.Features.HR.Employees.Courses.Shared;

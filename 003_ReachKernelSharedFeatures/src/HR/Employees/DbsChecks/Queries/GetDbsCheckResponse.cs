@@ -1,3 +1,5 @@
+using Reach.Kernel.Shared.Common.Models.Employees;
+
 namespace Reach.Kernel.Shared.Features.HR.Employees.DbsChecks.Queries;
 
 /// <summary>

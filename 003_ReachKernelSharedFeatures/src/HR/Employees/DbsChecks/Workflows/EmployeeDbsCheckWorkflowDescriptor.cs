@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Reach.Kernel.Shared.Common.Constants;
 using Reach.Kernel.Shared.Features.HR.Employees.DbsChecks.Commands;
-using Reach.Kernel.Shared.Features.HR.Employees.DbsChecks.Interfaces;
 using Reach.Kernel.Shared.Features.HR.Workflows.Descriptors;
 
 namespace Reach.Kernel.Shared.Features.HR.Employees.DbsChecks.Workflows;
@@ -26,17 +25,17 @@ public class EmployeeDbsCheckWorkflowDescriptor
     public override string FeatureScopeKey => "Menu.HR.Personnel.ComplianceAndLegal.DisclosureAndBarringService";
 
     /// <summary>
-    /// These names come from nameof, so renaming a member of IDbsCheckCommandBase changes the
+    /// These names come from nameof, so renaming a member of DbsCheckCommandBase changes the
     /// matching key string here.
     /// </summary>
     public override IReadOnlyCollection<string> ParameterKeys =>
     [
-        nameof(IDbsCheckCommandBase.Type),
-        nameof(IDbsCheckCommandBase.RegisteredBody),
-        nameof(IDbsCheckCommandBase.OrganisationReference),
-        nameof(IDbsCheckCommandBase.ExpiryMonths),
-        nameof(IDbsCheckCommandBase.CostPaidBy),
-        nameof(IDbsCheckCommandBase.Cost),
-        nameof(IDbsCheckCommandBase.UpdateService)
+        nameof(DbsCheckCommandBase.Type),
+        nameof(DbsCheckCommandBase.RegisteredBody),
+        nameof(DbsCheckCommandBase.OrganisationReference),
+        nameof(DbsCheckCommandBase.ExpiryMonths),
+        nameof(DbsCheckCommandBase.CostPaidBy),
+        nameof(DbsCheckCommandBase.Cost),
+        nameof(DbsCheckCommandBase.UpdateService)
     ];
 }

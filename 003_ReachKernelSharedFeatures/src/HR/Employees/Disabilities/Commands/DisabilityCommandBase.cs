@@ -1,4 +1,9 @@
 using Reach.Kernel.Shared.Features.HR.Employees.Disabilities.Enums;
+using Reach.Kernel.Shared.Common.Interfaces;
+using Reach.Kernel.Shared.Common.Enums.Lifecycles;
+using Reach.Kernel.Shared.Common.Models.Comments;
+using Reach.Kernel.Shared.Common.Models.Meetings;
+using Reach.Kernel.Shared.Common.Models.Tasks;
 
 namespace Reach.Kernel.Shared.Features.HR.Employees.Disabilities.Commands;
 

@@ -25,7 +25,7 @@ public class SuggestDisabilityCommandBase
     public const int MinimumDetailsLength = 15;
 
     /// <summary>The hash identifying the evidence fields supplied.</summary>
-    public string EvidenceHash() => Features.AiChat.Suggestions.AiSuggestionEvidenceHash.Compute(
+    public string EvidenceHash() => Features.AiChat.AiSuggestionEvidenceHash.Compute(
         new Dictionary<string, string?>
         {
             [nameof(DisabilityDetails)] = DisabilityDetails,

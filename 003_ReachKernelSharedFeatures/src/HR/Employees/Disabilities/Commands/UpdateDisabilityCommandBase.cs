@@ -1,3 +1,7 @@
+using Reach.Kernel.Shared.Common.Models.Comments;
+using Reach.Kernel.Shared.Common.Models.Meetings;
+using Reach.Kernel.Shared.Common.Models.Tasks;
+
 namespace Reach.Kernel.Shared.Features.HR.Employees.Disabilities.Commands;
 
 /// <summary>

@@ -1,4 +1,7 @@
 using Reach.Kernel.Shared.Features.HR.Workflows.Queries;
+using Reach.Kernel.Shared.Common.Models;
+using Reach.Kernel.Shared.Common.Models.Consents;
+using Reach.Kernel.Shared.Common.Models.Employees;
 
 namespace Reach.Kernel.Shared.Features.HR.Employees.Disabilities.Queries;
 

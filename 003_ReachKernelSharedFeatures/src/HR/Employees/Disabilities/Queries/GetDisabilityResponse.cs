@@ -1,3 +1,6 @@
+using Reach.Kernel.Shared.Common.Models.Consents;
+using Reach.Kernel.Shared.Common.Models.Employees;
+
 namespace Reach.Kernel.Shared.Features.HR.Employees.Disabilities.Queries;
 
 /// <summary>

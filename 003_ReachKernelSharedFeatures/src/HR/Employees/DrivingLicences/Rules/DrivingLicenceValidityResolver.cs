@@ -75,7 +75,7 @@ public static class DrivingLicenceValidityResolver
             return new DrivingLicenceValidity(
                 DrivingLicenceValidityState.Unknown,
                 DrivingLicenceSeverity.Neutral,
-                ExpiryDate: null,
+                ValidTo: null,
                 DaysRemaining: null);
         }
 

@@ -39,12 +39,12 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.Employments.Enums
             actionType.FirstDueDate(effectiveOn) > leaving;
 
         /// <summary>
-        /// Only these types change status; the others are still timed, but LatestInEffect ignores
-        /// them.
+        /// Only these types change status (each takes its status from itself, see
+        /// EmploymentEventStatusRules); AfterFinalPayroll is still timed, but LatestInEffect ignores it.
         /// </summary>
         public static bool ChangesStatus(this EmploymentActionType actionType) => actionType switch
         {
-            EmploymentActionType.ProbationEndedSuccessfully or EmploymentActionType.ProbationEndedExtended or EmploymentActionType.CommencingFinalWorkingDay or EmploymentActionType.CommencingAbsenceWithFinalWorkingDayInTheFuture or EmploymentActionType.AbsenceCommenced or EmploymentActionType.StatusChangedByHand => true,
+            EmploymentActionType.FirstDayOfWork or EmploymentActionType.EndOfProbationaryPeriod or EmploymentActionType.NoticeIssued or EmploymentActionType.EndOfFinalWorkingDay or EmploymentActionType.StatusChangedByHand => true,
             _ => false,
         };
 

@@ -1,4 +1,5 @@
 using Reach.Kernel.Shared.Common.Constants;
+using Reach.Kernel.Shared.Features.AiChat;
 using Reach.Kernel.Shared.Features.AiChat.Suggestions;
 using System.Resources;
 

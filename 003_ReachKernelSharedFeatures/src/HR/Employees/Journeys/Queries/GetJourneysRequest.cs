@@ -1,4 +1,3 @@
-using Reach.Kernel.Shared.Common.Models.PagedLists;
 using Reach.Kernel.Shared.Common.Models.QueryFilters;
 using Reach.Kernel.Shared.Features.HR.Employees.Journeys.Enums;
 

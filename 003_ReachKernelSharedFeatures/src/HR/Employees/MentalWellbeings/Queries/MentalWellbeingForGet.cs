@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
-using Reach.Kernel.Shared.Common.DataTransferObjects;
 using Reach.Kernel.Shared.Common.Enums.Lifecycles;
 using Reach.Kernel.Shared.Common.Interfaces;
 using Reach.Kernel.Shared.Common.Models.Comments;

@@ -1,3 +1,4 @@
+using Reach.Kernel.Shared.Features.AiChat;
 using Reach.Kernel.Shared.Features.AiChat.Suggestions;
 using Reach.Kernel.Shared.Features.HR.Employees.Reviews.Enums;
 
@@ -43,9 +44,9 @@ public class SuggestReviewCommandBase : AiSuggestionCommandBase
     public ReviewRating? RatingGiven() => Rating == ReviewRating.None ? null : Rating;
 
     /// <summary>
-    /// This maps None to null the same way RatingGiven does for the rating.
+    /// This maps Unset to null the same way RatingGiven does for the rating.
     /// </summary>
-    public ObjectivesMetStatus? ObjectivesMetGiven() => ObjectivesMet == ObjectivesMetStatus.None ? null : ObjectivesMet;
+    public ObjectivesMetStatus? ObjectivesMetGiven() => ObjectivesMet == ObjectivesMetStatus.Unset ? null : ObjectivesMet;
 
     // One content hash over the committed evidence.
     public string EvidenceHash() => AiSuggestionEvidenceHash.Compute(new Dictionary<string, string?>

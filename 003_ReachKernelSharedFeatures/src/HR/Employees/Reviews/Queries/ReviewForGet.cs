@@ -23,19 +23,19 @@ public record ReviewForGet : IHasId, IAudit, ILifecycle, IEntityWithFollowUp
     public string? Reviewer { get; set; }
     public IdNameForGet? ExternalProvider { get; set; }
     /// <summary>
-    /// A payload that omits the rating leaves it as NotRated.
+    /// A payload that omits the rating leaves it as None.
     /// </summary>
-    public ReviewRating Rating { get; set; } = ReviewRating.NotRated;
+    public ReviewRating Rating { get; set; } = ReviewRating.None;
     public string? Feedback { get; set; }
     public string? Goals { get; set; }
     public string? ImprovementAreas { get; set; }
     public string? Strengths { get; set; }
     public DateOnly? ReviewPeriodStart { get; set; }
     public DateOnly? ReviewPeriodEnd { get; set; }
-    public ReviewRating SelfAssessmentRating { get; set; } = ReviewRating.NotRated;
+    public ReviewRating SelfAssessmentRating { get; set; } = ReviewRating.None;
     public string? SelfAssessmentComments { get; set; }
     public string? DevelopmentPlan { get; set; }
-    public ObjectivesMetStatus ObjectivesMet { get; set; } = ObjectivesMetStatus.NotAssessed;
+    public ObjectivesMetStatus ObjectivesMet { get; set; } = ObjectivesMetStatus.Unset;
     public bool IsPromotionRecommended { get; set; }
     public bool IsSalaryReviewRecommended { get; set; }
     public string? TrainingNeeds { get; set; }

@@ -241,7 +241,7 @@ public record SalaryForGet : IHasId, IAudit, ILifecycle
 	/// <summary>
 	/// Collection of child Meetings that belong to the parent Salary.
 	/// </summary>
-	public List<Meetings.MeetingForGet> Meetings { get; set; } = [];
+	public List<Common.Models.Meetings.MeetingForGet> Meetings { get; set; } = [];
 
 
 	// ===================================

@@ -1,6 +1,7 @@
 using Reach.Kernel.Shared.Common.Models;
 using Reach.Kernel.Shared.Common.Models.Employees;
 using Reach.Kernel.Shared.Features.HR.Employees.Sensitives.Enums;
+using Reach.Kernel.Shared.Common.Interfaces;
 
 namespace Reach.Kernel.Shared.Features.HR.Employees.Sensitives.Queries;
 

@@ -1,3 +1,4 @@
+using Reach.Kernel.Shared.Features.AiChat;
 using Reach.Kernel.Shared.Features.AiChat.Suggestions;
 using Reach.Kernel.Shared.Features.HR.Employees.TrainingRequests.Queries.Suggest;
 

@@ -35,7 +35,8 @@ public static class CredentialManager
         if (string.IsNullOrWhiteSpace(target))
             return false;
 
-        return Store.Value.TryRead(target, out credential);
+        // A data folder that cannot be made or tightened reads as "no credential".
+        return TryGetStore(out var store) && store.TryRead(target, out credential);
     }
 
     /// <summary>
@@ -51,6 +52,21 @@ public static class CredentialManager
         if (target.Length > 256 || username.Length > 256 || password.Length > 2048)
             return false;
 
-        return Store.Value.TryWrite(target, username, password);
+        return TryGetStore(out var store) && store.TryWrite(target, username, password);
+    }
+
+    // The lazy store keeps the failure, so every later call answers false the same way.
+    private static bool TryGetStore(out FileCredentialStore store)
+    {
+        try
+        {
+            store = Store.Value;
+            return true;
+        }
+        catch (Exception ex) when (ex is IOException or UnauthorizedAccessException)
+        {
+            store = null!;
+            return false;
+        }
     }
 }

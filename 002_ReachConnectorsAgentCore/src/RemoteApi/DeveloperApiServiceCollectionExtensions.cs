@@ -25,6 +25,9 @@ namespace Reach.Connectors.Agent.Core.RemoteApi
         /// </summary>
         public static IServiceCollection AddDeveloperApiClient(this IServiceCollection services)
         {
+            // The settings read through IOptions below come from the "DeveloperApi" section.
+            services.AddOptions<DeveloperApiSettings>().BindConfiguration("DeveloperApi");
+
             // Resolved lazily on first use, so a missing key or tenant id throws when the
             // Developer API client is first created rather than at startup; as a singleton,
             // credentials read once stay for the process lifetime.

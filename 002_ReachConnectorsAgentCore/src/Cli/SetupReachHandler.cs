@@ -1,8 +1,9 @@
 using Microsoft.Extensions.Configuration;
-using Reach.Connectors.Agent.Biostar.Configuration;
+using Reach.Connectors.Agent.Core.Configuration;
 using Reach.Connectors.Agent.Core.Credentials;
+using Reach.Kernel.Shared.Features.Integrations.Connectors;
 
-namespace Reach.Connectors.Agent.Biostar.Commands;
+namespace Reach.Connectors.Agent.Core.Cli;
 
 // Guided end-to-end onboarding, NON-interactive when the operator supplies values on the command
 // line (the enrolment code and API key are read without echo). Prompts only for values that are
@@ -13,37 +14,34 @@ namespace Reach.Connectors.Agent.Biostar.Commands;
 public sealed class SetupReachHandler
 {
     private readonly IConfiguration _configuration;
+    private readonly ISetupReachHooks? _hooks;
+    private readonly ConnectorType _connectorType;
 
-    public SetupReachHandler(IConfiguration configuration)
+    public SetupReachHandler(IConfiguration configuration, ISetupReachHooks? hooks, ConnectorType connectorType)
     {
         _configuration = configuration;
+        _hooks = hooks;
+        _connectorType = connectorType;
     }
 
-    public async Task<int> HandleAsync(CommandLineOptions options)
+    public async Task<int> HandleAsync(IAgentCommandLineOptions options)
     {
         // A missing CredentialTargets section falls back to default settings rather than null, so
         // targets.ApiKey can be read safely below.
-        var targets = _configuration.GetSection("CredentialTargets").Get<CredentialTargetsSettings>()
-            ?? new CredentialTargetsSettings();
+        var targets = _configuration.GetSection("CredentialTargets").Get<AgentCredentialTargetsSettings>()
+            ?? new AgentCredentialTargetsSettings();
         // One tester instance serves every check in this run.
-        var tester = new TestConnectionHandler(_configuration);
+        var tester = new ReachConnectionTester();
 
         Console.WriteLine();
 
-        // #0: test the BioStar instance before anything else.
-        if (!await tester.TestBiostarConnectionAsync())
-        {
-            // Returns 1 without Abort because nothing has been stored at this point.
-            Console.WriteLine();
-            Console.ForegroundColor = ConsoleColor.Red;
-            Console.WriteLine("BioStar connection failed.");
-            Console.ResetColor();
+        // #0: the agent tests its own vendor system before anything else; the hook reports the
+        // failure. Returns 1 without Abort because nothing has been stored at this point.
+        if (_hooks is not null && !await _hooks.VerifyPrerequisiteAsync())
             return 1;
-        }
 
         Console.WriteLine();
-        Console.WriteLine("evvarex BioStar Connector Setup - evvarex connection");
-        Console.WriteLine("================================================");
+        _hooks?.WriteBanner();
         Console.WriteLine("Values supplied on the command line are stored as-is; anything else is prompted.");
         Console.WriteLine("Already-stored values can be kept by pressing Enter. Setup is safe to re-run.");
         Console.WriteLine("Each value is verified at the step where it is stored or kept.");
@@ -52,7 +50,7 @@ public sealed class SetupReachHandler
 
         // #1: store the Developer API address so the tenant ID and key checks below can run.
         if (!string.IsNullOrWhiteSpace(options.ApiUrl) &&
-            !CommandProcessor.StoreBaseAddress(_configuration, "DeveloperApi:BaseApiAddress",
+            !AgentCliStore.StoreBaseAddress(_configuration, "DeveloperApi:BaseApiAddress",
                 "evvarex API address", options.ApiUrl))
         {
             return Abort();
@@ -108,9 +106,12 @@ public sealed class SetupReachHandler
         // and report, even when the first fails.
         bool integrationSuccess = await tester.VerifyIntegrationStatusAsync(
             developerApiSettings, tenantId, apiKeyCred.Password);
+        // The agent's own integration check runs too, even when the generic one failed.
+        if (_hooks is not null)
+            integrationSuccess &= await _hooks.VerifyIntegrationAsync(developerApiSettings, tenantId, apiKeyCred.Password);
 
         Console.WriteLine();
-        bool serviceBusSuccess = await TestConnectionHandler.TestServiceBusConnectionAsync();
+        bool serviceBusSuccess = await ReachConnectionTester.TestServiceBusConnectionAsync();
 
         // Exits non-zero with its own message instead of Abort. Everything from steps #1 to #4
         // stays stored.
@@ -131,7 +132,7 @@ public sealed class SetupReachHandler
     }
 
     // Returns true when a tenant ID is available (freshly stored or kept), false on error.
-    private static bool SetUpTenantId(CommandLineOptions options)
+    private static bool SetUpTenantId(IAgentCommandLineOptions options)
     {
         Console.WriteLine("Tenant ID");
         // This is read before branching so the replacement notice can show the previous tenant ID.
@@ -145,7 +146,7 @@ public sealed class SetupReachHandler
             if (existing && Guid.TryParse(options.TenantId, out var newTenant) && newTenant != existingTenant)
                 Console.WriteLine($"  Replacing stored tenant ID {existingTenant}.");
             Console.WriteLine("  Supplied on command line.");
-            return CommandProcessor.StoreTenantId(options.TenantId);
+            return AgentCliStore.StoreTenantId(options.TenantId);
         }
 
         if (existing)
@@ -158,14 +159,14 @@ public sealed class SetupReachHandler
                 Console.WriteLine("  Keeping stored tenant ID.");
                 return true;
             }
-            return CommandProcessor.StoreTenantId(input);
+            return AgentCliStore.StoreTenantId(input);
         }
 
         Console.Write("  Enter tenant ID (GUID): ");
-        return CommandProcessor.StoreTenantId(Console.ReadLine());
+        return AgentCliStore.StoreTenantId(Console.ReadLine() ?? string.Empty);
     }
 
-    private static bool SetUpApiKey(CommandLineOptions options, CredentialTargetsSettings targets)
+    private static bool SetUpApiKey(IAgentCommandLineOptions options, AgentCredentialTargetsSettings targets)
     {
         Console.WriteLine();
         Console.WriteLine("Developer API key");
@@ -173,7 +174,7 @@ public sealed class SetupReachHandler
         if (!string.IsNullOrWhiteSpace(options.ApiKey))
         {
             Console.WriteLine("  Supplied on command line.");
-            return CommandProcessor.StoreApiKey(targets, options.ApiKey, keepExisting: true);
+            return AgentCliStore.StoreApiKey(targets, options.ApiKey, verificationFollows: true);
         }
 
         if (CredentialManager.TryReadGeneric(targets.ApiKey, out _))
@@ -186,14 +187,14 @@ public sealed class SetupReachHandler
                 Console.WriteLine("  Keeping stored API key.");
                 return true;
             }
-            return CommandProcessor.StoreApiKey(targets, input, keepExisting: true);
+            return AgentCliStore.StoreApiKey(targets, input, verificationFollows: true);
         }
 
         Console.Write("  Enter Developer API key (masked): ");
-        return CommandProcessor.StoreApiKey(targets, ConsoleInput.ReadPassword(), keepExisting: true);
+        return AgentCliStore.StoreApiKey(targets, ConsoleInput.ReadPassword(), verificationFollows: true);
     }
 
-    private async Task<int> SetUpEnrolmentAsync(CommandLineOptions options)
+    private async Task<int> SetUpEnrolmentAsync(IAgentCommandLineOptions options)
     {
         Console.WriteLine();
         Console.WriteLine("Enrolment (exchange one-time code for Service Bus credentials)");
@@ -238,12 +239,12 @@ public sealed class SetupReachHandler
             }
         }
 
-        var enrol = new EnrolHandler(_configuration);
+        var enrol = new EnrolHandler(_configuration, _connectorType);
         return await enrol.HandleAsync(options);
     }
 
     /// <summary>
-    /// Every failure after the BioStar check exits with 1. Values stored before the failure are not
+    /// Every failure after the prerequisite check exits with 1. Values stored before the failure are not
     /// rolled back.
     /// </summary>
     private static int Abort()

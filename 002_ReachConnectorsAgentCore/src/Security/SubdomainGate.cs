@@ -1,6 +1,6 @@
 using Reach.Connectors.Agent.Core.Credentials;
 
-namespace Reach.Connectors.Agent.Biostar.Commands;
+namespace Reach.Connectors.Agent.Core.Security;
 
 /// <summary>
 /// Confirms the tenant subdomain at setup and before destructive state changes.
@@ -12,7 +12,7 @@ public static class SubdomainGate
     /// <summary>
     /// Returns false when no subdomain is flagged or stored, or when confirmation fails.
     /// </summary>
-    public static bool ConfirmForSetup(string? subdomainFromFlag)
+    public static bool ConfirmForSetup(string? subdomainFromFlag, string agentDisplayName)
     {
         var stored = SubdomainCredential.TryRead(out var storedSubdomain);
         var hasFlag = !string.IsNullOrWhiteSpace(subdomainFromFlag);
@@ -39,7 +39,7 @@ public static class SubdomainGate
         }
 
         if (!PromptToConfirm(effective,
-                $"You are setting up the BioStar agent for '{effective}'. Type '{effective}' to confirm: "))
+                $"You are setting up the {agentDisplayName} for '{effective}'. Type '{effective}' to confirm: "))
         {
             return false;
         }

@@ -14,9 +14,9 @@ namespace Reach.Connectors.Agent.Core.Messaging
     /// </summary>
     public abstract class AgentPingHandlerBase : IAgentCommandHandler<PingCommand>
     {
-        private readonly ResponseSender _responseSender;
+        private readonly IResponseSender _responseSender;
 
-        protected AgentPingHandlerBase(ResponseSender responseSender)
+        protected AgentPingHandlerBase(IResponseSender responseSender)
         {
             _responseSender = responseSender;
         }

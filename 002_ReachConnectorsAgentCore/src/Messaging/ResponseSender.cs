@@ -1,4 +1,6 @@
 using System;
+using System.Security.Cryptography;
+using System.Text;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
@@ -65,10 +67,11 @@ namespace Reach.Connectors.Agent.Core.Messaging
             if (jobId.HasValue)
             {
                 serviceBusMessage.ApplicationProperties["JobId"] = jobId.Value.ToString();
-                // Using the JobId as MessageId lets broker duplicate detection, when enabled, drop
-                // repeat replies for one job; heartbeats carry no job and get a broker-generated
-                // id.
-                serviceBusMessage.MessageId = jobId.Value.ToString();
+                // The JobId plus the subject and a hash of the body as MessageId lets broker
+                // duplicate detection, when enabled, drop a repeat of the same reply for one job,
+                // while the job's distinct replies (Running, then Completed) all get through;
+                // heartbeats carry no job and get a broker-generated id.
+                serviceBusMessage.MessageId = $"{jobId.Value}:{serviceBusMessage.Subject}:{Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(body)), 0, 8)}";
             }
 
             return serviceBusMessage;

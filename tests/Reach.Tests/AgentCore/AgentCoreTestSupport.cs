@@ -1,0 +1,152 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using Microsoft.Extensions.Configuration;
+using Reach.Connectors.Agent.Core.Cli;
+using Reach.Connectors.Agent.Core.Configuration;
+using Reach.Connectors.Agent.Core.Hosting;
+using Reach.Kernel.Shared.Features.Integrations.Connectors;
+
+// The agent keeps its paths, credential store and console in process-wide state, so tests
+// touching them must not run side by side.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Reach.Tests.AgentCore;
+
+/// <summary>
+/// One agent profile for a test: its own config and data folders, the console redirected, and
+/// the configuration a command would see. Credentials live in the process's one store, so tests
+/// write the values they rely on rather than assume an empty store.
+/// </summary>
+internal sealed class AgentProfile : IDisposable
+{
+    private readonly TextWriter _originalOut = Console.Out;
+    private readonly TextReader _originalIn = Console.In;
+    private readonly StringWriter _output = new();
+
+    public AgentProfile(string input = "")
+    {
+        Root = Path.Combine(Path.GetTempPath(), "reach-agentcore-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Root);
+        SetPath("_configDir", Root);
+        // The credential store stays where it was first opened, so the data folder is one per run.
+        SetPath("_dataDir", SharedDataDir);
+        SetPath("_environmentName", "Test");
+        Console.SetOut(_output);
+        Console.SetIn(new StringReader(input));
+        Configuration = AgentConfiguration.Build(AgentPaths.ConfigDir, AgentPaths.EnvironmentName);
+    }
+
+    private static readonly string SharedDataDir = Path.Combine(Path.GetTempPath(), "reach-agentcore-data-" + Environment.ProcessId);
+
+    public string Root { get; }
+    public IConfigurationRoot Configuration { get; }
+    public string Output => _output.ToString();
+
+    public void Input(string text) => Console.SetIn(new StringReader(text));
+
+    public void Dispose()
+    {
+        Console.SetOut(_originalOut);
+        Console.SetIn(_originalIn);
+        try { Directory.Delete(Root, recursive: true); } catch (IOException) { }
+    }
+
+    private static void SetPath(string field, string value)
+        => typeof(AgentPaths).GetField(field, BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, value);
+}
+
+internal sealed class TestOptions : IAgentCommandLineOptions
+{
+    public bool SetupReach { get; set; }
+    public bool UsesApiKey { get; set; } = true;
+    public bool SetApiKey { get; set; }
+    public bool SetTenantId { get; set; }
+    public bool Enrol { get; set; }
+    public bool ShowConfig { get; set; }
+    public bool TestConnection { get; set; }
+    public bool CollectDiagnostics { get; set; }
+    public string? Subdomain { get; set; }
+    public string? ApiUrl { get; set; }
+    public string? ApiKey { get; set; }
+    public string? TenantId { get; set; }
+    public string? EnrolmentCode { get; set; }
+}
+
+internal sealed class RecordingHooks : ISetupReachHooks
+{
+    public List<string> Calls { get; } = new();
+    public bool PrerequisiteResult { get; set; } = true;
+
+    public Task<bool> VerifyPrerequisiteAsync() { Calls.Add("prerequisite"); return Task.FromResult(PrerequisiteResult); }
+    public void WriteBanner() { Calls.Add("banner"); Console.WriteLine("Test agent setup"); }
+    public Task<bool> VerifyIntegrationAsync(DeveloperApiSettings settings, Guid tenantId, string apiKey)
+    {
+        Calls.Add($"integration:{tenantId}:{apiKey}");
+        return Task.FromResult(true);
+    }
+}
+
+/// <summary>The smallest agent: Core's dispatcher with no vendor commands.</summary>
+internal sealed class TestCommandProcessor(IConfiguration configuration, ISetupReachHooks hooks)
+    : AgentCommandProcessor<TestOptions>(configuration)
+{
+    protected override string AgentDisplayName => "test agent";
+    protected override ConnectorType ConnectorType => ConnectorType.Biostar;
+    protected override string DiagnosticsBundleFileNamePrefix => "test-agent";
+    protected override bool IsVendorCommand(TestOptions options) => false;
+    protected override Task<int?> TryProcessVendorCommandAsync(TestOptions options) => Task.FromResult<int?>(null);
+    protected override ISetupReachHooks CreateSetupReachHooks() => hooks;
+    protected override Task<int> TestConnectionAsync() => Task.FromResult(0);
+}
+
+/// <summary>
+/// A loopback HTTP listener answering each request from a route table of
+/// "METHOD /path" → (status, JSON body); anything else is a 404. Requests are recorded.
+/// </summary>
+internal sealed class LoopbackApi : IDisposable
+{
+    private readonly HttpListener _listener = new();
+    private readonly Dictionary<string, (int Status, string Body)> _routes;
+
+    public LoopbackApi(Dictionary<string, (int Status, string Body)> routes)
+    {
+        _routes = routes;
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        BaseAddress = $"http://127.0.0.1:{port}";
+        _listener.Prefixes.Add(BaseAddress + "/");
+        _listener.Start();
+        _ = Task.Run(ServeAsync);
+    }
+
+    public string BaseAddress { get; }
+    public List<(string Route, string? ApiKey, string? TenantId, string Body)> Requests { get; } = new();
+
+    private async Task ServeAsync()
+    {
+        while (_listener.IsListening)
+        {
+            HttpListenerContext context;
+            try { context = await _listener.GetContextAsync(); }
+            catch (Exception) { return; }
+
+            var route = $"{context.Request.HttpMethod} {context.Request.Url!.AbsolutePath}";
+            using (var reader = new StreamReader(context.Request.InputStream))
+                lock (Requests)
+                    Requests.Add((route, context.Request.Headers["X-Api-Key"], context.Request.Headers["X-Tenant-Id"], reader.ReadToEnd()));
+
+            var (status, body) = _routes.TryGetValue(route, out var answer) ? answer : (404, "{}");
+            var bytes = Encoding.UTF8.GetBytes(body);
+            context.Response.StatusCode = status;
+            context.Response.ContentType = "application/json";
+            await context.Response.OutputStream.WriteAsync(bytes);
+            context.Response.Close();
+        }
+    }
+
+    public void Dispose() => _listener.Close();
+}

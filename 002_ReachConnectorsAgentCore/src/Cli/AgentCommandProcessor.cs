@@ -25,7 +25,7 @@ public abstract class AgentCommandProcessor<TOptions>(IConfiguration configurati
 
     protected abstract bool IsVendorCommand(TOptions options);
     protected abstract Task<int?> TryProcessVendorCommandAsync(TOptions options);
-    protected abstract ISetupReachHooks CreateSetupReachHooks();
+    protected abstract ISetupReachHooks? CreateSetupReachHooks();
     protected abstract Task<int> TestConnectionAsync();
 
     protected virtual void WriteVendorConfigUrls() { }

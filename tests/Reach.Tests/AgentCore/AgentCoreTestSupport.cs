@@ -8,11 +8,17 @@ using Reach.Connectors.Agent.Core.Configuration;
 using Reach.Connectors.Agent.Core.Hosting;
 using Reach.Kernel.Shared.Features.Integrations.Connectors;
 
-// The agent keeps its paths, credential store and console in process-wide state, so tests
-// touching them must not run side by side.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Reach.Tests.AgentCore;
+
+/// <summary>
+/// The agent keeps its paths, credential store and console in process-wide state, so the tests
+/// touching them run alone, after the tests that run in parallel.
+/// </summary>
+[Xunit.CollectionDefinition(Name, DisableParallelization = true)]
+public sealed class AgentProcessStateCollection
+{
+    public const string Name = "AgentCore process state";
+}
 
 /// <summary>
 /// One agent profile for a test: its own config and data folders, the console redirected, and

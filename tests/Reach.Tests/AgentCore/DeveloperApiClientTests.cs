@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Reach.Tests.AgentCore;
 
+[Collection(AgentProcessStateCollection.Name)]
 public sealed class DeveloperApiClientTests
 {
     [Fact]

@@ -45,12 +45,19 @@ public static class BiostarDoorHold
             && BiostarUserDates.ToWholeSeconds(start) < BiostarUserDates.ToWholeSeconds(expiry);
 
     /// <summary>
+    /// Whether <see cref="Plan"/> needs the BioStar record: a dated hold to place, or a start this
+    /// hold wrote earlier to restore.
+    /// </summary>
+    public static bool NeedsUser(BiostarOutboundEntryItem item)
+        => item.DoorHeld ? item.DoorHeldUntil != null : item.DoorHoldStartSentAt != null;
+
+    /// <summary>
     /// The start a hold should record for a BioStar record, or nothing to do.
     /// The candidate is always measured against the expiry BioStar actually holds.
     /// </summary>
     /// <param name="item">The hold window being synced.</param>
     /// <param name="user">The BioStar record as it stands now.</param>
-    public static StartPlan Plan(BiostarUserWrite item, SupremaUserRoot user)
+    public static StartPlan Plan(BiostarOutboundEntryItem item, SupremaUserRoot user)
     {
         // Both sides are cut to whole seconds so sub-second drift never triggers a write.
         var wholeStart = BiostarUserDates.ToWholeSeconds(user.StartDateTime ?? BiostarUserDates.DefaultStart);

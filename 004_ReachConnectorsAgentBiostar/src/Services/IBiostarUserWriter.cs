@@ -27,6 +27,9 @@ public enum BiostarUserWriteOutcome
 
     /// <summary>The update failed.</summary>
     UpdateFailed = 7,
+
+    /// <summary>The new id could not be reserved on the cloud employee, so no user was created.</summary>
+    ReserveFailed = 3,
 }
 
 /// <summary>
@@ -42,7 +45,17 @@ public interface IBiostarUserWriter
         long userId,
         string name,
         bool disabled,
-        bool? knownToExist,
+        bool? knownToExist = null,
+        CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Allocates a new ID, reserves it on the cloud employee, then creates the user under it.
+    /// </summary>
+    Task<BiostarUserWriteResult> CreateWithNewIdAsync(
+        IBiostarUserIdAllocator allocator,
+        Guid employeeId,
+        string name,
+        bool disabled,
         CancellationToken cancellationToken);
 
     /// <summary>
@@ -52,8 +65,11 @@ public interface IBiostarUserWriter
         long userId,
         string name,
         bool? disabled,
-        SupremaUserRoot current,
-        CancellationToken cancellationToken);
+        SupremaUserRoot? current = null,
+        CancellationToken cancellationToken = default);
+
+    /// <summary>Only enables or disables a user.</summary>
+    Task<BiostarUserWriteOutcome> UpdateAsync(long userId, bool disableUser, CancellationToken cancellationToken = default);
 
     /// <summary>Checks whether a user ID is allocated.</summary>
     Task<bool> ExistsAsync(long userId, CancellationToken cancellationToken);

@@ -194,7 +194,7 @@ public class OutboundEntryProcessor : IOutboundEntryProcessor
             // is then moved as for a new user.
             var recreated = await _userWriter.CreateWithReservedIdAsync(
                 biostarUserIdForUpdate.Value, fullName, disabled || entry.DoorHeld,
-                disablePhoto: false, cancellationToken);
+                knownToExist: false, cancellationToken);
 
             return recreated.Success
                 ? await MoveStartOfNewUserAsync(

@@ -21,4 +21,20 @@ public sealed class BiostarDeviceClient : BiostarClientBase, IBiostarDeviceClien
         // Only the rows are returned; the rest of the reply is dropped.
         return result.DeviceCollection.Rows;
     }
+
+    public async Task<SupremaDevice?> GetDeviceAsync(int deviceId, CancellationToken cancellationToken = default)
+    {
+        try
+        {
+            using var response = await GetAsync($"/api/devices/{deviceId}", cancellationToken);
+            var result = await ReadAndValidateResponseAsync<BiostarDeviceResponse>(response);
+            return result.Device;
+        }
+        catch (System.Net.WebException ex)
+        {
+            // An unknown device is not an error for the caller: the event is sent without it.
+            Logger.LogDebug(ex, "Biostar device {DeviceId} could not be read", deviceId);
+            return null;
+        }
+    }
 }

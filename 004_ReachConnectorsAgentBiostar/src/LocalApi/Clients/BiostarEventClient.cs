@@ -8,6 +8,7 @@ using Reach.Connectors.Agent.Biostar.LocalApi.Models;
 using Reach.Kernel.Shared.Features.Integrations.Biostar.Messages;
 using Microsoft.Extensions.Options;
 using System.Globalization;
+using Reach.Connectors.Agent.Biostar.Services;
 
 namespace Reach.Connectors.Agent.Biostar.LocalApi.Clients;
 
@@ -22,16 +23,103 @@ public sealed class BiostarEventClient : BiostarClientBase, IBiostarEventClient
     /// </summary>
     private const string MaxEventId = "9999999999";
     private readonly IBiostarTimeConverter _timeConverter;
+    private readonly IEventTypeCache _eventTypeCache;
 
     public BiostarEventClient(
         ILogger<BiostarEventClient> logger,
         IBiostarAuthenticator authenticator,
         BiostarLoginInfo loginInfo,
         IHttpClientFactory httpClientFactory,
-        IBiostarTimeConverter timeConverter)
+        IBiostarTimeConverter timeConverter,
+        IEventTypeCache eventTypeCache)
         : base(logger, authenticator, loginInfo, httpClientFactory)
     {
         _timeConverter = timeConverter;
+        _eventTypeCache = eventTypeCache;
+    }
+
+    public async Task<List<SupremaEvent>> GetEventsInWindowAsync(
+        DateTimeOffset from,
+        DateTimeOffset until,
+        DateTimeOffset? cursor,
+        int limit,
+        int futureThresholdMinutes,
+        List<int> codes,
+        CancellationToken cancellationToken)
+    {
+        // Oldest first by event time, from the cursor when paging on, so the caller can continue
+        // from the last page's newest event.
+        SupremaEventQuery query = new();
+        query.Query.limit = limit;
+        query.Query.conditions.Add(new SupremaEventQueryCondition
+        {
+            column = "datetime",
+            @operator = 3,
+            values = new List<string>
+            {
+                _timeConverter.FormatEventUtcForQuery(cursor ?? from),
+                _timeConverter.FormatEventUtcForQuery(until)
+            }
+        });
+        if (codes.Count > 0)
+        {
+            query.Query.conditions.Add(new SupremaEventQueryCondition
+            {
+                column = "event_type_id.code",
+                @operator = 2,
+                values = codes.Select(code => code.ToString(CultureInfo.InvariantCulture)).ToList()
+            });
+        }
+        query.Query.orders.Add(new SupremaEventQueryOrder { column = "datetime", descending = false });
+
+        string jsonQuery = JsonSerializer.Serialize(query);
+        BiostarEventPage page;
+        try
+        {
+            page = await ExecuteEventQueryAsync(jsonQuery, cancellationToken);
+        }
+        catch (Exception ex) when (ex is SecurityException || ex.Message.Contains("Unable to get Biostar API event collection"))
+        {
+            Logger.LogWarning(ex, "Biostar event query failed. Clearing session and retrying once.");
+            Authenticator.ClearToken();
+            page = await ExecuteEventQueryAsync(jsonQuery, cancellationToken);
+        }
+
+        var events = new List<SupremaEvent>();
+        foreach (var row in page.Rows)
+        {
+            var supremaEvent = ToSupremaEvent(row);
+            if (supremaEvent.LocalDeviceTime > supremaEvent.ServerTimeUtc.AddMinutes(futureThresholdMinutes))
+            {
+                Logger.LogWarning(
+                    "Skipping Biostar event {EventId}: device time {DeviceTime} is more than {Minutes} minutes ahead of the server.",
+                    supremaEvent.Id, supremaEvent.LocalDeviceTime.ToString("o"), futureThresholdMinutes);
+                continue;
+            }
+
+            events.Add(supremaEvent);
+        }
+
+        return events;
+    }
+
+    /// <summary>
+    /// Rows carry only the event type code; the name the drain classifies by comes from the
+    /// event type catalogue loaded at start-up.
+    /// </summary>
+    private SupremaEvent ToSupremaEvent(BiostarEventRow row)
+    {
+        int code = int.TryParse(row.EventType?.Code, NumberStyles.Integer, CultureInfo.InvariantCulture, out var parsedCode) ? parsedCode : 0;
+        return new SupremaEvent
+        {
+            Id = int.Parse(row.Id, CultureInfo.InvariantCulture),
+            LocalDeviceTime = row.EventDateTime,
+            ServerTimeUtc = row.ServerDateTime,
+            UserId = int.TryParse(row.User?.UserId, NumberStyles.Integer, CultureInfo.InvariantCulture, out var userId) ? userId : null,
+            DeviceId = int.TryParse(row.Device?.Id, NumberStyles.Integer, CultureInfo.InvariantCulture, out var deviceId) ? deviceId : null,
+            EventType = (_eventTypeCache.IsInitialized ? _eventTypeCache.GetEventType(code) : null)
+                        ?? new SupremaEventType { Code = code },
+        };
     }
 
     public async Task<BiostarEventPage> SearchEventsAsync(
@@ -78,7 +166,7 @@ public sealed class BiostarEventClient : BiostarClientBase, IBiostarEventClient
         query.Query.limit = limit;
 
         // Server-local date filter on daily polls.
-        if (window is BiostarReadWindow.Yesterday or BiostarReadWindow.Today)
+        if (window is BiostarReadWindow.StoreTime or BiostarReadWindow.LatestTap)
         {
             (string serverDateFrom, string serverDateUntil) = _timeConverter.FormatServerLocalQueryBounds(from, until);
             query.Query.conditions.Add(new SupremaEventQueryCondition
@@ -91,7 +179,7 @@ public sealed class BiostarEventClient : BiostarClientBase, IBiostarEventClient
 
         // Daily windows filter on server-local date and the other windows filter on the event's
         // UTC time. Each window therefore gets exactly one time condition.
-        if (window is BiostarReadWindow.Incremental or BiostarReadWindow.Replay)
+        if (window is BiostarReadWindow.TapTime or BiostarReadWindow.TapSecondById)
         {
             // Biostar-reported event UTC bounds: primary scope on live polls; inclusive overlap on replay.
             query.Query.conditions.Add(new SupremaEventQueryCondition
@@ -108,7 +196,7 @@ public sealed class BiostarEventClient : BiostarClientBase, IBiostarEventClient
 
         // Replay callers must supply idFrom, which becomes the inclusive lower id bound of the
         // range.
-        if (window == BiostarReadWindow.Replay)
+        if (window == BiostarReadWindow.TapSecondById)
         {
             query.Query.conditions.Add(new SupremaEventQueryCondition
             {
@@ -136,10 +224,10 @@ public sealed class BiostarEventClient : BiostarClientBase, IBiostarEventClient
         // Stable cursor order on replay; newest-first on today's poll for first-page budget truncation.
         query.Query.orders.Add(new SupremaEventQueryOrder
         {
-            column = window == BiostarReadWindow.Replay
+            column = window == BiostarReadWindow.TapSecondById
                 ? "id"
                 : "datetime",
-            descending = window == BiostarReadWindow.Today
+            descending = window == BiostarReadWindow.LatestTap
         });
 
         return query;

@@ -20,4 +20,19 @@ public interface IBiostarEventClient
 		IReadOnlyCollection<int> codes,
 		int limit,
 		CancellationToken cancellationToken);
+
+	/// <summary>
+	/// Reads one page of events of the given type codes whose event time lies between
+	/// <paramref name="cursor"/> (else <paramref name="from"/>) and <paramref name="until"/>,
+	/// oldest first. Events whose device time runs more than
+	/// <paramref name="futureThresholdMinutes"/> ahead of the server's store time are left out.
+	/// </summary>
+	Task<List<SupremaEvent>> GetEventsInWindowAsync(
+		DateTimeOffset from,
+		DateTimeOffset until,
+		DateTimeOffset? cursor,
+		int limit,
+		int futureThresholdMinutes,
+		List<int> codes,
+		CancellationToken cancellationToken);
 }

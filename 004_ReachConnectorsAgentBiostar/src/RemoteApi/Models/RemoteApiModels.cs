@@ -1,4 +1,3 @@
-using Reach.Connectors.Agent.Core.Services.SyncDestination;
 using System.Text.Json.Serialization;
 
 namespace Reach.Connectors.Agent.Biostar.RemoteApi.Models;

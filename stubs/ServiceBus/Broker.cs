@@ -31,6 +31,7 @@ public sealed class Broker
     readonly object gate = new();
     readonly Dictionary<string, BrokerQueue> queues = new(StringComparer.OrdinalIgnoreCase);
     readonly Dictionary<Guid, Entry> locked = new();
+    readonly Dictionary<string, string> managementLinks = new();
     long nextSequence;
 
     public TimeSpan LockDuration { get; init; } = TimeSpan.FromMinutes(1);
@@ -207,6 +208,38 @@ public sealed class Broker
     static string? Text(Fields info, string key) =>
         info.Keys.FirstOrDefault(k => k.ToString() == key) is { } found ? info[found] as string : null;
 
+    /// <summary>Remembers which queue a $management link belongs to (its requests name no queue).</summary>
+    internal void RememberManagementLink(string linkName, string address)
+    {
+        lock (gate)
+        {
+            managementLinks[linkName] = NormaliseAddress(address[..^"/$management".Length]);
+        }
+    }
+
+    internal string? ManagementQueue(string linkName)
+    {
+        lock (gate)
+        {
+            return managementLinks.GetValueOrDefault(linkName);
+        }
+    }
+
+    /// <summary>Encoded copies of up to count messages from a sequence number on, locked ones too, nothing taken.</summary>
+    internal List<byte[]> PeekEncoded(string queue, long fromSequenceNumber, int count)
+    {
+        lock (gate)
+        {
+            var q = GetQueue(queue);
+            return q.Available.Concat(locked.Values.Where(e => e.Queue == q))
+                .Where(e => e.SequenceNumber >= fromSequenceNumber)
+                .OrderBy(e => e.SequenceNumber)
+                .Take(count)
+                .Select(e => LinkSender.Bytes(Annotated(e).Encode()))
+                .ToList();
+        }
+    }
+
     internal DateTime? RenewLock(Guid lockToken)
     {
         lock (gate)
@@ -293,12 +326,7 @@ public sealed class Broker
 
     void Deliver(Entry entry, SourceEndpoint receiver)
     {
-        var message = Message.Decode(new ByteBuffer(entry.Encoded, 0, entry.Encoded.Length, entry.Encoded.Length));
-        message.Header ??= new Header();
-        message.Header.DeliveryCount = (uint)entry.DeliveryCount;
-        message.MessageAnnotations ??= new MessageAnnotations();
-        message.MessageAnnotations[new Symbol("x-opt-sequence-number")] = entry.SequenceNumber;
-        message.MessageAnnotations[new Symbol("x-opt-enqueued-time")] = entry.EnqueuedUtc;
+        var message = Annotated(entry);
         var lockToken = Guid.NewGuid();
         if (!receiver.Link.SettleOnSend)
         {
@@ -312,6 +340,17 @@ public sealed class Broker
         receiver.Track(message, lockToken);
         Log?.Invoke($"delivered {entry.Queue.Name} #{entry.SequenceNumber} (delivery count {entry.DeliveryCount})");
         LinkSender.Send(receiver.Link, message, lockToken.ToByteArray());
+    }
+
+    static Message Annotated(Entry entry)
+    {
+        var message = Message.Decode(new ByteBuffer(entry.Encoded, 0, entry.Encoded.Length, entry.Encoded.Length));
+        message.Header ??= new Header();
+        message.Header.DeliveryCount = (uint)entry.DeliveryCount;
+        message.MessageAnnotations ??= new MessageAnnotations();
+        message.MessageAnnotations[new Symbol("x-opt-sequence-number")] = entry.SequenceNumber;
+        message.MessageAnnotations[new Symbol("x-opt-enqueued-time")] = entry.EnqueuedUtc;
+        return message;
     }
 
     BrokerQueue GetQueue(string name)
@@ -576,6 +615,21 @@ internal sealed class ManagementProcessor(Broker broker) : IRequestProcessor
                 requestContext.Complete(ok
                     ? Reply(request, 200, "OK", new Map())
                     : Reply(request, 410, "The lock supplied is invalid.", null, "com.microsoft:message-lock-lost"));
+                return;
+            case "com.microsoft:peek-message":
+                var queue = broker.ManagementQueue(requestContext.Link.Name);
+                var from = Convert.ToInt64(body["from-sequence-number"] ?? 0L);
+                var count = Convert.ToInt32(body["message-count"] ?? 1);
+                var found = queue is null ? [] : broker.PeekEncoded(queue, from, count);
+                var list = new List();
+                foreach (var encoded in found)
+                {
+                    list.Add(new Map { ["message"] = encoded });
+                }
+
+                requestContext.Complete(found.Count == 0
+                    ? Reply(request, 204, "No messages.", null)
+                    : Reply(request, 200, "OK", new Map { ["messages"] = list }));
                 return;
             default:
                 requestContext.Complete(Reply(request, 501, "The stand-in does not serve " + operation + ".", null));

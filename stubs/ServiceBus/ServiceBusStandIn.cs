@@ -56,7 +56,13 @@ public sealed class ServiceBusStandIn : IAsyncDisposable
         amqpHost.AddressResolver = (_, attach) =>
         {
             var address = attach.Role ? (attach.Source as Amqp.Framing.Source)?.Address : (attach.Target as Amqp.Framing.Target)?.Address;
-            return address?.EndsWith("/$management", StringComparison.OrdinalIgnoreCase) == true ? "$management" : null;
+            if (address?.EndsWith("/$management", StringComparison.OrdinalIgnoreCase) != true)
+            {
+                return null;
+            }
+
+            broker.RememberManagementLink(attach.LinkName, address);
+            return "$management";
         };
         amqpHost.RegisterRequestProcessor("$cbs", new CbsProcessor());
         amqpHost.RegisterRequestProcessor("$management", new ManagementProcessor(broker));

@@ -16,6 +16,8 @@ public class ColourTests
         Assert.False(ColorContrast.IsReadable("#FFFFFF", "#777777"));
         Assert.Equal("4.4", ColorContrast.Format(4.49, CultureInfo.InvariantCulture));
         Assert.Equal(100, ColorDifference.Between("#000000", "#FFFFFF")!.Value, 1);
+        Assert.Equal(2.0425, ColorDifference.Ciede2000((50, 2.6772, -79.7751), (50, 0, -82.7485)), 4);
+        Assert.Equal(27.1492, ColorDifference.Ciede2000((50, 2.5, 0), (73, 25, -18)), 4);
         Assert.Equal("#F11D88", ColorShade.Shift("#CE0D6E", 0.1));
         Assert.Equal("#F11D88", ColorShade.Walk("#CE0D6E", 0.1).First());
     }

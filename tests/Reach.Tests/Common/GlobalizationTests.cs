@@ -1,4 +1,5 @@
 using System.Globalization;
+using Reach.Kernel.Shared.Common.Constants;
 using Reach.Kernel.Shared.Common.Globalization;
 using Xunit;
 
@@ -29,6 +30,8 @@ public class GlobalizationTests
         Assert.Equal(PluralCategory.One, PluralRules.CategoryOf(1.5m, new CultureInfo("fr")));
         Assert.Equal(PluralCategory.Few, PluralRules.CategoryOf(2.0m, new CultureInfo("pl")));
         Assert.Equal("Days_Few", PluralRules.KeyFor("Days", PluralCategory.Few));
+        Assert.Equal("en-GB", SupportedCultureInfo.FindLanguage("EN-gb"));
+        Assert.Null(SupportedCultureInfo.FindLanguage("de-DE"));
         Assert.Equal("ddd d MMM", DisplayDatePattern.AbbreviatedWithoutYear(new CultureInfo("en-GB")));
         Assert.Equal("MMM d., ddd", DisplayDatePattern.AbbreviatedWithoutYear(new CultureInfo("hu-HU")));
 

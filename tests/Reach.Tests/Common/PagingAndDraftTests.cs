@@ -1,5 +1,7 @@
 using Reach.Kernel.Shared.Common.Models;
+using Reach.Kernel.Shared.Common.Enums.StructuredFilter;
 using Reach.Kernel.Shared.Common.Models.QueryFilters;
+using Reach.Kernel.Shared.Common.Models.StructuredFilter;
 using Xunit;
 
 namespace Reach.Tests.Common;
@@ -28,6 +30,12 @@ public class PagingAndDraftTests
 
         var filter = new FilterableQuery { RowsPerPage = 5000, PageNumber = 3, SortBy = " Name desc " };
         Assert.Equal((2000, 4000, "Name desc"), (filter.RowsPerPage, filter.SkipRows, filter.SortBy));
+
+        var lines = PeopleBoxStart.Lines([Guid.NewGuid()]);
+        Assert.Equal(4, lines.Count);
+        Assert.True(PeopleBoxStart.IsForEveryoneAtWork([]));
+        Assert.True(PeopleBoxStart.IsForEveryoneAtWork(lines.Take(3).Select(l => (l.Type, l.Value))));
+        Assert.False(PeopleBoxStart.IsForEveryoneAtWork(lines.Select(l => (l.Type, l.Value))));
     }
 
     [Fact]

@@ -3,13 +3,11 @@ using Reach.Kernel.Shared.Common.Interfaces;
 namespace Reach.Kernel.Shared.Common.Models.Employees;
 
 /// <summary>
-/// The small employee card shown beside a record: who it is, and whether they are on shift now.
+/// The small employee card shown beside a record: which employee, and whether they are on shift now.
 /// </summary>
 public record EmployeeCardForGet : IHasId
 {
     public Guid Id { get; set; }
-
-    public string FullName { get; set; } = string.Empty;
 
     /// <summary>True when the employee has rolled into a shift at this moment.</summary>
     public bool IsOnShiftNow { get; set; }

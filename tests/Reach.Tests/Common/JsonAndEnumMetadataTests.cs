@@ -1,8 +1,11 @@
 using System.ComponentModel;
+using System.Net;
 using System.Reflection;
 using System.Text.Json;
 using Reach.Kernel.Shared;
+using Reach.Kernel.Shared.Common;
 using Reach.Kernel.Shared.Common.Attributes;
+using Reach.Kernel.Shared.Common.Constants;
 using Reach.Kernel.Shared.Common.Enums.Geographic;
 using Reach.Kernel.Shared.Common.Extensions;
 using Reach.Kernel.Shared.Common.Interfaces;
@@ -80,5 +83,24 @@ public class JsonAndEnumMetadataTests
         Assert.Throws<InvalidOperationException>(() =>
             FormSectionRegistry.RegisterType("Test:B", typeof(UnregisteredCommand), ["cmn9_shared_field"]));
         Assert.Equal(-1, ConvertHelper.ConvertEnumFromDescription<Colour>("Green"));
+    }
+
+    [Fact]
+    public void Api_responses_carry_iso_times_and_their_notification_titles()
+    {
+        var ok = new ApiResponse<int> { StatusCode = HttpStatusCode.OK, Data = 1, LocalTime = new TimeSpan(13, 45, 0), Timestamp = new DateTime(2025, 3, 1, 9, 0, 0, DateTimeKind.Utc) };
+        var json = JsonSerializer.Serialize(ok);
+        Assert.Contains("\"LocalTime\":\"PT13H45M\"", json);
+        Assert.Contains("\"Timestamp\":\"2025-03-01T09:00:00.0000000Z\"", json);
+        var back = JsonSerializer.Deserialize<ApiResponse<int>>(json)!;
+        Assert.Equal((ok.LocalTime, ok.Timestamp, DateTimeKind.Utc), (back.LocalTime, back.Timestamp, back.Timestamp.Kind));
+        Assert.Equal([Ui.DefaultMessage], ok.PrimaryMessage);
+        Assert.Null(ok.NotificationTitle);
+
+        var invalid = new ApiResponse { StatusCode = HttpStatusCode.BadRequest, InvalidFields = new() { ["Name"] = "Required" } };
+        var missing = new ApiResponse { StatusCode = HttpStatusCode.NotFound, Errors = ["Gone", "Really"] };
+        Assert.Equal((Ui.TitleValidationError, Ui.Title404NotFoundError, "Gone, Really"), (invalid.NotificationTitle, missing.NotificationTitle, missing.FormattedMessage));
+        Assert.Equal([Ui.DefaultErrorMessage], invalid.PrimaryMessage);
+        Assert.Throws<JsonException>(() => JsonSerializer.Deserialize<ApiResponse>("{\"LocalTime\":\"13:45\"}"));
     }
 }

@@ -27,14 +27,14 @@ public sealed record EmploymentPolicyDraft(string Name)
     {
         // Empty fields are passed as null, so an unset value reads back as unset rather than as
         // zero.
-        return DraftQuery.Write([
+        return DraftQuery.Write(
             ("name", Name),
             ("description", Description),
             ("like", LikePolicyId?.ToString()),
             ("likeName", LikePolicyName),
             ("probation", ProbationDays is null ? null : DraftQuery.Text(ProbationDays.Value)),
             ("notice", NoticeDays is null ? null : DraftQuery.Text(NoticeDays.Value)),
-            ("remote", RemoteWork?.ToString())]);
+            ("remote", RemoteWork?.ToString()));
     }
 
     public static EmploymentPolicyDraft? FromQuery(string query)

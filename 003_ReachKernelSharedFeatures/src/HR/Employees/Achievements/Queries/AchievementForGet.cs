@@ -34,7 +34,7 @@ public record AchievementForGet : IHasId, IAudit, ILifecycle
     public bool IsPublic { get; set; }
     public decimal? RewardValue { get; set; }
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public Currency RewardCurrency { get; set; } = default;
+    public Currency RewardCurrency { get; set; } = Currency.NotSpecified;
     public string? RewardDescription { get; set; }
     public bool IsNomination { get; set; }
     public string? NominatedBy { get; set; }
@@ -48,7 +48,7 @@ public record AchievementForGet : IHasId, IAudit, ILifecycle
     public List<TaskForGet> Tasks { get; set; } = new();
     public List<MeetingForGet> Meetings { get; set; } = new();
     [JsonConverter(typeof(JsonStringEnumConverter))]
-    public LifecycleStatus LifecycleStatus { get; set; } = LifecycleStatus.Draft;
+    public LifecycleStatus LifecycleStatus { get; set; } = LifecycleStatus.NotSpecified;
     public DateTimeOffset? CompletedOn { get; set; }
     public string? CompletedBy { get; set; }
     public DateTimeOffset CreatedOn { get; set; }

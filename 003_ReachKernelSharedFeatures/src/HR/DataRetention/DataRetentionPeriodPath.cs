@@ -17,13 +17,16 @@ public static partial class DataRetentionPeriodPath
             ? Match.Empty
             : PathPattern().Match(fieldName);
         // NumberStyles.None rejects signs and whitespace, but digits that overflow int make
-        // parsing fail.
-        return match.Success
+        // parsing fail, and index goes back to -1.
+        if (match.Success
             && int.TryParse(
                 match.Groups["index"].Value,
                 NumberStyles.None,
                 CultureInfo.InvariantCulture,
-                out index);
+                out index))
+            return true;
+        index = -1;
+        return false;
     }
     [GeneratedRegex(@"^Periods\[(?<index>\d+)\]\.Months$")]
     private static partial Regex PathPattern();

@@ -90,6 +90,16 @@ public class HrRulesTests
     }
 
     [Fact]
+    public void LicenceStanding_DeclaredRevocationWinsAndLapsedCategoryIsExpired()
+    {
+        var expired = new DrivingLicenceForGet { EntitlementCategories = [new CategoryForGet { Code = "B", ValidTo = D(2024, 5, 1) }] };
+        Assert.Equal(DrivingLicenceStandingState.Expired, DrivingLicenceStandingResolver.Resolve(expired, AsOf).State);
+        var revoked = new DrivingLicenceForGet { Status = EmployeeDrivingLicenceStatus.Revoked, EntitlementCategories = [new CategoryForGet { Code = "B", ValidTo = D(2030, 1, 1) }] };
+        Assert.Equal((DrivingLicenceStandingState.Revoked, DrivingLicenceSeverity.Critical), (DrivingLicenceStandingResolver.Resolve(revoked, AsOf).State, DrivingLicenceStandingResolver.Resolve(revoked, AsOf).Severity));
+        Assert.Equal(DrivingLicenceStandingState.Unknown, DrivingLicenceStandingResolver.Resolve(new DrivingLicenceForGet(), AsOf).State);
+    }
+
+    [Fact]
     public void LicenceEndorsementDropOff_CadenceAndWorstCategory()
     {
         Assert.Equal(D(2031, 6, 10), DrivingLicenceEndorsementRetention.DropsOffOn(new EndorsementForGet { Code = "dr10 ", DateOfConviction = D(2020, 6, 10), DateOfOffence = D(2020, 1, 1) }));

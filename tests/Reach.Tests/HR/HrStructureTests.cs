@@ -66,7 +66,9 @@ public class HrStructureTests
         Assert.Equal("Employee Bank", bank.DisplayName);
         Assert.Null(WorkflowEntityRegistry.Resolve("employeebank"));
         Assert.False(WorkflowEntityRegistry.IsKnown(""));
-        Assert.Contains(WorkflowEntityRegistry.All, d => d.Key == "EmployeeRightToWork" || d.Key == "EmployeeDbsCheck" || d.Key == "EmployeeBenefit");
+        Assert.Equal(23, WorkflowEntityRegistry.All.Count);
+        Assert.All(WorkflowEntityRegistry.All, d => Assert.NotEqual(d.Key, d.DisplayName));
+        Assert.Contains("CanExpire", WorkflowEntityRegistry.Resolve("EmployeeBenefit")!.ParameterKeys);
     }
 
     // HR16

@@ -1,7 +1,7 @@
 using System.Security.Cryptography;
 using System.Text;
 
-namespace Reach.Kernel.Shared.Features.AiChat;
+namespace Reach.Kernel.Shared.Features.AiChat.Suggestions;
 
 /// <summary>
 /// Serialization and hashing for the Suggestions evidence hash (see spec §5.3.2) — the

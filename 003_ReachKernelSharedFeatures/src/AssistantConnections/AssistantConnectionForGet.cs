@@ -1,4 +1,3 @@
-using Reach.Kernel.Common.Interfaces;
 using Reach.Kernel.Shared.Common.Enums.Identity;
 using System;
 

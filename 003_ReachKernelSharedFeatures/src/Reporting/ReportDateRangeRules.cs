@@ -19,8 +19,8 @@ public static class ReportDateRangeRules
     public static bool IsRolling(ReportDateRangeType type) => type is
         ReportDateRangeType.RollingDay or
         ReportDateRangeType.RollingWeek or
-        ReportDateRangeType.RollingEntitlementPeriod or
-        ReportDateRangeType.RollingPayperiod;
+        ReportDateRangeType.RollingMonth or
+        ReportDateRangeType.RollingYear;
 
     /// <summary>Whether the range asks for the first and last day themselves.</summary>
     public static bool UsesDateRange(ReportDateRangeType type) => type == ReportDateRangeType.DateRange;

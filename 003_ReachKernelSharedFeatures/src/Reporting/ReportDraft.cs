@@ -109,12 +109,9 @@ public sealed record ReportDraft(Guid ReportContentId, string Name)
             return null;
         }
 
-        // A Custom range is never taken from a query. It reads as no range at all, which in turn
-        // leaves the rolling amount and both days blank, since each of those is kept only for a
-        // range that uses it.
-        var range = read.Choice<ReportDateRangeType>("range") is { } choice && choice != ReportDateRangeType.Custom
-            ? choice
-            : (ReportDateRangeType?)null;
+        // A range no member names reads as no range at all, which in turn leaves the rolling
+        // amount and both days blank, since each of those is kept only for a range that uses it.
+        var range = read.Choice<ReportDateRangeType>("range");
         // The amount is bounded both ways by the rolling limit, so -999 to 999 can be read. A zero
         // is kept out further down, so it reads the same as no amount.
         var rolling = read.Number("rolling", -ReportDateRangeRules.MaximumRollingAmount, ReportDateRangeRules.MaximumRollingAmount);
@@ -128,7 +125,7 @@ public sealed record ReportDraft(Guid ReportContentId, string Name)
 
         // The name is read no longer than the longest allowed name, so a long URL value is cut
         // down rather than turned down.
-        return new ReportDraft(id, read.Text("name", MaxNameLength)!)
+        return new ReportDraft(id, Cut(read.Text("name", int.MaxValue), MaxNameLength)!)
         {
             DateRange = range,
             RollingAmount = range is { } rolling_range && ReportDateRangeRules.IsRolling(rolling_range) && rolling is not 0 ? rolling : null,
@@ -146,7 +143,7 @@ public sealed record ReportDraft(Guid ReportContentId, string Name)
             DayOfMonth = read.Number("dayOfMonth", 1, 28),
             Time = TimeOnly.TryParseExact(read.Text("at", 5), TimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out var time) ? time : null,
             EmailMe = read.Flag("emailMe") == true,
-            Options = (read.Text("options", MaxOptionsLength) ?? string.Empty)
+            Options = (Cut(read.Text("options", int.MaxValue), MaxOptionsLength) ?? string.Empty)
                 .Split(',', StringSplitOptions.RemoveEmptyEntries)
                 .Select(option => option.Split(':'))
                 .Where(parts => parts.Length == 2 && parts[0].Length > 0 && parts[1].Length > 0)
@@ -154,6 +151,9 @@ public sealed record ReportDraft(Guid ReportContentId, string Name)
                 .ToDictionary(group => group.Key, group => group.First()[1]),
         };
     }
+
+    /// <summary>Text no longer than the given length; longer text keeps its start.</summary>
+    private static string? Cut(string? text, int maxLength) => text is { Length: var length } && length > maxLength ? text[..maxLength] : text;
 
     /// <summary>
     /// Only the exact yyyy-MM-dd form in the invariant culture is accepted. Anything else,

@@ -1,4 +1,3 @@
-using Reach.Kernel.Common.Interfaces;
 using System;
 
 namespace Reach.Kernel.Shared.Features.AnonymousDocument.Commands;

@@ -1,4 +1,3 @@
-using Reach.Kernel.Common.Interfaces;
 
 namespace Reach.Kernel.Shared.Features.AnonymousDocument.Commands;
 public class OpenAnonymousDocumentCommandBase

@@ -1,4 +1,3 @@
-using Reach.Kernel.Shared.Common.Interfaces.Data;
 using Reach.Kernel.Shared.Common.Models.Forms;
 
 namespace Reach.Kernel.Shared.Features.AnonymousDocument.Commands;

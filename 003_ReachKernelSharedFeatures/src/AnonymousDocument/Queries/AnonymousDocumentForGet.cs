@@ -1,5 +1,4 @@
 using Reach.Kernel.Shared.Common.Enums.Documents;
-using Reach.Kernel.Shared.Common.Interfaces.Data;
 
 namespace Reach.Kernel.Shared.Features.AnonymousDocument.Queries;
 

@@ -14,4 +14,9 @@ public enum ConversationContextType
     LeaveEntry = 3,
     EmployeeCourse = 4,
     Development = 5,
+
+    /// <summary>
+    /// A conversation about no particular record; it has no dedicated display format.
+    /// </summary>
+    General = 6,
 }

@@ -64,7 +64,7 @@ public static class ConversationContextDisplay
     }
 
     public static string FormatLeave(LeaveEntryMetadata m)
-        => $"{m.LeaveTypeName}: {m.StartDate:d MMM} - {m.EndDate:d MMM yyyy} ({m.Hours} hours)";
+        => $"{m.LeaveTypeName}: {m.StartDate:d MMM} - {m.EndDate:d MMM yyyy} ({m.Deduction:0.##} {m.UnitType.ToString().ToLowerInvariant()})";
 
     public static string FormatTraining(EmployeeCourseMetadata m)
     {

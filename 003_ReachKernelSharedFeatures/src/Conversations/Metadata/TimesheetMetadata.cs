@@ -1,4 +1,3 @@
-using Reach.Kernel.Shared.Common.Extensions;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveCategories.Enums;
 
 

@@ -1,7 +1,5 @@
-using Reach.Kernel.Shared.Common.Enums.Calendar;
 using Reach.Kernel.Shared.Common.Enums.Meetings;
 using Reach.Kernel.Shared.Common.Interfaces;
-using Reach.Kernel.Shared.Features.HR.LocalSites.Queries;
 using Reach.Kernel.Shared.Features.HR.Organizations.Queries;
 using System.Text.Json.Serialization;
 

@@ -6,7 +6,7 @@ namespace Reach.Kernel.Shared.Features.Identity.Roles.Queries;
 public record RoleForList : IHasIdName
 {
     public Guid Id { get; init; }
-    public string Name { get; init; } = string.Empty;
+    public string Name { get; set; } = string.Empty;
     public bool IncludeIndirectReports { get; init; }
     public bool IncludeLinkedEmployee { get; init; }
     public bool IsStatic { get; init; }

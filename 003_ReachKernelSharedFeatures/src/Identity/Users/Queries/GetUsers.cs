@@ -1,10 +1,7 @@
-using Reach.Kernel.Shared.Common.Constants.Identity;
 using Reach.Kernel.Shared.Common.Enums.Identity;
-using Reach.Kernel.Shared.Common.Extensions;
 using Reach.Kernel.Shared.Common.Interfaces;
 using Reach.Kernel.Shared.Common.Models;
 using Reach.Kernel.Shared.Features.Identity.Roles.Queries;
-using Reach.Kernel.Shared.Resources.Features;
 
 namespace Reach.Kernel.Shared.Features.Identity.Users.Queries;
 

@@ -1,6 +1,5 @@
 using Reach.Kernel.Shared.Common.Enums.Rules;
 using Reach.Kernel.Shared.Common.Interfaces;
-using Reach.Kernel.Shared.Common.Models.AuditTrails;
 using Reach.Kernel.Shared.Common.Models.Comments;
 using Reach.Kernel.Shared.Common.Models.RuleDefinitions;
 using Reach.Kernel.Shared.Features.HR.Organizations.Queries;

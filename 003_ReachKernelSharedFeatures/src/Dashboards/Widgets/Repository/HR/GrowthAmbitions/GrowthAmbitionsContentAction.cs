@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Reach.Kernel.Shared.Features.Dashboards.Widgets.Abstractions;
 
 namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.HR.GrowthAmbitions;
 

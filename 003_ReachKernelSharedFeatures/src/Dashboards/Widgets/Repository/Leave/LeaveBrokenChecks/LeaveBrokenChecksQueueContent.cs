@@ -11,15 +11,3 @@ public class LeaveBrokenChecksQueueContent
 	public PagedList<LeaveBrokenChecksQueueItem> Page { get; set; } = new();
 }
 
-
-public class LeaveBrokenChecksQueueItem
-{
-	public Guid LeaveEntryId { get; set; }
-
-	public Guid EmployeeId { get; set; }
-
-	/// <summary>
-	/// Marked non-null with null! and must be set when the item is built.
-	/// </summary>
-	public EmployeeCardForGet EmployeeCard { get; set; } = null!;
-}

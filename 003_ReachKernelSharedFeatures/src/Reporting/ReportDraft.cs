@@ -80,7 +80,7 @@ public sealed record ReportDraft(Guid ReportContentId, string Name)
     public IReadOnlyDictionary<string, string> Options { get; init; } = new Dictionary<string, string>();
 
     /// <summary>The whole draft as one query string.</summary>
-    public string ToQuery() => DraftQuery.Write(
+    public string ToQuery() => DraftQuery.Write([
         ("template", ReportContentId.ToString()),
         ("name", Name),
         ("range", DateRange?.ToString()),
@@ -96,7 +96,7 @@ public sealed record ReportDraft(Guid ReportContentId, string Name)
         ("emailMe", EmailMe ? DraftQuery.Text(true) : null),
         ("options", Options.Count > 0
             ? string.Join(",", from option in Options select option.Key + ":" + option.Value)
-            : null));
+            : null)]);
 
     /// <summary>Reads a draft from a query string. A query without a report reads as no draft at all.</summary>
     public static ReportDraft? FromQuery(string? query)

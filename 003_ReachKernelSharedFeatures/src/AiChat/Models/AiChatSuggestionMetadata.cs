@@ -47,7 +47,7 @@ public static class AiChatFollowUpMarker
                 .Where(x => x is not null &&
                     !string.IsNullOrWhiteSpace(x.Label) && x.Label.Length <= 80 &&
                     !string.IsNullOrWhiteSpace(x.Question) && x.Question.Length <= 1000 &&
-                    x.PageContext?.Length <= 2000 &&
+                    (x.PageContext is null || x.PageContext.Length <= 2000) &&
                     !string.IsNullOrWhiteSpace(x.CapabilityId))
                 .DistinctBy(x => x.Question)
                 .Take(3)

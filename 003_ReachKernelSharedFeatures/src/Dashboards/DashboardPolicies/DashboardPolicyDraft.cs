@@ -29,7 +29,7 @@ public sealed record DashboardPolicyDraft(string Name)
 
     public TimeOnly? Time { get; init; }
 
-    public string ToQuery() => DraftQuery.Write(
+    public string ToQuery() => DraftQuery.Write([
         ("name", Name),
         ("like", LikePolicyId?.ToString()),
         ("likeName", LikePolicyName),
@@ -37,7 +37,7 @@ public sealed record DashboardPolicyDraft(string Name)
         ("email", Email),
         ("days", Days.Count > 0 ? string.Join(",", Days.Distinct().Select(day => (int)day)) : null),
         ("dayOfMonth", DayOfMonth is { } dayOfMonth ? DraftQuery.Text(dayOfMonth) : null),
-        ("at", Time?.ToString(TimeFormat, CultureInfo.InvariantCulture)));
+        ("at", Time?.ToString(TimeFormat, CultureInfo.InvariantCulture))]);
 
     public static DashboardPolicyDraft? FromQuery(string? query)
     {

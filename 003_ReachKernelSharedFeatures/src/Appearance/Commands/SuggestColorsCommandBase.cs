@@ -1,3 +1,4 @@
+using Reach.Kernel.Shared.Features.AiChat;
 using Reach.Kernel.Shared.Features.AiChat.Suggestions;
 using Reach.Kernel.Shared.Features.Appearance.Enums;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using Reach.Kernel.Shared.Common.Extensions;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveCategories.Enums;
 
 

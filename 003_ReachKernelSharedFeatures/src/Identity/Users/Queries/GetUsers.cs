@@ -1,4 +1,5 @@
 using Reach.Kernel.Shared.Common.Enums.Identity;
+using Reach.Kernel.Shared.Common.Extensions;
 using Reach.Kernel.Shared.Common.Interfaces;
 using Reach.Kernel.Shared.Common.Models;
 using Reach.Kernel.Shared.Features.Identity.Roles.Queries;

@@ -72,10 +72,9 @@ public sealed class TestConnectionHandler
 				return false;
 			}
 
-			// If the CredentialTargets section is missing, targets is null and the access throws;
-			// the general catch below then reports it.
+			// A missing CredentialTargets section falls back to the default targets.
 			var targets = this._configuration.GetSection("CredentialTargets")
-				.Get<CredentialTargetsSettings>();
+				.Get<CredentialTargetsSettings>() ?? new CredentialTargetsSettings();
 
 			if (!CredentialManager.TryReadGeneric(targets.Biostar, out var credential))
 			{
@@ -83,22 +82,22 @@ public sealed class TestConnectionHandler
 				return false;
 			}
 
-			Console.WriteLine($"  Server: {biostarConfig.BaseApiAddress}:{biostarConfig.BaseApiPort}");
+			Console.WriteLine($"  Server: {biostarConfig.BaseApiAddress}");
 			Console.WriteLine($"  Username: {credential.Username}");
 
-			using var httpClientHandler = CreateHttpHandler(biostarConfig.CertificateValidationSettings);
+			using var httpClientHandler = CreateHttpHandler(biostarConfig.CertificateValidation);
 			using var httpClient = new HttpClient(httpClientHandler);
 			httpClient.Timeout = RequestTimeout;
 
 			// Test basic connectivity
-			var url = $"{biostarConfig.BaseApiAddress}:{biostarConfig.BaseApiPort}/api/login";
+			var url = $"{biostarConfig.BaseApiAddress.TrimEnd('/')}/api/login";
 			Console.WriteLine($"  Endpoint: {url}");
 
 			// Reports the same test as CreateHttpHandler: any one toggle installs the custom
 			// callback.
-			var sslMode = biostarConfig.CertificateValidationSettings.AllowSelfSignedCertificates ||
-			              biostarConfig.CertificateValidationSettings.AllowNameMismatch ||
-			              biostarConfig.CertificateValidationSettings.IgnoreChainErrors
+			var sslMode = biostarConfig.CertificateValidation.AllowSelfSignedCertificates ||
+			              biostarConfig.CertificateValidation.AllowNameMismatch ||
+			              biostarConfig.CertificateValidation.IgnoreChainErrors
 					? "chain-bypassing (self-signed/mismatch/chain toggles enabled)"
 					: "app defaults (trusted publicly-issued chain + hostname match)";
 			Console.WriteLine($"  TLS/Certificate Validation: {sslMode}");

@@ -113,7 +113,7 @@ public sealed class AccessGroupSynchronizer : IAccessGroupSynchronizer
 						DeviceGroups = batch.ToList(),
 						OrphanCleanupSource = isLastBatch ? DeviceGroupSource.Biostar : null,
 						ActiveExternalIds = isLastBatch ? allActiveExternalIds : null,
-						DeletionBehavior = EmployeeDeviceGroupDeletionBehavior.RemoveAllocationsAndDelete
+						DeletionBehavior = EmployeeDeviceGroupDeletionBehavior.RemoveAllAssignments
 					};
 					var batchResult = await _reachDeviceGroupClient.BatchCreateDeviceGroupsAsync(batchRequest, cancellationToken);
 					result.Created += batchResult.CreatedCount;
@@ -144,7 +144,7 @@ public sealed class AccessGroupSynchronizer : IAccessGroupSynchronizer
 					DeviceGroups = new List<DeviceGroupForBatch>(), // Empty list
 					OrphanCleanupSource = DeviceGroupSource.Biostar, // Cleanup all Biostar-sourced groups
 					ActiveExternalIds = new List<string>(), // Empty - no active groups from Biostar, hence empty list
-					DeletionBehavior = EmployeeDeviceGroupDeletionBehavior.RemoveAllocationsAndDelete
+					DeletionBehavior = EmployeeDeviceGroupDeletionBehavior.RemoveAllAssignments
 				};
 				var cleanupResult = await _reachDeviceGroupClient.BatchCreateDeviceGroupsAsync(cleanupRequest, cancellationToken);
 				// Plain assignment is enough here because this branch makes the only call, so

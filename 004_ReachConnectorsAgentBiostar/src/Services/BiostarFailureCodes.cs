@@ -1,4 +1,3 @@
-using Reach.Kernel.Shared.Features.Exceptions;
 
 namespace Reach.Connectors.Agent.Biostar.Services;
 

@@ -7,6 +7,7 @@ using Reach.Connectors.Agent.Biostar.LocalApi.Models;
 using Reach.Connectors.Agent.Core.Hosting;
 using Reach.Connectors.Agent.Core.Messaging;
 using Reach.Kernel.Shared.Common.Extensions;
+using Reach.Kernel.Shared.Features.Integrations.Biostar;
 using Reach.Kernel.Shared.Features.Integrations.Biostar.Messages;
 
 namespace Reach.Connectors.Agent.Biostar.Services;

@@ -307,9 +307,8 @@ public sealed class EmployeeSynchronizer : IEmployeeSynchronizer
         var biostarUsers = await _biostarUserClient.GetAllUsersAsync(cancellationToken);
         _userCache.Initialize(biostarUsers);
 
-        // overwriteExternalId is always true here, so the importer may replace an external ID
-        // already stored on an employee.
-        var importResult = await _employeeImporter.ImportAsync(biostarUsers, overwriteExternalId: true, cancellationToken);
+        // This is the complete user set, so the cloud may retire users it no longer sees.
+        var importResult = await _employeeImporter.ImportAsync(biostarUsers, isCompleteRead: true, cancellationToken);
 
         // Accumulates rather than assigns, so counts already in result are kept; Disabled is never
         // set on this path.

@@ -55,7 +55,7 @@ public sealed class ProcessOutboundEntriesHandler : IAgentCommandHandler<Process
             "Processing {Count} outbound entries (JobId: {JobId}).", command.Entries.Count, command.JobId);
 
         await SendStatusAsync(command,
-            new JobStatusChanged { Status = ConnectorJobStatusKind.Running, Total = command.Entries.Count },
+            new JobStatusChanged { Status = ConnectorJobStatusKind.Started, Total = command.Entries.Count },
             cancellationToken);
 
         var results = new List<BiostarOutboundEntryResult>();
@@ -122,7 +122,7 @@ public sealed class ProcessOutboundEntriesHandler : IAgentCommandHandler<Process
             // before the job is marked failed.
             await SendResultsAsync(command, results, cancellationToken);
             await SendStatusAsync(command,
-                new JobStatusChanged { Status = ConnectorJobStatusKind.Failed, ErrorMessage = ex.Message },
+                new JobStatusChanged { Status = ConnectorJobStatusKind.Faulted, ErrorMessage = ex.Message },
                 cancellationToken);
             throw;
         }
@@ -137,7 +137,7 @@ public sealed class ProcessOutboundEntriesHandler : IAgentCommandHandler<Process
         await SendStatusAsync(command,
             new JobStatusChanged
             {
-                Status = ConnectorJobStatusKind.Succeeded,
+                Status = ConnectorJobStatusKind.Completed,
                 Current = command.Entries.Count,
                 Total = command.Entries.Count,
                 ResultSummary = System.Text.Json.JsonSerializer.Serialize(new { succeeded = succeededCount, failed = failedCount, skipped = skippedCount }),

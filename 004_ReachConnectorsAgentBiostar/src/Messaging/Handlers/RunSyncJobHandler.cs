@@ -19,7 +19,7 @@ public sealed class RunSyncJobHandler : IAgentCommandHandler<RunSyncJobCommand>
     private readonly IAccessGroupSynchronizer _accessGroupSynchronizer;
     private readonly IEmployeeSynchronizer _employeeSynchronizer;
     private readonly ServiceState _serviceState;
-    private readonly ResponseSender _responseSender;
+    private readonly IResponseSender _responseSender;
 
     public RunSyncJobHandler(
         ILogger<RunSyncJobHandler> logger,
@@ -27,7 +27,7 @@ public sealed class RunSyncJobHandler : IAgentCommandHandler<RunSyncJobCommand>
         IAccessGroupSynchronizer accessGroupSynchronizer,
         IEmployeeSynchronizer employeeSynchronizer,
         ServiceState serviceState,
-        ResponseSender responseSender)
+        IResponseSender responseSender)
     {
         _logger = logger;
         _deviceSynchronizer = deviceSynchronizer;
@@ -42,7 +42,7 @@ public sealed class RunSyncJobHandler : IAgentCommandHandler<RunSyncJobCommand>
         _logger.LogInformation("Starting {SyncType} sync (JobId: {JobId})", command.SyncType, command.JobId);
 
         await SendStatusAsync(command,
-            new JobStatusChanged { Status = ConnectorJobStatusKind.Running },
+            new JobStatusChanged { Status = ConnectorJobStatusKind.Started },
             cancellationToken);
 
         try
@@ -54,14 +54,14 @@ public sealed class RunSyncJobHandler : IAgentCommandHandler<RunSyncJobCommand>
             if (ok)
             {
                 await SendStatusAsync(command,
-                    new JobStatusChanged { Status = ConnectorJobStatusKind.Succeeded, ResultSummary = summary },
+                    new JobStatusChanged { Status = ConnectorJobStatusKind.Completed, ResultSummary = summary },
                     cancellationToken);
                 _logger.LogInformation("{SyncType} sync completed (JobId: {JobId})", command.SyncType, command.JobId);
             }
             else
             {
                 await SendStatusAsync(command,
-                    new JobStatusChanged { Status = ConnectorJobStatusKind.Failed, ErrorMessage = error },
+                    new JobStatusChanged { Status = ConnectorJobStatusKind.Faulted, ErrorMessage = error },
                     cancellationToken);
             }
         }
@@ -77,7 +77,7 @@ public sealed class RunSyncJobHandler : IAgentCommandHandler<RunSyncJobCommand>
             // Unlike the outbound handler, this one swallows the exception after reporting it, so
             // the message counts as handled.
             await SendStatusAsync(command,
-                new JobStatusChanged { Status = ConnectorJobStatusKind.Failed, ErrorMessage = ex.Message },
+                new JobStatusChanged { Status = ConnectorJobStatusKind.Faulted, ErrorMessage = ex.Message },
                 cancellationToken);
         }
     }

@@ -1,19 +1,21 @@
-using Reach.Connectors.Agent.Biostar;
+using AgentProgram = Reach.Connectors.Agent.Biostar.Program;
 using Reach.Connectors.Agent.Biostar.Commands;
 using Reach.Connectors.Agent.Core.Cli;
 using Reach.Connectors.Agent.Core.Credentials;
+using Reach.Tests.AgentCore;
 using Xunit;
 
 namespace Reach.Tests.Agent;
 
 /// <summary>AG1-AG3, AG9: the agent's command line, run the way Main runs it.</summary>
+[Collection(AgentProcessStateCollection.Name)]
 public class AgentCliTests
 {
     /// <summary>Main after AgentPaths.Initialize, which would re-point the folders at the build output.</summary>
     private static Task<int> RunCliAsync(params string[] args)
         => AgentCliEntryPoint.RunAsync<CommandLineOptions>(
-            args, configuration => new CommandProcessor(configuration), Program.RunServiceAsync,
-            Program.HasCommandArguments, Program.ShowSpecificCommandHelp);
+            args, configuration => new CommandProcessor(configuration), AgentProgram.RunServiceAsync,
+            AgentProgram.HasCommandArguments, AgentProgram.ShowSpecificCommandHelp);
 
     [Theory]
     // The parser prints help and version itself, to the error writer it captured first.
@@ -48,7 +50,7 @@ public class AgentCliTests
         Console.SetError(error);
         try
         {
-            Assert.Equal(1, await Program.Main(["--instance", "-bad"]));
+            Assert.Equal(1, await AgentProgram.Main(["--instance", "-bad"]));
         }
         finally
         {

@@ -2,18 +2,20 @@ using System.Text.Json;
 using System.Text.Json.Nodes;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
-using Reach.Connectors.Agent.Biostar;
+using AgentProgram = Reach.Connectors.Agent.Biostar.Program;
 using Reach.Connectors.Agent.Biostar.RemoteApi.Models;
 using Reach.Connectors.Agent.Biostar.Services;
 using Reach.Connectors.Agent.Core.Messaging;
 using Reach.Kernel.Shared.Features.Integrations.Biostar;
 using Reach.Kernel.Shared.Features.Integrations.Biostar.Messages;
 using Reach.Kernel.Shared.Features.Integrations.Connectors.Messages;
+using Reach.Tests.AgentCore;
 using Xunit;
 
 namespace Reach.Tests.Agent;
 
 /// <summary>AG11-AG17: the service run and the commands it answers, wired as the program wires them.</summary>
+[Collection(AgentProcessStateCollection.Name)]
 public class AgentServiceTests
 {
     private const int ClockingCode = 4865;
@@ -53,7 +55,7 @@ public class AgentServiceTests
     {
         using var agent = SeededAgent(enrolled: false);
 
-        using var host = Program.CreateHostBuilder([]).Build();
+        using var host = AgentProgram.CreateHostBuilder([]).Build();
         await host.StartAsync();
         var deadline = DateTime.UtcNow.AddSeconds(20);
         while (agent.Cloud.Http.Where("PUT /api/v1/integrations/biostar/agent-watermark").Count == 0 && DateTime.UtcNow < deadline)

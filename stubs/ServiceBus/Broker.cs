@@ -1,6 +1,8 @@
 // Stand-in for Azure Service Bus: the in-memory broker (queues, peek-lock, CBS and $management) behind an
 // AMQPNetLite ContainerHost. Replaces the Service Bus namespace the agent's command and response queues live in.
+using System.Collections.Concurrent;
 using System.Reflection;
+using System.Threading.Channels;
 using Amqp;
 using Amqp.Framing;
 using Amqp.Listener;
@@ -31,13 +33,42 @@ public sealed class Broker
     readonly object gate = new();
     readonly Dictionary<string, BrokerQueue> queues = new(StringComparer.OrdinalIgnoreCase);
     readonly Dictionary<Guid, Entry> locked = new();
-    readonly Dictionary<string, string> managementLinks = new();
+    readonly ConcurrentDictionary<string, string> managementLinks = new();
+    readonly Channel<Action> work = Channel.CreateUnbounded<Action>(new UnboundedChannelOptions { SingleReader = true });
     long nextSequence;
+
+    public Broker()
+    {
+        _ = Task.Run(RunAsync);
+    }
 
     public TimeSpan LockDuration { get; init; } = TimeSpan.FromMinutes(1);
 
     /// <summary>Called with one line for each message that enters a queue or is settled.</summary>
     public Action<string>? Log { get; set; }
+
+    /// <summary>
+    /// Runs work for AMQPNetLite's callbacks one at a time, off its I/O threads: those threads hold the session's lock
+    /// while they call back, and the broker's own sends take that lock, so calling into the broker there could deadlock.
+    /// </summary>
+    internal void Post(Action action) => work.Writer.TryWrite(action);
+
+    internal void Stop() => work.Writer.TryComplete();
+
+    async Task RunAsync()
+    {
+        await foreach (var action in work.Reader.ReadAllAsync())
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception exception)
+            {
+                Log?.Invoke("error     " + exception.Message);
+            }
+        }
+    }
 
     /// <summary>Puts a message on a queue, as the cloud does with a command.</summary>
     public void Send(string queue, string subject, string body, string? tenantId, string? messageId,
@@ -209,21 +240,10 @@ public sealed class Broker
         info.Keys.FirstOrDefault(k => k.ToString() == key) is { } found ? info[found] as string : null;
 
     /// <summary>Remembers which queue a $management link belongs to (its requests name no queue).</summary>
-    internal void RememberManagementLink(string linkName, string address)
-    {
-        lock (gate)
-        {
-            managementLinks[linkName] = NormaliseAddress(address[..^"/$management".Length]);
-        }
-    }
+    internal void RememberManagementLink(string linkName, string address) =>
+        managementLinks[linkName] = NormaliseAddress(address[..^"/$management".Length]);
 
-    internal string? ManagementQueue(string linkName)
-    {
-        lock (gate)
-        {
-            return managementLinks.GetValueOrDefault(linkName);
-        }
-    }
+    internal string? ManagementQueue(string linkName) => managementLinks.GetValueOrDefault(linkName);
 
     /// <summary>Encoded copies of up to count messages from a sequence number on, locked ones too, nothing taken.</summary>
     internal List<byte[]> PeekEncoded(string queue, long fromSequenceNumber, int count)
@@ -446,9 +466,11 @@ internal sealed class SourceEndpoint(Broker broker, ListenerLink link) : LinkEnd
     public override void OnMessage(MessageContext messageContext) =>
         messageContext.Complete(new Error(ErrorCode.NotAllowed) { Description = "Receive-only link." });
 
-    public override void OnFlow(FlowContext flowContext) => broker.OnCredit(this);
+    public override void OnFlow(FlowContext flowContext) => broker.Post(() => broker.OnCredit(this));
 
-    public override void OnDisposition(DispositionContext dispositionContext)
+    public override void OnDisposition(DispositionContext dispositionContext) => broker.Post(() => Settle(dispositionContext));
+
+    void Settle(DispositionContext dispositionContext)
     {
         Guid lockToken;
         lock (tokens)
@@ -471,17 +493,17 @@ internal sealed class SourceEndpoint(Broker broker, ListenerLink link) : LinkEnd
         Link.DisposeMessage(dispositionContext.Message, state ?? new Accepted(), true);
     }
 
-    public override void OnLinkClosed(ListenerLink link, Error error) => broker.OnReceiverClosed(this);
+    public override void OnLinkClosed(ListenerLink link, Error error) => broker.Post(() => broker.OnReceiverClosed(this));
 }
 
 /// <summary>A link on which the client sends to a queue.</summary>
 internal sealed class TargetEndpoint(Broker broker, string queue) : LinkEndpoint
 {
-    public override void OnMessage(MessageContext messageContext)
+    public override void OnMessage(MessageContext messageContext) => broker.Post(() =>
     {
         broker.Enqueue(queue, messageContext.Message);
         messageContext.Complete();
-    }
+    });
 
     public override void OnFlow(FlowContext flowContext)
     {
@@ -544,7 +566,9 @@ internal static class LinkSender
 /// <summary>Opens every queue link; $cbs and $management go to their request processors.</summary>
 internal sealed class QueueLinkProcessor(Broker broker) : ILinkProcessor
 {
-    public void Process(AttachContext attachContext)
+    public void Process(AttachContext attachContext) => broker.Post(() => Attach(attachContext));
+
+    void Attach(AttachContext attachContext)
     {
         var attach = attachContext.Attach;
         attach.MaxMessageSize = 1024 * 1024;
@@ -578,7 +602,9 @@ internal sealed class ManagementProcessor(Broker broker) : IRequestProcessor
 {
     public int Credit => 100;
 
-    public void Process(RequestContext requestContext)
+    public void Process(RequestContext requestContext) => broker.Post(() => Answer(requestContext));
+
+    void Answer(RequestContext requestContext)
     {
         var request = requestContext.Message;
         var operation = request.ApplicationProperties?["operation"] as string;

@@ -104,6 +104,7 @@ public sealed class ServiceBusStandIn : IAsyncDisposable
         await app.StopAsync();
         await app.DisposeAsync();
         amqpHost.Close();
+        Broker.Stop();
     }
 
     static void MapAdmin(WebApplication app, Broker broker)

@@ -109,7 +109,7 @@ public sealed class DeveloperApiStandIn : IAsyncDisposable
 
         app.MapGet(Biostar, () => Results.Ok(store.Integration));
 
-        app.MapGet(Biostar + "/inbound-entries/last", () => Results.Ok(new
+        app.MapGet(Biostar + "/last-inbound-entry", () => Results.Ok(new
         {
             store.LastProcessedTimestampUtc,
             store.TotalProcessedCount,
@@ -125,18 +125,30 @@ public sealed class DeveloperApiStandIn : IAsyncDisposable
             return Results.NoContent();
         });
 
-        app.MapPut(Biostar + "/watermark", async (HttpContext context) =>
+        app.MapPut(Biostar + "/agent-watermark", async (HttpContext context) =>
             await ReadAsync(context) is { } body && DateTimeOffset.TryParse(DeveloperApiStore.Str(body, "WatermarkUtc"), out var watermark)
                 ? Ok(() => store.SetWatermark(watermark))
                 : Results.BadRequest(new { detail = "WatermarkUtc is required." }));
 
-        app.MapGet(Biostar + "/mappings/{entityType}", (string entityType) => Results.Ok(store.Mappings(entityType)));
+        app.MapGet(Biostar + "/entity-mappings", (string entityType) => Results.Ok(store.Mappings(entityType)));
 
         app.MapPost(Biostar + "/sync/employees/batch", async (HttpContext context) =>
             await ReadAsync(context) is { } body ? Results.Ok(store.BatchEmployees(body)) : Results.BadRequest());
 
-        app.MapGet("/api/v1/employees", (string? biostarUserId, bool? hasBiostarUserId) =>
-            Results.Ok(store.Employees(biostarUserId, hasBiostarUserId == true)));
+        app.MapGet("/api/v1/employees", (string? biostarUserId, bool? hasBiostarUserId, int? page, int? pageSize) =>
+        {
+            var all = store.Employees(biostarUserId, hasBiostarUserId == true);
+            var size = pageSize is > 0 ? pageSize.Value : 100;
+            var number = page is > 0 ? page.Value : 1;
+            return Results.Ok(new
+            {
+                Employees = all.Skip((number - 1) * size).Take(size).ToList(),
+                Page = number,
+                PageSize = size,
+                TotalCount = all.Count,
+                TotalPages = (all.Count + size - 1) / size,
+            });
+        });
 
         app.MapGet("/api/v1/employees/{id:guid}", (Guid id) =>
             store.Employee(id) is { } employee ? Results.Ok(employee) : Results.NotFound(new { detail = "Employee not found." }));
@@ -147,12 +159,20 @@ public sealed class DeveloperApiStandIn : IAsyncDisposable
         app.MapPut("/api/v1/employees/{id:guid}", async (Guid id, HttpContext context) =>
             await ReadAsync(context) is { } body && store.UpdateEmployee(id, body) ? Results.NoContent() : Results.NotFound(new { detail = "Employee not found." }));
 
-        app.MapPut("/api/v1/employees/{id:guid}/biostar-user-id", async (Guid id, HttpContext context) =>
+        app.MapPut(Biostar + "/employees/{id:guid}/biostar-user-id", async (Guid id, HttpContext context) =>
             await ReadAsync(context) is { } body && store.UpdateEmployee(id, new JsonObject { ["BiostarUserId"] = DeveloperApiStore.Str(body, "BiostarUserId") })
                 ? Results.NoContent()
                 : Results.NotFound(new { detail = "Employee not found." }));
 
+        // Direct groups as ids; "effective" adds the inherited ones with their flag.
         app.MapGet("/api/v1/employees/{id:guid}/device-groups", (Guid id) =>
+            store.EmployeeAccessGroups(id) is { } groups
+                ? Results.Ok(groups.OfType<JsonObject>()
+                    .Where(g => !string.Equals(DeveloperApiStore.Str(g, "IsInherited"), "true", StringComparison.OrdinalIgnoreCase))
+                    .Select(g => DeveloperApiStore.Str(g, "AccessGroupId")).ToList())
+                : Results.NotFound(new { detail = "Employee not found." }));
+
+        app.MapGet("/api/v1/employees/{id:guid}/device-groups/effective", (Guid id) =>
             store.EmployeeAccessGroups(id) is { } groups ? Results.Ok(groups) : Results.NotFound(new { detail = "Employee not found." }));
 
         // Admin, for a person or a test: mint an enrolment code, read what the agent reported.

@@ -329,15 +329,17 @@ public sealed class DeveloperApiStore
         }
     }
 
+    /// <summary>The employee's device groups as {AccessGroupId, IsInherited}; null when there is no such employee.</summary>
     public JsonArray? EmployeeAccessGroups(Guid id)
     {
         lock (gate)
         {
-            return FindEmployee(id)?["AccessGroups"]?.DeepClone().AsArray();
+            var employee = FindEmployee(id);
+            return employee is null ? null : (employee["AccessGroups"] as JsonArray)?.DeepClone().AsArray() ?? [];
         }
     }
 
-    /// <summary>Upserts by Id, else by BioStar user id.</summary>
+    /// <summary>Upserts by BioStar user id (the item's ExternalId), else by Id; DeviceGroups become the employee's groups.</summary>
     public JsonObject BatchEmployees(JsonObject request)
     {
         lock (gate)
@@ -345,10 +347,11 @@ public sealed class DeveloperApiStore
             var results = new JsonArray();
             int created = 0, updated = 0, failed = 0;
             var index = 0;
-            foreach (var item in (request["Employees"] as JsonArray ?? []).OfType<JsonObject>())
+            foreach (var sent in (request["Employees"] as JsonArray ?? []).OfType<JsonObject>())
             {
-                var id = Guid.TryParse(Str(item, "Id"), out var g) ? g : (Guid?)null;
-                var userId = Str(item, "BiostarUserId");
+                var id = Guid.TryParse(Str(sent, "Id"), out var g) ? g : (Guid?)null;
+                var userId = Str(sent, "ExternalId") ?? Str(sent, "BiostarUserId");
+                var item = BatchItem(sent, userId);
                 var employee = (id is not null ? FindEmployee(id.Value) : null)
                                ?? (string.IsNullOrEmpty(userId) ? null : employees.FirstOrDefault(e => Str(e, "BiostarUserId") == userId));
                 if (employee is null && id is not null)
@@ -399,6 +402,30 @@ public sealed class DeveloperApiStore
                 .Select(r => (JsonNode?)new JsonObject { ["EntityId"] = Str(r, "Id"), ["ExternalId"] = Str(r, key) })
                 .ToArray());
         }
+    }
+
+    static JsonObject BatchItem(JsonObject item, string? biostarUserId)
+    {
+        var row = new JsonObject(NodeOptions);
+        foreach (var (key, value) in item)
+        {
+            if (key.Equals("ExternalId", StringComparison.OrdinalIgnoreCase) || key.Equals("DeviceGroups", StringComparison.OrdinalIgnoreCase))
+            {
+                continue;
+            }
+
+            row[key] = value?.DeepClone();
+        }
+
+        row["BiostarUserId"] = biostarUserId;
+        if (item.TryGetPropertyValue("DeviceGroups", out var groups) && groups is JsonArray list)
+        {
+            row["AccessGroups"] = new JsonArray(list.OfType<JsonObject>()
+                .Select(a => (JsonNode?)new JsonObject { ["AccessGroupId"] = Str(a, "DeviceGroupId"), ["IsInherited"] = Bool(a, "IsInherited") })
+                .ToArray());
+        }
+
+        return row;
     }
 
     JsonObject? FindEmployee(Guid id) => employees.FirstOrDefault(e => Str(e, "Id") == id.ToString());

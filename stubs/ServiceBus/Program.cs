@@ -17,7 +17,7 @@ for (var i = 0; i < args.Length - 1; i++)
 
 var port = int.Parse(options.GetValueOrDefault("port") ?? Environment.GetEnvironmentVariable("SERVICEBUS_STANDIN_PORT") ?? "5672");
 var admin = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{port}") };
-var json = new JsonSerializerOptions { WriteIndented = true };
+var json = new JsonSerializerOptions { WriteIndented = true, Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 
 switch (command)
 {

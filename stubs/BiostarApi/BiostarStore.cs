@@ -11,6 +11,9 @@ public sealed class BiostarSeed
 {
     public string LoginId { get; set; } = "admin";
     public string Password { get; set; } = "admin";
+
+    /// <summary>The server's time zone (IANA id): server_datetime is written in it. The agent's Biostar:ServerTimeZone should match.</summary>
+    public string TimeZone { get; set; } = "UTC";
     public JsonArray Devices { get; set; } = [];
     public JsonArray AccessGroups { get; set; } = [];
     public JsonArray EventTypes { get; set; } = [];
@@ -174,8 +177,9 @@ public sealed class BiostarStore
 
             var now = DateTime.UtcNow;
             copy["datetime"] ??= now.ToString("yyyy-MM-dd'T'HH:mm:ss.ff'Z'", CultureInfo.InvariantCulture);
-            copy["server_datetime"] ??= DateTime.Parse(Text(copy, "datetime")!, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal)
-                .ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            var utc = DateTime.Parse(Text(copy, "datetime")!, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
+            copy["server_datetime"] ??= TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.FindSystemTimeZoneById(seed.TimeZone))
+                .ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             seed.Events.Add(copy);
             return copy.DeepClone().AsObject();
         }

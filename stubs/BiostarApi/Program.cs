@@ -19,7 +19,7 @@ switch (command)
         var port = int.Parse(options.GetValueOrDefault("port") ?? "0");
         var seed = options.TryGetValue("seed", out var path) ? BiostarSeed.Load(path) : BiostarSeed.Default();
         await using var standIn = await BiostarStandIn.StartAsync(port, seed);
-        Console.WriteLine($"BioStar stand-in on {standIn.BaseAddress} (login {seed.LoginId}). Ctrl+C stops it.");
+        Console.WriteLine($"BioStar stand-in on {standIn.BaseAddress} (login {seed.LoginId}, server time zone {seed.TimeZone}). Ctrl+C stops it.");
         var stop = new TaskCompletionSource();
         Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };
         AppDomain.CurrentDomain.ProcessExit += (_, _) => stop.TrySetResult();

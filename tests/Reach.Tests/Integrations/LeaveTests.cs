@@ -10,6 +10,7 @@ using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntitlementAdjustments;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntitlements.Queries;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Commands.LeaveDays;
+using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Commands.ReadFitNote;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Constants;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Enums;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Models;
@@ -24,6 +25,7 @@ using Reach.Kernel.Shared.Features.LeaveManagement.LeaveRequests;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveRequests.Enums;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeaveStaffPolicy;
 using Reach.Kernel.Shared.Features.LeaveManagement.Rules.Enums;
+using Reach.Kernel.Shared.Features.Tenants.MediaLibrary.Enums;
 using Reach.Kernel.Shared.Features.TimeManagement.PayElements.Enums;
 using Reach.Kernel.Shared.Features.TimeManagement.Shifts.Queries;
 using Xunit;
@@ -193,6 +195,21 @@ public class LeaveTests
         Assert.True(ReturnToWorkInterviewRules.NoticeIsOutOfDate(true, true, false, LeaveAuthorizationStatus.ApprovedFinalised, ContinuousLeaveMode.None, Mar(12), Mar(10)));
         Assert.False(ReturnToWorkInterviewRules.CanSendTheFormByHand(true, false, LeaveAuthorizationStatus.ApprovedFinalised, ContinuousLeaveMode.ManualClose));
         Assert.True(ReturnToWorkQuestions.AsksForAPhasedReturn(ReturnToWorkType.LongTermSickness));
+
+        Assert.Equal(["date_prefillable_rtwactualreturndate", "select_prefillable_rtwfitnessoutcome"], ReturnToWorkForms.BoxesAHeldInterviewNeeds(ReturnToWorkType.Sickness));
+        Assert.Equal(["date_prefillable_rtwactualreturndate"], ReturnToWorkForms.BoxesAHeldInterviewNeeds(ReturnToWorkType.General));
+        Assert.Equal(ReturnToWorkType.LongTermSickness, ReturnToWorkForms.KindOf(PersonnelFormKind.ReturnToWorkLongTermSicknessBradfordFactor));
+        Assert.True(ReturnToWorkForms.ShowsBradfordFactor(PersonnelFormKind.ReturnToWorkBradfordFactor));
+        Assert.False(ReturnToWorkForms.ShowsBradfordFactor(PersonnelFormKind.ReturnToWork));
+        Assert.Null(ReturnToWorkForms.KindOf(PersonnelFormKind.PreEmployment));
+    }
+
+    // IL22: the fit-note evidence hash is the upper-case SHA-256 of "FitNoteId\u001F{id:D}\u001E".
+    [Fact]
+    public void FitNoteEvidenceHash()
+    {
+        Assert.Equal("511185E9F89A3592CA5032962581005ADBD398399BF6DDE9F0C9E11450C2353C", ReadFitNoteCommandBase.EvidenceHash(G));
+        Assert.NotEqual(ReadFitNoteCommandBase.EvidenceHash(G), ReadFitNoteCommandBase.EvidenceHash(Guid.Empty));
     }
 
     // IL20: status transitions, permissions and message codes.

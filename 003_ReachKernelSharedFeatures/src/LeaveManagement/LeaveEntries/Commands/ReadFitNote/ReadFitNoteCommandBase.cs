@@ -1,3 +1,4 @@
+using Reach.Kernel.Shared.Features.AiChat;
 using Reach.Kernel.Shared.Features.AiChat.Suggestions;
 
 namespace Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Commands.ReadFitNote;

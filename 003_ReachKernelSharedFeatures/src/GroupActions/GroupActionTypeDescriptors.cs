@@ -61,13 +61,10 @@ public static class GroupActionTypeDescriptors
         DataRetentionGroup.PerformanceAndTraining,
         WordsPrefix: "GroupAction_Course_")
     {
-        // An object initializer runs after the constructor, so this set is what the property holds
-        // once Course is built. If the constructor stores its KeepReasons argument in
-        // this property, this replaces the KeptTheirDays set passed above rather than adding to
-        // it. In that case a person skipped with KeptTheirDays would no longer count as left as
-        // they are. Both reasons here also appear in this descriptor's Reasons. Keep them in
-        // step: a reason listed here but missing from the cycle could never be reached. To add a
-        // reason, add it to this set, not only to the constructor argument.
+        // The KeptTheirDays set passed above is KeepReasons (a done row with it reads Kept); this
+        // set is the one a taken-off row is read against. Both reasons here also appear in this
+        // descriptor's Reasons. Keep them in step: a reason listed here but missing from the
+        // cycle could never be reached.
         LeftAsTheyAreReasons = new HashSet<GroupActionReason> { GroupActionReason.KeptTheirRecord, GroupActionReason.TheirOwnRecord }
     };
 
@@ -215,13 +212,11 @@ public static class GroupActionTypeDescriptors
         DataRetentionGroup.PensionsAndBenefits,
         WordsPrefix: "GroupAction_Benefit_")
     {
-        // The constructor gets an empty set, and this initializer runs afterwards. So
         // KeptTheirRecord and TheirOwnRecord are the set the property holds once Benefit is built.
         // Both are also in this descriptor's Reasons, so a person skipped with either one can
-        // be counted as left as they are rather than as not given the benefit. If the constructor
-        // stores its argument in this property, any reason passed there is overwritten by this
-        // line. New left-as-they-are reasons for Benefit therefore belong here. Any reason added
-        // here should also be added to Reasons above.
+        // be counted as left as they are rather than as not given the benefit. New
+        // left-as-they-are reasons for Benefit belong here. Any reason added here should also be
+        // added to Reasons above.
         LeftAsTheyAreReasons = new HashSet<GroupActionReason> { GroupActionReason.KeptTheirRecord, GroupActionReason.TheirOwnRecord }
     };
 

@@ -75,4 +75,13 @@ public class DashboardWidgetTests
         Assert.True(OperationalAlertOverride.Allow.IsAllowed(false));
         Assert.Equal("\"Disable\"", System.Text.Json.JsonSerializer.Serialize(OperationalAlertOverride.Disable));
     }
+
+    [Theory]
+    [InlineData(false, "k", "s", "c")]
+    [InlineData(true, " ", "s", "c")]
+    [InlineData(true, "k", "", "c")]
+    [InlineData(true, "k", "s", " ")]
+    public void Widget_content_needs_an_id_key_summary_and_category(bool hasId, string key, string summary, string category)
+        => Assert.ThrowsAny<ArgumentException>(() => new DashboardWidgetContent(new object(), hasId ? Guid.NewGuid() : Guid.Empty, key, [], true,
+            summary, "", category, WidgetPriority.Normal, WidgetSection.Hr, WidgetType.Operations, "", TimeSpan.Zero));
 }

@@ -149,6 +149,9 @@ public sealed class BiostarStandIn : IAsyncDisposable
         return new BiostarStandIn(app, store, new Uri(bound).Port);
     }
 
+    /// <summary>Completes when the process is asked to stop (Ctrl+C or SIGTERM).</summary>
+    public Task WaitForShutdownAsync() => app.WaitForShutdownAsync();
+
     public async ValueTask DisposeAsync()
     {
         await app.StopAsync();

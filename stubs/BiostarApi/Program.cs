@@ -20,10 +20,7 @@ switch (command)
         var seed = options.TryGetValue("seed", out var path) ? BiostarSeed.Load(path) : BiostarSeed.Default();
         await using var standIn = await BiostarStandIn.StartAsync(port, seed);
         Console.WriteLine($"BioStar stand-in on {standIn.BaseAddress} (login {seed.LoginId}, server time zone {seed.TimeZone}). Ctrl+C stops it.");
-        var stop = new TaskCompletionSource();
-        Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };
-        AppDomain.CurrentDomain.ProcessExit += (_, _) => stop.TrySetResult();
-        await stop.Task;
+        await standIn.WaitForShutdownAsync();
         return 0;
     }
 

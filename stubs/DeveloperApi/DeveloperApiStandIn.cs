@@ -191,6 +191,9 @@ public sealed class DeveloperApiStandIn : IAsyncDisposable
         return new DeveloperApiStandIn(app, store, new Uri(bound).Port);
     }
 
+    /// <summary>Completes when the process is asked to stop (Ctrl+C or SIGTERM).</summary>
+    public Task WaitForShutdownAsync() => app.WaitForShutdownAsync();
+
     public async ValueTask DisposeAsync()
     {
         await app.StopAsync();

@@ -27,10 +27,7 @@ switch (command)
         await using var standIn = await DeveloperApiStandIn.StartAsync(port, tenantId, apiKey, serviceBusPort, seed);
         Console.WriteLine($"Developer API stand-in on {standIn.BaseAddress} for tenant {tenantId}. Ctrl+C stops it.");
         Console.WriteLine($"Enrolment code (15 min, single use): {standIn.Store.MintEnrolmentCode()}");
-        var stop = new TaskCompletionSource();
-        Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };
-        AppDomain.CurrentDomain.ProcessExit += (_, _) => stop.TrySetResult();
-        await stop.Task;
+        await standIn.WaitForShutdownAsync();
         return 0;
     }
 

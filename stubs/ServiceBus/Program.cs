@@ -26,10 +26,7 @@ switch (command)
         {
             Console.WriteLine($"Service Bus stand-in on {standIn.Endpoint} (ws://127.0.0.1:{standIn.Port}{ServiceBusStandIn.WebSocketPath}/). Ctrl+C stops it.");
             Console.WriteLine($"Connection string for queue Q: {standIn.ConnectionString("Q")}");
-            var stop = new TaskCompletionSource();
-            Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };
-            AppDomain.CurrentDomain.ProcessExit += (_, _) => stop.TrySetResult();
-            await stop.Task;
+            await standIn.WaitForShutdownAsync();
         }
 
         return 0;

@@ -99,6 +99,9 @@ public sealed class ServiceBusStandIn : IAsyncDisposable
         return new ServiceBusStandIn(app, amqpHost, broker, new Uri(bound).Port);
     }
 
+    /// <summary>Completes when the process is asked to stop (Ctrl+C or SIGTERM).</summary>
+    public Task WaitForShutdownAsync() => app.WaitForShutdownAsync();
+
     public async ValueTask DisposeAsync()
     {
         await app.StopAsync();

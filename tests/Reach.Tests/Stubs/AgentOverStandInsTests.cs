@@ -19,6 +19,7 @@ namespace Reach.Tests.Stubs;
 /// The agent's enrolment and command path over the real transports (HTTP and Service Bus AMQP over WebSockets),
 /// against the stand-ins of the cloud Developer API and Service Bus started in process.
 /// </summary>
+[Collection(AgentProcessStateCollection.Name)]
 public sealed class AgentOverStandInsTests
 {
     private sealed class EnrolOptions : IAgentCommandLineOptions

@@ -1,5 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
+using Reach.Connectors.Agent.Core.Hosting;
 using Sentry;
 using Sentry.Serilog;
 using Serilog;
@@ -47,7 +48,14 @@ namespace Reach.Connectors.Agent.Biostar.Extensions
                     .Enrich.FromLogContext().WriteTo
                     .Console(
                         outputTemplate: "[{Timestamp:HH:mm:ss} {Level:u3}] {Message:lj}{NewLine}{Exception}"
-                    );
+                    )
+                    // The log folder --show-config names and --collect-diagnostics bundles: one file
+                    // per day, 30 kept.
+                    .WriteTo.File(
+                        Path.Combine(AgentPaths.LogsDir, "agent-.log"),
+                        rollingInterval: RollingInterval.Day,
+                        retainedFileCountLimit: 30,
+                        outputTemplate: "{Timestamp:yyyy-MM-dd HH:mm:ss.fff zzz} [{Level:u3}] {SourceContext}: {Message:lj}{NewLine}{Exception}");
 
                                 // The event log sink exists only on Windows, so other platforms
                                 // log to console and the reporting service alone.

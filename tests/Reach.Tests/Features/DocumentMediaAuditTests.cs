@@ -64,4 +64,27 @@ public class DocumentMediaAuditTests
         Assert.True(DocumentBulkSendRules.IsDeadlineChoice(DocumentBulkSendRules.DefaultDeadlineDays));
         Assert.False(DocumentBulkSendRules.IsDeadlineChoice(10));
     }
+
+    private static readonly DateTimeOffset Jan10 = new(2025, 1, 10, 9, 0, 0, TimeSpan.Zero);
+
+    [Theory]
+    [InlineData(false, 10, 12, "2025-06-01", CompanyDocumentSignatureState.NotAsked)]
+    [InlineData(true, 10, 12, "2025-06-01", CompanyDocumentSignatureState.Signed)]
+    [InlineData(true, 20, 12, "2025-06-01", CompanyDocumentSignatureState.ToSign)] // file changed after signing
+    [InlineData(true, 10, 1, "2025-02-11", CompanyDocumentSignatureState.ToSign)] // sign-again month has come
+    [InlineData(true, 10, null, "2030-01-01", CompanyDocumentSignatureState.Signed)]
+    public void A_company_document_signature_holds_until_the_file_changes_or_its_period_ends(bool ask, int changedDay, int? months, string now, CompanyDocumentSignatureState expected)
+        => Assert.Equal(expected, MediaItemAppRules.SignatureStateOf(ask, Jan10, new DateTimeOffset(2025, 1, changedDay, 8, 0, 0, TimeSpan.Zero), months,
+            DateTimeOffset.Parse(now + "T00:00:00Z", System.Globalization.CultureInfo.InvariantCulture)));
+
+    [Fact]
+    public void Sign_again_dates_clamp_and_only_documents_and_videos_show_in_the_app()
+    {
+        Assert.Equal(new DateTimeOffset(2025, 2, 28, 0, 0, 0, TimeSpan.Zero), MediaItemAppRules.SignAgainOn(new DateTimeOffset(2025, 1, 31, 0, 0, 0, TimeSpan.Zero), 1));
+        Assert.True(MediaItemAppRules.CanBeShownInApp(MediaType.Video, false));
+        Assert.False(MediaItemAppRules.CanBeShownInApp(MediaType.Document, true));
+        Assert.False(MediaItemAppRules.CanBeShownInApp(MediaType.Image, false));
+        var signed = new DateTimeOffset(2025, 1, 10, 8, 0, 0, TimeSpan.Zero);
+        Assert.Equal(signed.AddHours(1), MediaItemAppRules.RecordedSignatureMoment(signed, signed.AddHours(1)));
+    }
 }

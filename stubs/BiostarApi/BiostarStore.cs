@@ -47,9 +47,9 @@ public sealed class BiostarSeed
             Row("""{"code":"4871","name":"VERIFY_SUCCESS_CARD","description":"1:1 authentication succeeded (card)"}"""),
             Row("""{"code":"4102","name":"IDENTIFY_SUCCESS_FINGER","description":"1:N authentication succeeded (fingerprint)"}"""),
             Row("""{"code":"4112","name":"IDENTIFY_SUCCESS_FACE","description":"1:N authentication succeeded (face)"}"""),
-            Row("""{"code":"4097","name":"IDENTIFY_SUCCESS_CARD","description":"1:N authentication succeeded (card)"}"""),
-            Row("""{"code":"8192","name":"USER_ENROLL_SUCCESS","description":"User enrolled"}"""),
-            Row("""{"code":"8448","name":"USER_UPDATE_SUCCESS","description":"User updated"}"""),
+            Row("""{"code":"8192","name":"ENROLL_SUCCESS","description":"User enrolled"}"""),
+            Row("""{"code":"8448","name":"UPDATE_SUCCESS","description":"User updated"}"""),
+            Row("""{"code":"8704","name":"PARTIAL_UPDATE_SUCCESS","description":"User partly updated"}"""),
         ],
         Users =
         [

@@ -2,6 +2,7 @@ using System.Net.Http.Json;
 using Microsoft.Extensions.Logging;
 using Reach.Connectors.Agent.Biostar.RemoteApi.Models;
 using Reach.Connectors.Agent.Core.Http;
+using Reach.Connectors.Agent.Core.Messaging;
 using Reach.Connectors.Agent.Core.RemoteApi;
 using Reach.Connectors.Agent.Core.RemoteApi.Models;
 
@@ -38,7 +39,7 @@ public sealed class BiostarIntegrationClient : IBiostarIntegrationClient
             return null;
         }
 
-        return await response.Content.ReadFromJsonAsync<BiostarConfigurationResponse>(DeveloperApiJson.Options, cancellationToken);
+        return await response.Content.ReadFromJsonAsync<BiostarConfigurationResponse>(ConnectorJsonOptions.Default, cancellationToken);
     }
 
     public async Task<LastInboundEntryResponse?> GetLastInboundEntryAsync(CancellationToken cancellationToken = default)
@@ -51,14 +52,14 @@ public sealed class BiostarIntegrationClient : IBiostarIntegrationClient
             return null;
         }
 
-        return await response.Content.ReadFromJsonAsync<LastInboundEntryResponse>(DeveloperApiJson.Options, cancellationToken);
+        return await response.Content.ReadFromJsonAsync<LastInboundEntryResponse>(ConnectorJsonOptions.Default, cancellationToken);
     }
 
     public async Task UpdateSyncTimestampsAsync(UpdateSyncTimestampsRequest request, CancellationToken cancellationToken = default)
     {
         var client = DeveloperApiHttpClient.Create(_httpClientFactory, _loginInfo);
-        using var response = await client.PutAsJsonAsync($"{BasePath}/sync-timestamps", request, DeveloperApiJson.Options, cancellationToken);
-        await EnsureSuccessAsync(response, "Update sync timestamps", cancellationToken);
+        using var response = await client.PutAsJsonAsync($"{BasePath}/sync-timestamps", request, ConnectorJsonOptions.Default, cancellationToken);
+        await _logger.EnsureSuccessAsync(response, "Update sync timestamps", cancellationToken);
     }
 
     public async Task UpdateAgentWatermarkAsync(DateTimeOffset watermarkUtc, CancellationToken cancellationToken = default)
@@ -67,9 +68,9 @@ public sealed class BiostarIntegrationClient : IBiostarIntegrationClient
         using var response = await client.PutAsJsonAsync(
             $"{BasePath}/agent-watermark",
             new UpdateAgentWatermarkRequest { WatermarkUtc = watermarkUtc },
-            DeveloperApiJson.Options,
+            ConnectorJsonOptions.Default,
             cancellationToken);
-        await EnsureSuccessAsync(response, "Update agent watermark", cancellationToken);
+        await _logger.EnsureSuccessAsync(response, "Update agent watermark", cancellationToken);
     }
 
     public async Task<List<EntityMappingResponse>> GetEntityMappingsAsync(string entityType, CancellationToken cancellationToken = default)
@@ -77,18 +78,9 @@ public sealed class BiostarIntegrationClient : IBiostarIntegrationClient
         var client = DeveloperApiHttpClient.Create(_httpClientFactory, _loginInfo);
         using var response = await client.GetAsync(
             $"{BasePath}/entity-mappings?entityType={Uri.EscapeDataString(entityType)}", cancellationToken);
-        await EnsureSuccessAsync(response, $"Get {entityType} mappings", cancellationToken);
+        await _logger.EnsureSuccessAsync(response, $"Get {entityType} mappings", cancellationToken);
 
-        return await response.Content.ReadFromJsonAsync<List<EntityMappingResponse>>(DeveloperApiJson.Options, cancellationToken)
+        return await response.Content.ReadFromJsonAsync<List<EntityMappingResponse>>(ConnectorJsonOptions.Default, cancellationToken)
                ?? new List<EntityMappingResponse>();
-    }
-
-    private async Task EnsureSuccessAsync(HttpResponseMessage response, string operation, CancellationToken cancellationToken)
-    {
-        if (response.IsSuccessStatusCode)
-            return;
-
-        _logger.LogFailedResponse(operation, response.StatusCode, await response.Content.ReadAsStringAsync(cancellationToken));
-        throw new HttpRequestException($"{operation} failed with status {(int)response.StatusCode}.", null, response.StatusCode);
     }
 }

@@ -3,6 +3,7 @@ using System.Net.Http.Json;
 using Microsoft.Extensions.Logging;
 using Reach.Connectors.Agent.Biostar.RemoteApi.Models;
 using Reach.Connectors.Agent.Core.Http;
+using Reach.Connectors.Agent.Core.Messaging;
 using Reach.Connectors.Agent.Core.RemoteApi;
 using Reach.Connectors.Agent.Core.RemoteApi.Models;
 
@@ -37,8 +38,8 @@ public sealed class ReachEmployeeClient : IReachEmployeeClient
         using var response = await CreateClient().GetAsync($"/api/v1/employees/{employeeId}", cancellationToken);
         if (response.StatusCode == HttpStatusCode.NotFound)
             return null;
-        await EnsureSuccessAsync(response, $"Get employee {employeeId}", cancellationToken);
-        return await response.Content.ReadFromJsonAsync<ReachEmployeeResponse>(DeveloperApiJson.Options, cancellationToken);
+        await _logger.EnsureSuccessAsync(response, $"Get employee {employeeId}", cancellationToken);
+        return await response.Content.ReadFromJsonAsync<ReachEmployeeResponse>(ConnectorJsonOptions.Default, cancellationToken);
     }
 
     public async Task<ReachEmployeeResponse?> GetEmployeeByBiostarUserIdAsync(string biostarUserId, CancellationToken cancellationToken = default)
@@ -55,19 +56,19 @@ public sealed class ReachEmployeeClient : IReachEmployeeClient
 
     public async Task<ReachEmployeeResponse?> CreateEmployeeAsync(CreateReachEmployeeRequest request, CancellationToken cancellationToken = default)
     {
-        using var response = await CreateClient().PostAsJsonAsync("/api/v1/employees", request, DeveloperApiJson.Options, cancellationToken);
+        using var response = await CreateClient().PostAsJsonAsync("/api/v1/employees", request, ConnectorJsonOptions.Default, cancellationToken);
         if (!response.IsSuccessStatusCode)
         {
             _logger.LogFailedResponse("Create employee", response.StatusCode, await response.Content.ReadAsStringAsync(cancellationToken));
             return null;
         }
 
-        return await response.Content.ReadFromJsonAsync<ReachEmployeeResponse>(DeveloperApiJson.Options, cancellationToken);
+        return await response.Content.ReadFromJsonAsync<ReachEmployeeResponse>(ConnectorJsonOptions.Default, cancellationToken);
     }
 
     public async Task<bool> UpdateEmployeeAsync(Guid employeeId, UpdateReachEmployeeRequest request, CancellationToken cancellationToken = default)
     {
-        using var response = await CreateClient().PutAsJsonAsync($"/api/v1/employees/{employeeId}", request, DeveloperApiJson.Options, cancellationToken);
+        using var response = await CreateClient().PutAsJsonAsync($"/api/v1/employees/{employeeId}", request, ConnectorJsonOptions.Default, cancellationToken);
         if (response.IsSuccessStatusCode)
             return true;
 
@@ -78,29 +79,29 @@ public sealed class ReachEmployeeClient : IReachEmployeeClient
     public async Task<List<Guid>> GetEmployeeAccessGroupsAsync(Guid employeeId, CancellationToken cancellationToken = default)
     {
         using var response = await CreateClient().GetAsync($"/api/v1/employees/{employeeId}/device-groups", cancellationToken);
-        await EnsureSuccessAsync(response, $"Get device groups of employee {employeeId}", cancellationToken);
-        return await response.Content.ReadFromJsonAsync<List<Guid>>(DeveloperApiJson.Options, cancellationToken) ?? new List<Guid>();
+        await _logger.EnsureSuccessAsync(response, $"Get device groups of employee {employeeId}", cancellationToken);
+        return await response.Content.ReadFromJsonAsync<List<Guid>>(ConnectorJsonOptions.Default, cancellationToken) ?? new List<Guid>();
     }
 
     public async Task<List<ReachAccessGroupAssignment>> GetEmployeeAccessGroupsWithInheritanceAsync(Guid employeeId, CancellationToken cancellationToken = default)
     {
         using var response = await CreateClient().GetAsync($"/api/v1/employees/{employeeId}/device-groups/effective", cancellationToken);
-        await EnsureSuccessAsync(response, $"Get effective device groups of employee {employeeId}", cancellationToken);
-        return await response.Content.ReadFromJsonAsync<List<ReachAccessGroupAssignment>>(DeveloperApiJson.Options, cancellationToken)
+        await _logger.EnsureSuccessAsync(response, $"Get effective device groups of employee {employeeId}", cancellationToken);
+        return await response.Content.ReadFromJsonAsync<List<ReachAccessGroupAssignment>>(ConnectorJsonOptions.Default, cancellationToken)
                ?? new List<ReachAccessGroupAssignment>();
     }
 
     public async Task<BatchEmployeesResponse> BatchCreateOrUpdateEmployeesAsync(BatchEmployeesRequest request, CancellationToken cancellationToken = default)
     {
         using var response = await CreateClient().PostAsJsonAsync(
-            "/api/v1/integrations/biostar/sync/employees/batch", request, DeveloperApiJson.Options, cancellationToken);
+            "/api/v1/integrations/biostar/sync/employees/batch", request, ConnectorJsonOptions.Default, cancellationToken);
         if (!response.IsSuccessStatusCode)
         {
             _logger.LogFailedResponse("Batch create or update employees", response.StatusCode, await response.Content.ReadAsStringAsync(cancellationToken));
             return new BatchEmployeesResponse { FailedCount = request.Employees.Count };
         }
 
-        return await response.Content.ReadFromJsonAsync<BatchEmployeesResponse>(DeveloperApiJson.Options, cancellationToken)
+        return await response.Content.ReadFromJsonAsync<BatchEmployeesResponse>(ConnectorJsonOptions.Default, cancellationToken)
                ?? new BatchEmployeesResponse();
     }
 
@@ -109,7 +110,7 @@ public sealed class ReachEmployeeClient : IReachEmployeeClient
         using var response = await CreateClient().PutAsJsonAsync(
             $"/api/v1/integrations/biostar/employees/{employeeId}/biostar-user-id",
             new UpdateReachEmployeeRequest { BiostarUserId = biostarUserId },
-            DeveloperApiJson.Options,
+            ConnectorJsonOptions.Default,
             cancellationToken);
         if (response.IsSuccessStatusCode)
             return true;
@@ -133,18 +134,9 @@ public sealed class ReachEmployeeClient : IReachEmployeeClient
     private async Task<EmployeesPagedResponse> GetPageAsync(string filter, int pageNumber, CancellationToken cancellationToken)
     {
         using var response = await CreateClient().GetAsync($"/api/v1/employees?{filter}page={pageNumber}&pageSize={PageSize}", cancellationToken);
-        await EnsureSuccessAsync(response, "Get employees", cancellationToken);
-        return await response.Content.ReadFromJsonAsync<EmployeesPagedResponse>(DeveloperApiJson.Options, cancellationToken)
+        await _logger.EnsureSuccessAsync(response, "Get employees", cancellationToken);
+        return await response.Content.ReadFromJsonAsync<EmployeesPagedResponse>(ConnectorJsonOptions.Default, cancellationToken)
                ?? new EmployeesPagedResponse();
-    }
-
-    private async Task EnsureSuccessAsync(HttpResponseMessage response, string operation, CancellationToken cancellationToken)
-    {
-        if (response.IsSuccessStatusCode)
-            return;
-
-        _logger.LogFailedResponse(operation, response.StatusCode, await response.Content.ReadAsStringAsync(cancellationToken));
-        throw new HttpRequestException($"{operation} failed with status {(int)response.StatusCode}.", null, response.StatusCode);
     }
 }
 

@@ -72,18 +72,7 @@ public sealed class BiostarEventClient : BiostarClientBase, IBiostarEventClient
         }
         query.Query.orders.Add(new SupremaEventQueryOrder { column = "datetime", descending = false });
 
-        string jsonQuery = JsonSerializer.Serialize(query);
-        BiostarEventPage page;
-        try
-        {
-            page = await ExecuteEventQueryAsync(jsonQuery, cancellationToken);
-        }
-        catch (Exception ex) when (ex is SecurityException || ex.Message.Contains("Unable to get Biostar API event collection"))
-        {
-            Logger.LogWarning(ex, "Biostar event query failed. Clearing session and retrying once.");
-            Authenticator.ClearToken();
-            page = await ExecuteEventQueryAsync(jsonQuery, cancellationToken);
-        }
+        var page = await ExecuteEventQueryWithRetryAsync(JsonSerializer.Serialize(query), cancellationToken);
 
         var events = new List<SupremaEvent>();
         foreach (var row in page.Rows)
@@ -140,6 +129,15 @@ public sealed class BiostarEventClient : BiostarClientBase, IBiostarEventClient
             "Querying Biostar events: {Window} window {WindowStart} to {WindowEnd}, from id {IdFrom}, limit: {Limit}",
             window, from.ToString("o"), until.ToString("o"), idFrom, query.Query.limit);
 
+        return await ExecuteEventQueryWithRetryAsync(jsonQuery, cancellationToken);
+    }
+
+    /// <summary>
+    /// Runs the query; a refused session or an unreadable collection is retried once on a new
+    /// session.
+    /// </summary>
+    private async Task<BiostarEventPage> ExecuteEventQueryWithRetryAsync(string jsonQuery, CancellationToken cancellationToken)
+    {
         try
         {
             return await ExecuteEventQueryAsync(jsonQuery, cancellationToken);

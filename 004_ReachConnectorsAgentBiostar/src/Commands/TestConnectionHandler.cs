@@ -182,58 +182,7 @@ public sealed class TestConnectionHandler
 		    || certConfig.AllowNameMismatch
 		    || certConfig.IgnoreChainErrors)
 		{
-			handler.ServerCertificateCustomValidationCallback = (message, cert, chain, errors) =>
-			{
-				// Certificates that pass normal validation are always accepted.
-				if (errors == SslPolicyErrors.None)
-				{
-					return true;
-				}
-
-				if (cert == null)
-				{
-					return false;
-				}
-
-				var hostnameMismatch = (errors & SslPolicyErrors.RemoteCertificateNameMismatch) != 0;
-				var chainIssue = (errors & SslPolicyErrors.RemoteCertificateChainErrors) != 0;
-
-				// A name mismatch is rejected unless allowed, whatever the chain result.
-				if (hostnameMismatch && !certConfig.AllowNameMismatch)
-				{
-					return false;
-				}
-
-				if (chainIssue)
-				{
-					if (chain?.ChainStatus != null)
-					{
-						foreach (var status in chain.ChainStatus)
-						{
-							// Self-signed here means subject equals issuer and the status is
-							// UntrustedRoot; it is governed only by AllowSelfSignedCertificates.
-							var isSelfSigned = cert.Subject == cert.Issuer &&
-							                   status.Status == X509ChainStatusFlags.UntrustedRoot;
-							if (isSelfSigned)
-							{
-								if (!certConfig.AllowSelfSignedCertificates)
-								{
-									return false;
-								}
-							}
-							else if (status.Status != X509ChainStatusFlags.NoError &&
-							         !certConfig.IgnoreChainErrors)
-							{
-								return false;
-							}
-						}
-					}
-				}
-
-				// Reached when every reported error is permitted by a toggle. This includes a
-				// chain error with no ChainStatus, which is then accepted.
-				return true;
-			};
+			handler.ServerCertificateCustomValidationCallback = (message, cert, chain, errors) => certConfig.Accepts(cert, chain, errors);
 		}
 
 		return handler;

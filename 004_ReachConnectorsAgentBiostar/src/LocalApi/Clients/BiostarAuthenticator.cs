@@ -88,8 +88,8 @@ public sealed class BiostarAuthenticator : IBiostarAuthenticator
     public void ClearToken() => _loginInfo.Token = null;
 
     /// <summary>
-    /// With every toggle off, only certificates that pass the platform's validation are accepted.
-    /// Otherwise each reported error must be allowed by its toggle, as in --test-connection.
+    /// The same decision as --test-connection (<see cref="CertificateValidationSettings.Accepts"/>),
+    /// logged when the certificate has errors.
     /// </summary>
     public bool ServerCertificateCustomValidation(
         HttpRequestMessage requestMessage,
@@ -97,7 +97,7 @@ public sealed class BiostarAuthenticator : IBiostarAuthenticator
         X509Chain? chain,
         SslPolicyErrors sslPolicyErrors)
     {
-        var accepted = Validate(certificate, chain, sslPolicyErrors);
+        var accepted = _certificateValidation.Accepts(certificate, chain, sslPolicyErrors);
         if (_certificateValidation.LogValidationDecisions && sslPolicyErrors != SslPolicyErrors.None)
         {
             _logger.LogWarning(
@@ -106,39 +106,5 @@ public sealed class BiostarAuthenticator : IBiostarAuthenticator
         }
 
         return accepted;
-    }
-
-    private bool Validate(X509Certificate2? certificate, X509Chain? chain, SslPolicyErrors errors)
-    {
-        if (errors == SslPolicyErrors.None)
-            return true;
-        if (certificate == null)
-            return false;
-
-        var settings = _certificateValidation;
-        if ((errors & SslPolicyErrors.RemoteCertificateNotAvailable) != 0)
-            return false;
-        if ((errors & SslPolicyErrors.RemoteCertificateNameMismatch) != 0 && !settings.AllowNameMismatch)
-            return false;
-
-        if ((errors & SslPolicyErrors.RemoteCertificateChainErrors) != 0 && chain?.ChainStatus != null)
-        {
-            foreach (var status in chain.ChainStatus)
-            {
-                var isSelfSigned = certificate.Subject == certificate.Issuer &&
-                                   status.Status == X509ChainStatusFlags.UntrustedRoot;
-                if (isSelfSigned)
-                {
-                    if (!settings.AllowSelfSignedCertificates)
-                        return false;
-                }
-                else if (status.Status != X509ChainStatusFlags.NoError && !settings.IgnoreChainErrors)
-                {
-                    return false;
-                }
-            }
-        }
-
-        return true;
     }
 }

@@ -1,12 +1,10 @@
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
 using Microsoft.Extensions.Configuration;
 using Reach.Connectors.Agent.Core.Cli;
 using Reach.Connectors.Agent.Core.Configuration;
 using Reach.Connectors.Agent.Core.Hosting;
 using Reach.Kernel.Shared.Features.Integrations.Connectors;
+using Reach.Tests.Agent;
 
 namespace Reach.Tests.AgentCore;
 
@@ -108,51 +106,28 @@ internal sealed class TestCommandProcessor(IConfiguration configuration, ISetupR
 }
 
 /// <summary>
-/// A loopback HTTP listener answering each request from a route table of
+/// A loopback HTTP server (<see cref="FakeHttp"/>) answering each request from a route table of
 /// "METHOD /path" → (status, JSON body); anything else is a 404. Requests are recorded.
 /// </summary>
 internal sealed class LoopbackApi : IDisposable
 {
-    private readonly HttpListener _listener = new();
-    private readonly Dictionary<string, (int Status, string Body)> _routes;
+    private readonly FakeHttp _http;
 
     public LoopbackApi(Dictionary<string, (int Status, string Body)> routes)
-    {
-        _routes = routes;
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        BaseAddress = $"http://127.0.0.1:{port}";
-        _listener.Prefixes.Add(BaseAddress + "/");
-        _listener.Start();
-        _ = Task.Run(ServeAsync);
-    }
+        => _http = new FakeHttp(request => routes.TryGetValue(request.Route, out var answer)
+            ? new FakeResponse(answer.Status, answer.Body)
+            : new FakeResponse(404));
 
-    public string BaseAddress { get; }
-    public List<(string Route, string? ApiKey, string? TenantId, string Body)> Requests { get; } = new();
+    public string BaseAddress => _http.BaseAddress;
 
-    private async Task ServeAsync()
+    public List<(string Route, string? ApiKey, string? TenantId, string Body)> Requests
     {
-        while (_listener.IsListening)
+        get
         {
-            HttpListenerContext context;
-            try { context = await _listener.GetContextAsync(); }
-            catch (Exception) { return; }
-
-            var route = $"{context.Request.HttpMethod} {context.Request.Url!.AbsolutePath}";
-            using (var reader = new StreamReader(context.Request.InputStream))
-                lock (Requests)
-                    Requests.Add((route, context.Request.Headers["X-Api-Key"], context.Request.Headers["X-Tenant-Id"], reader.ReadToEnd()));
-
-            var (status, body) = _routes.TryGetValue(route, out var answer) ? answer : (404, "{}");
-            var bytes = Encoding.UTF8.GetBytes(body);
-            context.Response.StatusCode = status;
-            context.Response.ContentType = "application/json";
-            await context.Response.OutputStream.WriteAsync(bytes);
-            context.Response.Close();
+            lock (_http.Requests)
+                return _http.Requests.Select(r => (r.Route, r.Headers["X-Api-Key"], r.Headers["X-Tenant-Id"], r.Body)).ToList();
         }
     }
 
-    public void Dispose() => _listener.Close();
+    public void Dispose() => _http.Dispose();
 }

@@ -4,7 +4,7 @@ namespace Reach.Connectors.Agent.Core.Hosting;
 
 /// <summary>
 /// Builds the configuration an agent reads from its profile's config folder, the same for a
-/// command and for a service run.
+/// command and for a service run. The folder is created when missing, as on a fresh machine.
 /// </summary>
 public static class AgentConfiguration
 {
@@ -14,7 +14,7 @@ public static class AgentConfiguration
     /// </summary>
     public static IConfigurationRoot Build(string configDir, string environmentName)
         => new ConfigurationBuilder()
-            .SetBasePath(configDir)
+            .SetBasePath(Directory.CreateDirectory(configDir).FullName)
             .AddJsonFile("appsettings.json", optional: true, reloadOnChange: false)
             .AddJsonFile($"appsettings.{environmentName}.json", optional: true, reloadOnChange: false)
             .AddEnvironmentVariables()

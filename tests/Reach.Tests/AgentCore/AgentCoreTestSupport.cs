@@ -31,8 +31,8 @@ internal sealed class AgentProfile : IDisposable
 
     public AgentProfile(string input = "")
     {
+        // Not created here: building the configuration creates the config folder, as on a fresh machine.
         Root = Path.Combine(Path.GetTempPath(), "reach-agentcore-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(Root);
         SetPath("_configDir", Root);
         // The credential store stays where it was first opened, so the data folder is one per run.
         SetPath("_dataDir", SharedDataDir);

@@ -65,5 +65,6 @@ public class PhoneAndIdTests
         Assert.True(Helpers.IsValidUniqueStudentIdentifier("3AW88YH9U5"));
         Assert.False(Helpers.IsValidUniqueStudentIdentifier("MORGA657054SM9IJ"));
         Assert.False(Helpers.IsValidEmailAddress("not-an-address"));
+        Assert.False(Helpers.IsValidEmailAddress(""));
     }
 }

@@ -102,6 +102,7 @@ public class HrStructureTests
         Assert.True(EmploymentTaskRowPath.TryParse(EmploymentTaskRowPath.ForTask(EmploymentTaskType.IdentityVerification, "DueOn"), out var task, out var name));
         Assert.Equal((EmploymentTaskType.IdentityVerification, "DueOn"), (task, name));
         Assert.False(EmploymentTaskRowPath.TryParse("Tasks[101].DueOn", out _, out _));
+        Assert.False(EmploymentTaskRowPath.TryParse("Tasks[150].Notes", out _, out _));
     }
 
     // HR18

@@ -168,6 +168,10 @@ public class ShiftsAndPayTests
         Assert.Equal(new DateOnly(2025, 1, 26), CopyWeekRules.TargetEnd(new DateOnly(2025, 1, 6), new DateOnly(2025, 1, 12), new DateOnly(2025, 1, 13), 2));
         Assert.Equal(new DateOnly(2025, 1, 6), WorkingTimeRestRules.WeekStart(new DateOnly(2025, 1, 12)));
         Assert.Equal(TimeSpan.FromHours(12), WorkingTimeRestRules.DailyRestFor(true));
+        // A day entry without an organisation means none that day; only a date with no entry falls back.
+        var person = new PersonRosterForView { OrganizationId = Guid.NewGuid(), OrganizationsByDay = [new() { Date = new DateOnly(2025, 2, 5) }] };
+        Assert.Null(person.OrganizationOn(new DateOnly(2025, 2, 5)));
+        Assert.Equal(person.OrganizationId, person.OrganizationOn(new DateOnly(2025, 2, 6)));
     }
 
     [Fact]

@@ -32,10 +32,12 @@ public static partial class EmploymentTaskRowPath
         // digits in the task, so "Tasks[Payroll].Name.Extra" or a lowercase "tasks" prefix fails.
         var match = PathPattern().Match(fieldName);
         // Enum.TryParse also accepts numbers and other casings, so the round-trip through ToString
-        // keeps only the exact member name: "Tasks[3].Name" or a differently cased name is
-        // rejected, and ForTask output parses back to the same task.
+        // keeps only the exact member name: "Tasks[3].Name", a number that names no member
+        // ("Tasks[150].Name") or a differently cased name is rejected, and ForTask output parses
+        // back to the same task.
         if (!match.Success
             || !Enum.TryParse(match.Groups["task"].Value, out taskType)
+            || !Enum.IsDefined(taskType)
             || !string.Equals(taskType.ToString(), match.Groups["task"].Value, StringComparison.Ordinal))
         {
             // Enum.TryParse may have written a value before the ordinal comparison failed, so it

@@ -146,12 +146,12 @@ namespace Reach.Kernel.Shared
 
             try
             {
-                // Only FormatException counts as invalid; an empty string makes MailAddress throw
-                // ArgumentException, which propagates.
+                // An address MailAddress cannot read is invalid: FormatException, or ArgumentException
+                // for an empty string.
                 new MailAddress(emailaddress);
                 return true;
             }
-            catch (FormatException)
+            catch (Exception ex) when (ex is FormatException or ArgumentException)
             {
                 return false;
             }

@@ -50,5 +50,5 @@ public record PersonRosterForView
     /// covering that date. Null when the person had no organization then.
     /// </summary>
     public Guid? OrganizationOn(DateOnly date) =>
-        OrganizationsByDay.FirstOrDefault(day => day.Date == date)?.OrganizationId ?? OrganizationId;
+        OrganizationsByDay.FirstOrDefault(day => day.Date == date) is { } day ? day.OrganizationId : OrganizationId;
 }

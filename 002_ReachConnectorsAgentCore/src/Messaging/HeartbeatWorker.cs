@@ -84,7 +84,7 @@ namespace Reach.Connectors.Agent.Core.Messaging
 
                 await _responseSender.SendAsync(heartbeat, _options.TenantId, jobId: null, cancellationToken);
             }
-            catch (OperationCanceledException)
+            catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)
             {
                 // Shutdown — propagate so ExecuteAsync ends.
                 throw;

@@ -109,12 +109,15 @@ public sealed class AgentMessagingTests
         Assert.False(heartbeat.ApplicationProperties.ContainsKey("JobId"));
     }
 
-    private sealed class HeartbeatSource : IAgentHeartbeatSource
+    private sealed class HeartbeatSource(int timeouts = 0) : IAgentHeartbeatSource
     {
+        private int _timeouts = timeouts;
         public ConnectorType ConnectorType => ConnectorType.Biostar;
         public string? AgentVersion => "9.9.9";
         public Task<AgentHeartbeatData> GetAsync(CancellationToken cancellationToken)
-            => Task.FromResult(new AgentHeartbeatData { DeviceCount = 4, ConfigVersion = "cfg-1" });
+            => Interlocked.Decrement(ref _timeouts) >= 0
+                ? Task.FromException<AgentHeartbeatData>(new TaskCanceledException("The request timed out."))
+                : Task.FromResult(new AgentHeartbeatData { DeviceCount = 4, ConfigVersion = "cfg-1" });
     }
 
     [Fact]
@@ -133,6 +136,20 @@ public sealed class AgentMessagingTests
         Assert.Equal((Tenant, (Guid?)null), (tenantId, jobId));
         Assert.Equal((Tenant, ConnectorType.Biostar, "9.9.9", 4, "cfg-1"),
             (heartbeat.TenantId, heartbeat.ConnectorType, heartbeat.AgentVersion, heartbeat.DeviceCount.GetValueOrDefault(), heartbeat.ConfigVersion));
+    }
+
+    [Fact]
+    public async Task Heartbeat_goes_on_after_a_timed_out_source()
+    {
+        var sender = new RecordingSender();
+        using var worker = new HeartbeatWorker(NullLogger<HeartbeatWorker>.Instance, new HeartbeatSource(timeouts: 1), sender,
+            new AgentMessagingOptions { TenantId = Tenant, HeartbeatInterval = TimeSpan.FromMilliseconds(20) }, TimeProvider.System);
+
+        await worker.StartAsync(CancellationToken.None);
+        for (var i = 0; i < 100 && sender.Sent.Count == 0; i++) await Task.Delay(20);
+        await worker.StopAsync(CancellationToken.None);
+
+        Assert.NotEmpty(sender.Sent);
     }
 
     [Fact]

@@ -31,7 +31,8 @@ public static class AiChatStreamProtocol
     public static string FormatErrorEvent(string code) => $"event: {ErrorEvent}\ndata: {code}\n\n";
 
     /// <summary>Wraps the given text in an SSE <c>data:</c> event — used for streamed answer chunks.</summary>
-    public static string FormatDataEvent(string data) => $"data: {data}\n\n";
+    public static string FormatDataEvent(string data) =>
+        $"data: {data.Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", "\ndata: ")}\n\n";
 
     /// <summary>Formats the end-of-stream marker as an SSE event.</summary>
     public static string FormatDoneEvent() => $"data: {Done}\n\n";

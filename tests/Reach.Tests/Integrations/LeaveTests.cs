@@ -51,6 +51,8 @@ public class LeaveTests
         Assert.Equal(
             [new LeavePolicyDraftBand(0, 20, 0), new LeavePolicyDraftBand(5, 25, 5)],
             LeavePolicyDraftBand.Tidy([new(5, 25, 5), new(2, 20, 0), new(5, 30, 0), new(120, 1, 1)]));
+        // A category kept in minutes: 25 eight-hour days.
+        Assert.Equal([new LeavePolicyDraftBand(0, 12000, 480)], LeavePolicyDraftBand.Tidy([new(0, 12000, 480)]));
         Assert.Equal([4, LeavePolicyLimits.MaximumServiceYears],
             LeavePolicyDraftBand.WithLastYears([new(0, 20, 0), new(5, 25, 5)]).Select(b => b.ThroughYears));
         Assert.False(LeavePolicyDraftCategory.IsADate(29, 2));

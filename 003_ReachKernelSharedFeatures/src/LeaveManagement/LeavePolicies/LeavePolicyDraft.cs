@@ -59,8 +59,8 @@ public sealed record LeavePolicyDraftBand(int FromYears, decimal Allowance, deci
         [
             .. (bands ?? [])
                 .Where(band => band.FromYears is >= 0 and <= 99
-                    && band.Allowance is >= 0 and <= 366m * 24
-                    && band.Carryover is >= 0 and <= 366m * 24)
+                    && band.Allowance is >= 0 and <= LeavePolicyLimits.MaximumBandMinutes
+                    && band.Carryover is >= 0 and <= LeavePolicyLimits.MaximumBandMinutes)
                 .GroupBy(band => band.FromYears)
                 .Select(group => group.First())
                 .OrderBy(band => band.FromYears)

@@ -243,7 +243,7 @@ public static class PhoneNumberValidator
         // The last segment is taken, so "zh-Hant-TW" gives "TW" and "en-US" gives "US".
         string regionCode = parts[^1];
 
-        return !string.IsNullOrWhiteSpace(regionCode)
+        return regionCode.Length == 2 && regionCode.All(char.IsLetter)
             ? regionCode.ToUpperInvariant()
             : DefaultRegion;
     }

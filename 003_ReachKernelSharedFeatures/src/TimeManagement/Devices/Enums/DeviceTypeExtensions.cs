@@ -22,7 +22,7 @@ public static class DeviceTypeExtensions
 
     /// <summary>Whether device clockings feed into timesheets.</summary>
     public static bool FeedsTimesheets(this DeviceType deviceType)
-        => deviceType is DeviceType.NotSet or DeviceType.Attendance or DeviceType.Access
+        => deviceType is DeviceType.NotSet or DeviceType.Attendance
             or DeviceType.NfcPuckAttendance or DeviceType.GeoClockingPoint;
 
     /// <summary>Whether device types record clockings.</summary>

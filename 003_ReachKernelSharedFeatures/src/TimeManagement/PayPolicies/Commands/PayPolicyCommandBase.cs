@@ -13,7 +13,7 @@ public abstract class PayPolicyCommandBase
 
     public string Name { get; set; } = string.Empty;
     public List<PayPolicyPayElementForSet> PayElements { get; init; } = [];
-    public List<PayPolicyCostCentreForSet> CostCentres { get; init; }
+    public List<PayPolicyCostCentreForSet> CostCentres { get; init; } = [];
 
     /// <summary>
     /// Zero is accepted. 12.3456 passes; 12.34567 fails because rounding to four places changes it.

@@ -1,5 +1,4 @@
 using System;
-using System.Text.Json.Serialization;
 using Reach.Kernel.Shared.Features.TimeManagement.ShiftExchanges.Enums;
 
 namespace Reach.Kernel.Shared.Features.TimeManagement.ShiftExchanges.Models;
@@ -23,7 +22,6 @@ public sealed record ShiftExchangeOriginForGet
     /// <summary>
     /// The identifier that resolves the origin: the notice's guid, or the key identifying a swap.
     /// </summary>
-    [JsonIgnore]
     public Guid ReferenceId { get; init; }
 
     /// <summary>

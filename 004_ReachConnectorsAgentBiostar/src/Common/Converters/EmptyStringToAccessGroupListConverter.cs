@@ -10,6 +10,7 @@ namespace Reach.Connectors.Agent.Biostar.Common.Converters;
 /// </summary>
 public class EmptyStringToAccessGroupListConverter : JsonConverter<List<SupremaAccessGroup>>
 {
+    public override bool HandleNull => true;
     public override List<SupremaAccessGroup>? Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
     {
         if (reader.TokenType == JsonTokenType.String)
@@ -61,6 +62,12 @@ public class EmptyStringToAccessGroupListConverter : JsonConverter<List<SupremaA
     /// </summary>
     public override void Write(Utf8JsonWriter writer, List<SupremaAccessGroup> value, JsonSerializerOptions options)
     {
+        if (value is null)
+        {
+            writer.WriteNullValue();
+            return;
+        }
+
         writer.WriteStartArray();
         foreach (var item in value)
         {

@@ -10,6 +10,7 @@ namespace Reach.Connectors.Agent.Biostar.Common.Converters;
 /// </summary>
 public class EmptyStringToDeviceListConverter : JsonConverter<List<SupremaDevice>>
 {
+    public override bool HandleNull => true;
     public override List<SupremaDevice>? Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
     {
         switch (reader.TokenType)
@@ -60,7 +61,7 @@ public class EmptyStringToDeviceListConverter : JsonConverter<List<SupremaDevice
     public override void Write(Utf8JsonWriter writer, List<SupremaDevice> value, JsonSerializerOptions options)
     {
         writer.WriteStartArray();
-        foreach (var device in value)
+        foreach (var device in value ?? new List<SupremaDevice>())
         {
             JsonSerializer.Serialize(writer, device, options);
         }

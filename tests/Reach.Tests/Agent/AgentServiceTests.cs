@@ -102,11 +102,23 @@ public class AgentServiceTests
         agent.Biostar.Password = "changed";
         agent.Biostar.ExpireSessionOnce = true;
 
-        await agent.Services.GetServices<IHostedService>().OfType<BiostarAgentWorker>().Single().DrainOnceAsync(CancellationToken.None);
+        var worker = agent.Services.GetServices<IHostedService>().OfType<BiostarAgentWorker>().Single();
+
+        await worker.DrainOnceAsync(CancellationToken.None);
 
         Assert.Equal(before, agent.Get<WatermarkState>().Current);
         Assert.Empty(agent.Cloud.Http.Where("PUT /api/v1/integrations/biostar/agent-watermark"));
         Assert.Equal(BiostarFailureCodes.AuthenticationFailed, agent.Get<DrainState>().FailureCode);
+
+        // An enrolled user that cannot be fetched fails the drain too, so the event is read again.
+        agent.Biostar.Password = "pw";
+        agent.Biostar.Events.Add(Event(102, EnrolCode, 2, DateTimeOffset.UtcNow.AddMinutes(-20)));
+        agent.Biostar.OnRequest = request => { if (request.Route == "GET /api/users/2") throw new IOException("BioStar is down."); };
+
+        await worker.DrainOnceAsync(CancellationToken.None);
+
+        Assert.Equal(before, agent.Get<WatermarkState>().Current);
+        Assert.Equal(BiostarFailureCodes.Unavailable, agent.Get<DrainState>().FailureCode);
     }
 
     [Fact]

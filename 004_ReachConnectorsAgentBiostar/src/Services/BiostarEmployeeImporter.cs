@@ -65,7 +65,7 @@ public sealed class BiostarEmployeeImporter : IBiostarEmployeeImporter
         {
             await UpdateLinkedEmployeesAsync(biostarUsers, result, cancellationToken);
         }
-        catch (OperationCanceledException)
+        catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)
         {
             // Cancellation is rethrown so that it is not turned into a recorded sync error by the
             // catch that follows.

@@ -79,7 +79,7 @@ public class OutboundEntryProcessor : IOutboundEntryProcessor
                 result.DoorHoldStartRestored = outcome.Start.Restored;
             }
         }
-        catch (OperationCanceledException)
+        catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)
         {
             // Cancellation is rethrown rather than turned into a failed result, so a shutdown does
             // not report entries as failed.

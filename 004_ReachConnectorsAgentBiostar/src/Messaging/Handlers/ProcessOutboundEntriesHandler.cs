@@ -106,7 +106,7 @@ public sealed class ProcessOutboundEntriesHandler : IAgentCommandHandler<Process
                 await _jobJournal.MarkItemCompletedAsync(command.JobId, entry.AttemptId.ToString(), cancellationToken);
             }
         }
-        catch (OperationCanceledException)
+        catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)
         {
             // Cancellation sends no results and no Failed status and skips the purge. The job
             // stays resumable from its journal.

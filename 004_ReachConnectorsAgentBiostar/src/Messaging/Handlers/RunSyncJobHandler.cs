@@ -65,7 +65,7 @@ public sealed class RunSyncJobHandler : IAgentCommandHandler<RunSyncJobCommand>
                     cancellationToken);
             }
         }
-        catch (OperationCanceledException)
+        catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)
         {
             // Cancellation is re-thrown without a Failed status, so the job is left Running for
             // the caller to handle.

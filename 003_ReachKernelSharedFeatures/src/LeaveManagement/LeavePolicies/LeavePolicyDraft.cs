@@ -1,92 +1,136 @@
+using System.Globalization;
 using System.Linq;
 using Reach.Kernel.Shared.Common.Models;
+using Reach.Kernel.Shared.Features.LeaveManagement.LeaveCategories.Enums;
 using Reach.Kernel.Shared.Features.LeaveManagement.LeavePolicies.Enums;
 using Reach.Kernel.Shared.Features.LeaveManagement.Rules.Enums;
 
 namespace Reach.Kernel.Shared.Features.LeaveManagement.LeavePolicies;
 
 
-/// <summary> One leave category's rules in a policy draft. </summary>
-/// <param name="LeaveCategoryId"> The category the rules belong to. </param>
-/// <param name="LeaveCategoryName"> The category's name. </param>
-public sealed record LeavePolicyDraftCategory(
-    Guid LeaveCategoryId,
-    string LeaveCategoryName)
+/// <summary> A whole policy draft: its name, and each category's rules. </summary>
+/// <param name="Name"> The draft's name. </param>
+public sealed record LeavePolicyDraft(string Name)
 {
-    /// <summary> Whether a day and month together name an actual day in the year. </summary>
-    /// <param name="day"> The day. </param>
-    /// <param name="month"> The month. </param>
-    /// <returns> <c>true</c> when the day exists, so not for 30 February. </returns>
-    public static bool IsADate(int day, int month) =>
-        month is >= 1 and <= 12 && day is >= 1 && day <= DateTime.DaysInMonth(2025, month);
+    public const int MaxNameLength = 255;
 
-    public bool StartsOnAnniversary { get; init; }
+    /// <summary> The most categories one draft carries. </summary>
+    public const int MaxCategories = 5;
 
-    /// <summary>
-    /// StartDay and StartMonth are ignored while StartsOnAnniversary is set; together they should
-    /// pass IsADate.
-    /// </summary>
-    public int StartDay { get; init; } = 1;
+    /// <summary> The most service bands one category carries. </summary>
+    public const int MaxBands = 6;
 
-    public int StartMonth { get; init; } = 1;
+    public IReadOnlyList<LeavePolicyDraftCategory> Categories { get; init; } = [];
 
-    public LeaveEntitlementRuleType Rule { get; init; } = LeaveEntitlementRuleType.FullAmount;
-
-    /// <summary>
-    /// Tidying an empty list yields the single nil band, so a new category starts with one band.
-    /// </summary>
-    public IReadOnlyList<LeavePolicyDraftBand> Bands { get; init; } = LeavePolicyDraftBand.Tidy([]);
-
-    public ScheduleChangeLeaveCost ScheduleChangeCost { get; init; }
-}
-
-
-/// <summary> One service band in a policy draft. </summary>
-/// <param name="FromYears"> A service at least this many years. </param>
-/// <param name="Allowance"> The allowance. </param>
-/// <param name="Carryover"> What may be carried over. </param>
-public sealed record LeavePolicyDraftBand(int FromYears, decimal Allowance, decimal Carryover)
-{
-    /// <summary> Tidies a list of bands: drops a nonsense row, and brings the surviving bands into order from whatever order they came. </summary>
-    /// <param name="bands"> The bands, in any order. </param>
-    /// <returns> One band from nil, at most six, shortest service first. </returns>
-    public static IReadOnlyList<LeavePolicyDraftBand> Tidy(IEnumerable<LeavePolicyDraftBand> bands)
+    /// <summary> The draft as a link's query - its name, then every category with its rule and its bands. </summary>
+    /// <returns> The query. </returns>
+    public string ToQuery()
     {
-        // Rows out of range are dropped before grouping, so a bad row never shadows a good one
-        // sharing its years; of duplicate years only the first in input order survives, and Take
-        // keeps the six shortest.
-        List<LeavePolicyDraftBand> tidied =
+        // Keys are c plus the category's position, so the order of Categories decides which five
+        // slots survive a round trip.
+        List<(string Key, string Value)> entries =
         [
-            .. (bands ?? [])
-                .Where(band => band.FromYears is >= 0 and <= 99
-                    && band.Allowance is >= 0 and <= LeavePolicyLimits.MaximumBandMinutes
-                    && band.Carryover is >= 0 and <= LeavePolicyLimits.MaximumBandMinutes)
-                .GroupBy(band => band.FromYears)
-                .Select(group => group.First())
-                .OrderBy(band => band.FromYears)
-                .Take(LeavePolicyDraft.MaxBands)
+            ("name", Name)
         ];
 
-        if (tidied.Count == 0)
+        for (var index = 0; index < Categories.Count; index++)
         {
-            // With nothing left, one empty band from nil stands in, so a category never carries no
-            // bands.
-            return [new LeavePolicyDraftBand(0, 0m, 0m)];
+            LeavePolicyDraftCategory category = Categories[index];
+
+            entries.Add(($"c{index}", category.LeaveCategoryId.ToString()));
+            entries.Add(($"c{index}name", category.LeaveCategoryName));
+            entries.Add(($"c{index}start", category.StartsOnAnniversary
+                ? "anniversary"
+                : $"{DraftQuery.Text(category.StartDay)}-{DraftQuery.Text(category.StartMonth)}"));
+            entries.Add(($"c{index}rule", category.Rule.ToString()));
+            // Bands go as "years:allowance:carryover" joined by commas, the form Bands reads back.
+            entries.Add(($"c{index}bands", string.Join(",", category.Bands.Select(band =>
+                $"{DraftQuery.Text(band.FromYears)}:{DraftQuery.Text(band.Allowance)}:{DraftQuery.Text(band.Carryover)}"))));
+
+            // The default cost is left out of the query; reading a missing cost gives the default
+            // back, so the round trip holds.
+            if (category.ScheduleChangeCost != default)
+            {
+                entries.Add(($"c{index}cost", category.ScheduleChangeCost.ToString()));
+            }
         }
 
-        // The first band always starts at nil, so every length of service falls in some band; a
-        // lone band from 5 years becomes one from 0.
-        tidied[0] = tidied[0] with { FromYears = 0 };
-        return tidied;
+        // Name is always the first entry, and FromQuery needs it to return a draft.
+        return DraftQuery.Write(entries);
     }
 
-    /// <summary> Each band paired with the longest service it reaches, the last reaching the whole range. </summary>
-    /// <param name="bands"> The bands, tidied. </param>
-    /// <returns> Each band with its final year. </returns>
-    public static IReadOnlyList<(LeavePolicyDraftBand Band, int ThroughYears)> WithLastYears(
-        IReadOnlyList<LeavePolicyDraftBand> bands) =>
-        [.. bands
-            .Select((band, index) => (
-                band,
-                index + 1 < bands.Count ? bands[index + 1].FromYears - 1 : LeavePolicyLimits.MaximumServiceYears))];
+    /// <summary> Reads a draft back from a link's query. </summary>
+    /// <param name="query"> The link's query. </param>
+    /// <returns> The draft, or nil when it carries no name. </returns>
+    public static LeavePolicyDraft? FromQuery(string query)
+    {
+        DraftQuery parsed = DraftQuery.Read(query);
+
+        // A query with no name gives no draft at all, even when it carries categories.
+        if (parsed.Text("name", MaxNameLength) is not { } name)
+        {
+            return null;
+        }
+
+        List<LeavePolicyDraftCategory> categories = [];
+
+        // Only slots c0 to c4 are read, so categories written past MaxCategories are lost on the
+        // way back.
+        for (var index = 0; index < MaxCategories; index++)
+        {
+            // A slot with no readable id, or repeating an earlier id, is skipped; the first slot
+            // with an id wins and later slots keep their own positions.
+            if (parsed.Id($"c{index}") is not { } id || categories.Any(category => category.LeaveCategoryId == id))
+            {
+                continue;
+            }
+
+            LeavePolicyDraftCategory draft = new(id, parsed.Text($"c{index}name", MaxNameLength));
+            // Any start that is not a real day-month pair, say 30-2, falls back to 1 January
+            // unless it reads "anniversary" in any case.
+            var startText = parsed.Text($"c{index}start", 16);
+            var start = (startText ?? string.Empty).Split('-');
+            (int Day, int Month)? date = start.Length == 2
+                && int.TryParse(start[0], NumberStyles.None, CultureInfo.InvariantCulture, out var day)
+                && int.TryParse(start[1], NumberStyles.None, CultureInfo.InvariantCulture, out var month)
+                && LeavePolicyDraftCategory.IsADate(day, month)
+                    ? (day, month)
+                    : null;
+
+            // A missing or Unset rule keeps the default FullAmount, and a missing cost keeps the
+            // default, so reading back never yields Unset.
+            categories.Add(draft with
+            {
+                StartsOnAnniversary = date is null && string.Equals(startText,
+                    "anniversary", StringComparison.OrdinalIgnoreCase),
+                StartDay = date?.Day ?? draft.StartDay,
+                StartMonth = date?.Month ?? draft.StartMonth,
+                Rule = parsed.Choice<LeaveEntitlementRuleType>($"c{index}rule") switch
+                {
+                    { } rule and not LeaveEntitlementRuleType.Unset => rule,
+                    _ => draft.Rule,
+                },
+                Bands = LeavePolicyDraftBand.Tidy(Bands(parsed.Text($"c{index}bands", 400))),
+                ScheduleChangeCost = parsed.Choice<ScheduleChangeLeaveCost>($"c{index}cost") is { } cost
+                    ? cost
+                    : draft.ScheduleChangeCost,
+            });
+        }
+
+        return new LeavePolicyDraft(name) { Categories = categories };
+    }
+
+    /// <summary> The bands out of a link - each "fromYears:allowance:carryover", separated by commas. </summary>
+    private static IEnumerable<LeavePolicyDraftBand> Bands(string? text) =>
+        (text ?? string.Empty)
+            .Split(',', StringSplitOptions.RemoveEmptyEntries)
+            .Select(band => band.Split(':'))
+            .Where(parts => parts.Length == 3
+                && int.TryParse(parts[0], NumberStyles.None, CultureInfo.InvariantCulture, out _)
+                && decimal.TryParse(parts[1], NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out _)
+                && decimal.TryParse(parts[2], NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out _))
+            .Select(parts => new LeavePolicyDraftBand(
+                int.Parse(parts[0], CultureInfo.InvariantCulture),
+                decimal.Parse(parts[1], CultureInfo.InvariantCulture),
+                decimal.Parse(parts[2], CultureInfo.InvariantCulture)));
 }

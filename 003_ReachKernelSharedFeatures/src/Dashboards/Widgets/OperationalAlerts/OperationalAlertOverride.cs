@@ -1,19 +1,19 @@
-namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.OperationalAlerts
+using System.Text.Json.Serialization;
+
+namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.OperationalAlerts;
+/// <summary>
+/// Per-widget operational-alert preference (§5.5). Persisted as a string on
+/// <c>UserDashboard.OperationalAlertOverrides</c><c>["&lt;widgetId&gt;"]</c> — never the numeric
+/// value (Convention #7): adding/renaming a value does NOT require a data Migration. An
+/// absent entry is the same as <see cref="Inherit"/>.
+/// </summary>
+[JsonConverter(typeof(JsonStringEnumConverter))]
+public enum OperationalAlertOverride
 {
-  /// <summary>Whether an alert surfaces, from its business setting and the user's override.</summary>
-  public static class OperationalAlertOverrideExtensions
-  {
-    /// <summary>True where the alert surfaces: as the override says, and otherwise as the business setting says.</summary>
-    public static bool IsAllowed( this OperationalAlertOverride answer, bool usual )
-    {
-      // Inherit, and any value outside the three named ones, fall back to the business
-      // setting.
-      return answer switch
-      {
-        OperationalAlertOverride.Allow => true,
-        OperationalAlertOverride.Disable => false,
-        _ => usual,
-      };
-    }
-  }
+    /// <summary>Follow the policy toggle for that widget's <c>WidgetType</c>.</summary>
+    Inherit,
+    /// <summary>Show this widget even if its type's policy toggle is off.</summary>
+    Allow,
+    /// <summary>Hide this widget even if its type's policy toggle is on.</summary>
+    Disable
 }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Reach.Tests.Agent;
 
-/// <summary>AG1-AG3, AG9: the agent's command line, run the way Main runs it.</summary>
+/// <summary>The agent's command line, run the way Main runs it.</summary>
 [Collection(AgentProcessStateCollection.Name)]
 public class AgentCliTests
 {

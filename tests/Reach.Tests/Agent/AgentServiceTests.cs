@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Reach.Tests.Agent;
 
-/// <summary>AG11-AG17: the service run and the commands it answers, wired as the program wires them.</summary>
+/// <summary>The service run and the commands it answers, wired as the program wires them.</summary>
 [Collection(AgentProcessStateCollection.Name)]
 public class AgentServiceTests
 {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Reach.Tests.AgentCore;
 
-/// <summary>The shared CLI jobs (AG4-AG8, AG10), run through Core's command processor.</summary>
+/// <summary>The shared CLI jobs, run through Core's command processor.</summary>
 [Collection(AgentProcessStateCollection.Name)]
 public sealed class AgentCliJobTests
 {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Reach.Tests.AgentCore;
 
-/// <summary>Core's share of the service run (AG11): command dispatch, replies, heartbeat, journal.</summary>
+/// <summary>Core's share of the service run: command dispatch, replies, heartbeat, journal.</summary>
 public sealed class AgentMessagingTests
 {
     private static readonly Guid Tenant = Guid.NewGuid();

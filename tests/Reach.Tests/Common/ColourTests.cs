@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Reach.Tests.Common;
 
-// CMN1 colour maths: WCAG contrast, CIEDE2000 difference, HSL shades.
+// Colour maths: WCAG contrast, CIEDE2000 difference, HSL shades.
 public class ColourTests
 {
     [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Reach.Tests.Common;
 
-// CMN7 field-path vocabularies.
+// Field-path vocabularies.
 public class FieldPathTests
 {
     [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Reach.Tests.Common;
 
-// CMN4 geography and billing currencies.
+// Geography and billing currencies.
 public class GeographyTests
 {
     [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Reach.Tests.Common;
 
-// CMN2 localised formatting and plural rules.
+// Localised formatting and plural rules.
 public class GlobalizationTests
 {
     [Theory]

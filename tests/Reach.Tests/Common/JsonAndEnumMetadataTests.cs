@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Reach.Tests.Common;
 
-// CMN9 polymorphic JSON and enum metadata.
+// Polymorphic JSON and enum metadata.
 public class JsonAndEnumMetadataTests
 {
     public sealed record AddCardCommand(string Card) : IEnrolmentDraftCommand;

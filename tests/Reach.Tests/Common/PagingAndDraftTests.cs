@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Reach.Tests.Common;
 
-// CMN8 paging, query strings and drafts in URLs.
+// Paging, query strings and drafts in URLs.
 public class PagingAndDraftTests
 {
     private enum Shade { Light, Dark }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Reach.Tests.Common;
 
-// CMN5 permissions, API-key scopes and access gates.
+// Permissions, API-key scopes and access gates.
 public class PermissionTests
 {
     [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Reach.Tests.Common;
 
-// CMN3 phone and ID-number validation.
+// Phone and ID-number validation.
 public class PhoneAndIdTests
 {
     private sealed record Contact(string Phone, string Extension);

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Reach.Tests.Common;
 
-// CMN6 upload, file-name and URL hygiene.
+// Upload, file-name and URL hygiene.
 public class UploadHygieneTests
 {
     [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Reach.Tests.Features;
 
-// OTH1 AI assistant plumbing: allowances, usage cost, tool areas, stream protocol, suggestion metadata.
+// AI assistant plumbing: allowances, usage cost, tool areas, stream protocol, suggestion metadata.
 public class AiAssistantTests
 {
     private static readonly AiChatLimitsOptions Limits = new();

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Reach.Tests.Features;
 
-// OTH3 buzz feed, mentions and wall screens.
+// Buzz feed, mentions and wall screens.
 public class BuzzAndWallScreenTests
 {
     private static readonly Guid Ann = Guid.Parse("11111111-2222-3333-4444-555555555555");

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Reach.Tests.Features;
 
-// OTH5 conversations, support desk and users.
+// Conversations, support desk and users.
 public class ConversationsSupportUsersTests
 {
     [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Reach.Tests.Features;
 
-// OTH2 dashboard widget engine: visualisation builder, parameter validation, alert news, palette.
+// Dashboard widget engine: visualisation builder, parameter validation, alert news, palette.
 public class DashboardWidgetTests
 {
     private static WidgetVisualizationBuilder Row(string key, int count = 3) => WidgetVisualizationBuilder.Create().WithOperationsRow(

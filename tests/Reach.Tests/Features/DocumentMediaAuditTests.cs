@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Reach.Tests.Features;
 
-// OTH4 document, media and audit rules.
+// Document, media and audit rules.
 public class DocumentMediaAuditTests
 {
     [Fact]

@@ -25,7 +25,6 @@ public class HrCountryRulesTests
 {
     private static DateOnly D(int y, int m, int d) => new(y, m, d);
 
-    // HR1
     [Fact]
     public void UkApplicability_SwitchesTheUkOnlyRules()
     {
@@ -37,7 +36,6 @@ public class HrCountryRulesTests
         Assert.Equal((true, false), (EmploymentPolicyRules.WorkingTimeRegulationsApplyIn(Country.Wales), EmploymentPolicyRules.WorkingTimeRegulationsApplyIn(Country.France)));
     }
 
-    // HR2
     [Fact]
     public void BankIdentifiers_MarketRulesNormalisingAndChecksums()
     {
@@ -65,7 +63,6 @@ public class HrCountryRulesTests
         Assert.False(BankAccountRules.IsValidBic("DEUT"));
     }
 
-    // HR3
     [Fact]
     public void UkPayroll_TaxCodeAndNiNumber()
     {
@@ -76,7 +73,6 @@ public class HrCountryRulesTests
         Assert.False(UkPayrollRules.IsValidNationalInsuranceNumber("QQ123456C"));
     }
 
-    // HR6
     [Theory]
     [InlineData(23, 6, true, true)]
     [InlineData(22, 4, false, false)]
@@ -88,7 +84,6 @@ public class HrCountryRulesTests
         Assert.Equal(containsCore, EmploymentPolicyRules.NightWindowContainsStatutoryCore(new TimeOnly(start, 0), new TimeOnly(end, 0)));
     }
 
-    // HR9
     [Fact]
     public void ComplianceRecords_PredicatesAndDueDates()
     {
@@ -106,7 +101,6 @@ public class HrCountryRulesTests
         Assert.True(DisabilityRules.SaysWhatItIs(null, DisabilityCategory.Sensory));
     }
 
-    // HR10
     [Fact]
     public void ShareCode_NormalisesAndValidates()
     {
@@ -115,7 +109,6 @@ public class HrCountryRulesTests
         Assert.False(RightToWorkRules.IsValidShareCode("X12345678"));
     }
 
-    // HR11
     [Fact]
     public void AddressLines_DropBlanksAndNameTheCountry()
     {
@@ -125,7 +118,6 @@ public class HrCountryRulesTests
         Assert.NotEqual("GB", lines[3]);
     }
 
-    // HR12
     [Fact]
     public void DataRetention_UkFloorsAndPaths()
     {
@@ -149,7 +141,6 @@ public class HrCountryRulesTests
         Assert.Equal(-1, index);
     }
 
-    // HR16
     [Fact]
     public void EmploymentPolicyDraft_RoundTripsAndWidensTerms()
     {

@@ -37,7 +37,6 @@ public class HrRulesTests
     private static DateOnly D(int y, int m, int d) => new(y, m, d);
     private static readonly DateTimeOffset AsOf = new(2024, 6, 1, 9, 0, 0, TimeSpan.Zero);
 
-    // HR3
     [Fact]
     public void MinimumWage_BandsByAgeAndApprenticeship_AndProRataRounds()
     {
@@ -49,7 +48,6 @@ public class HrRulesTests
         Assert.Null(SalaryCommandBase.CalculateProRataAmount(100M, null));
     }
 
-    // HR4
     [Theory]
     [InlineData(2024, 6, 20, DrivingLicenceValidityState.Expiring, DrivingLicenceSeverity.Critical, 19)]
     [InlineData(2024, 8, 1, DrivingLicenceValidityState.Expiring, DrivingLicenceSeverity.Attention, 61)]
@@ -115,7 +113,6 @@ public class HrRulesTests
         Assert.Equal((DrivingLicenceSeverity.Critical, DrivingLicenceValidityState.Expiring, "C1E"), (expiry.Severity, expiry.State, expiry.Categories[0].Code));
     }
 
-    // HR5
     [Fact]
     public void EmploymentTiming_DueDatesSkipWeekendsAndCategoriesFollowKeyDates()
     {
@@ -145,7 +142,6 @@ public class HrRulesTests
         Assert.Equal(EmploymentActionType.EndOfFinalWorkingDay, EmploymentActionTypeTiming.LatestInEffect(events, e => e.Type, e => e.On, D(2024, 8, 1))!.Type);
     }
 
-    // HR6
     [Fact]
     public void WorkingTime_OptOutEndsAtEarlierDate_AndExclusionGroundsDisapplyRegulations()
     {
@@ -157,7 +153,6 @@ public class HrRulesTests
         Assert.Equal((false, false, false), (domestic.DisappliesReg10(), domestic.DisappliesReg11(), domestic.DisappliesReg12()));
     }
 
-    // HR7
     [Fact]
     public void ReviewDue_MonthlyFromLastReview_AndEndOfProbation()
     {
@@ -170,7 +165,6 @@ public class HrRulesTests
         Assert.Equal(ReviewDueBasis.NotDue, ReviewDueRules.DueFor(ReviewFrequency.EndOfProbation, 0, D(2024, 3, 1), null, D(2024, 1, 1), 90, D(2024, 3, 1)).Basis);
     }
 
-    // HR8
     [Fact]
     public void Training_RunOutFollowsResult_HandSetKept_AndCourseLengthInclusive()
     {
@@ -182,7 +176,7 @@ public class HrRulesTests
         Assert.Null(EducationRules.CourseLengthFromDates(new DateTimeOffset(2020, 3, 5, 0, 0, 0, TimeSpan.Zero), new DateTimeOffset(2020, 1, 20, 0, 0, 0, TimeSpan.Zero)));
     }
 
-    // HR9 (the predicates that do not depend on the tenant country)
+    // The predicates that do not depend on the tenant country.
     [Fact]
     public void Pension_LeftOnIsTheLaterDate()
     {
@@ -192,7 +186,6 @@ public class HrRulesTests
         Assert.Equal(optOut, PensionEnrolmentRules.LeftOn(optOut, null));
     }
 
-    // HR10
     [Fact]
     public void Identifiers_NormaliseAndClassify()
     {
@@ -207,7 +200,6 @@ public class HrRulesTests
         Assert.Equal(HmrcVehicleKind.NotEligible, HmrcVehicleKindHelper.ForVehicleType(VehicleType.HGV));
     }
 
-    // HR11
     [Fact]
     public void Address_YearsAtAddressAndMoveDateLimits()
     {
@@ -218,7 +210,6 @@ public class HrRulesTests
         Assert.False(AddressChangeRules.IsTooLongAgo(D(2023, 3, 11), D(2024, 3, 10)));
     }
 
-    // HR13
     [Fact]
     public void Journeys_ConvertDistanceAndAutoApproveWithinLimit()
     {

@@ -20,7 +20,6 @@ namespace Reach.Tests.HR;
 /// <summary>HR jobs 14-20: organisation chart, workflow registry, drafts, row paths, custom fields, evidence hash, permissions.</summary>
 public class HrStructureTests
 {
-    // HR14
     [Fact]
     public void OrganizationChart_BuildsTopsTeamsAndLineAbove()
     {
@@ -56,7 +55,6 @@ public class HrStructureTests
         Assert.Equal(2, tree.Top[0].TeamSize);
     }
 
-    // HR15
     [Fact]
     public void WorkflowRegistry_ResolvesDescriptorByOrdinalKey()
     {
@@ -71,7 +69,6 @@ public class HrStructureTests
         Assert.Contains("CanExpire", WorkflowEntityRegistry.Resolve("EmployeeBenefit")!.ParameterKeys);
     }
 
-    // HR16
     [Fact]
     public void Drafts_RoundTripThroughQueryStrings()
     {
@@ -86,7 +83,6 @@ public class HrStructureTests
         Assert.Null(PersonDraft.FromDetails("workEmail=a%40b.c"));
     }
 
-    // HR17
     [Fact]
     public void RowPaths_BuildAndParse()
     {
@@ -105,7 +101,6 @@ public class HrStructureTests
         Assert.False(EmploymentTaskRowPath.TryParse("Tasks[150].Notes", out _, out _));
     }
 
-    // HR18
     [Fact]
     public void CustomFields_LimitsAndFieldPaths()
     {
@@ -127,7 +122,6 @@ public class HrStructureTests
         Assert.Equal((-1, (string?)null), (index, property));
     }
 
-    // HR19
     [Fact]
     public void EvidenceHash_IsUppercaseSha256OverSortedFields()
     {
@@ -137,7 +131,6 @@ public class HrStructureTests
             new SuggestMentalWellbeingCommandBase { Observations = "abd" }.EvidenceHash());
     }
 
-    // HR20
     [Fact]
     public void RecordCountPermissions_MapKindsToReadPermissions()
     {

@@ -14,7 +14,7 @@ namespace Reach.Tests.Integrations;
 
 public class GroupActionTests
 {
-    // IL1: member status and lane, run state and chip, verbs, review lanes, back-off.
+    // Member status and lane, run state and chip, verbs, review lanes, back-off.
     [Fact]
     public void RunStateMemberStatusAndBackOff()
     {
@@ -71,7 +71,7 @@ public class GroupActionTests
             GroupActionMemberState.Done, LifecycleStatus.Complete, null, null, now));
     }
 
-    // IL2: next free appointment start; a start the clock change skips is not offered.
+    // Next free appointment start; a start the clock change skips is not offered.
     [Fact]
     public void AppointmentSlotsSkipTakenStartsAndClockGaps()
     {
@@ -94,7 +94,7 @@ public class GroupActionTests
         Assert.False(GroupActionReviewRoundRules.HoldsAMeeting(new TimeOnly(17, 0), new TimeOnly(9, 0), 30));
     }
 
-    // IL3: gates and run-time estimates.
+    // Gates and run-time estimates.
     [Fact]
     public void EligibilityGatesAndEstimates()
     {
@@ -114,7 +114,7 @@ public class GroupActionTests
         Assert.False(GroupActionCourseRules.ResultsCanRecord(GroupActionMemberStatus.Done, true));
     }
 
-    // IL4: the place fingerprint is the SHA-256 of the trimmed values joined by U+001F.
+    // The place fingerprint is the SHA-256 of the trimmed values joined by U+001F.
     [Fact]
     public void ReviewRoundFingerprintHashesTrimmedJoinedValues()
     {

@@ -25,7 +25,7 @@ public class IntegrationRuleTests
     private static string Sha16(string text) =>
         Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(text)))[..16].ToLowerInvariant();
 
-    // IL5: the first word is the first name, the rest the last name.
+    // The first word is the first name, the rest the last name.
     [Theory]
     [InlineData("Anna Maria Lopez", "Anna", "Maria Lopez")]
     [InlineData("  Cher ", "Cher", "")]
@@ -38,7 +38,7 @@ public class IntegrationRuleTests
         Assert.Equal(last.Length > 0, BiostarNameParser.Parse(full).IsComplete);
     }
 
-    // IL6: configuration versions are the first 16 hex digits of SHA-256 over a canonical text.
+    // Configuration versions are the first 16 hex digits of SHA-256 over a canonical text.
     [Fact]
     public void AgentConfigurationVersions()
     {
@@ -71,7 +71,7 @@ public class IntegrationRuleTests
         Assert.Equal("tabsence_ref:7", EvvarexProReasonCategoryMove.ExternalIdFor(7));
     }
 
-    // IL7: enrolment codes, queue names, subjects and the command limits shared with the agent.
+    // Enrolment codes, queue names, subjects and the command limits shared with the agent.
     [Fact]
     public void ConnectorPlumbing()
     {
@@ -106,7 +106,7 @@ public class IntegrationRuleTests
         Assert.Equal(Guid.Empty, tenant);
     }
 
-    // IL8: "List[i].Prop" paths are written and read back; a path that does not read gives row -1.
+    // "List[i].Prop" paths are written and read back; a path that does not read gives row -1.
     [Fact]
     public void RowPathsRoundTrip()
     {
@@ -139,7 +139,7 @@ public class IntegrationRuleTests
         Assert.Null(property);
     }
 
-    // IL9: small integration rules.
+    // Small integration rules.
     [Fact]
     public void SmallIntegrationRules()
     {
@@ -168,7 +168,7 @@ public class IntegrationRuleTests
         Assert.False(MigrationShiftBreakAfterSourceGroups.IsKnown("Script-Ladder"));
     }
 
-    // IL11: cost-centre source proof.
+    // Cost-centre source proof.
     [Fact]
     public void CostCentreSourceProof()
     {
@@ -196,7 +196,7 @@ public class IntegrationRuleTests
         Assert.Equal("MigrationCostCentre.InvalidSourceReferences", MigrationCostCentreSourcePreflight.Validate(live)!.Code);
     }
 
-    // IL12: bookkeeping of a sync pass and the dry-run JSON.
+    // Bookkeeping of a sync pass and the dry-run JSON.
     [Fact]
     public void MigrationBookkeepingAndDryRunJson()
     {

@@ -37,7 +37,7 @@ public class LeaveTests
     private static readonly Guid G = Guid.Parse("11111111-1111-1111-1111-111111111111");
     private static DateOnly Mar(int day) => new(2026, 3, day);
 
-    // IL13: drafts round-tripped through a query string.
+    // Drafts round-tripped through a query string.
     [Fact]
     public void DraftsRoundTripThroughQueryStrings()
     {
@@ -63,7 +63,7 @@ public class LeaveTests
         Assert.Equal(full, LeaveReasonDraft.FromQuery(full.ToQuery()));
     }
 
-    // IL14: leave-policy setting rules and dates.
+    // Leave-policy setting rules and dates.
     [Fact]
     public void LeavePolicyRulesAndDates()
     {
@@ -102,7 +102,7 @@ public class LeaveTests
         Assert.False(EmployeeLeaveAllowanceRules.UsesYearlyAllowance(LeaveEntitlementRuleType.TimeOffInLieu));
     }
 
-    // IL15: leave units and the working-week share.
+    // Leave units and the working-week share.
     [Fact]
     public void LeaveUnitsAndWorkingWeekShare()
     {
@@ -122,7 +122,7 @@ public class LeaveTests
         Assert.Equal(1m, new LeaveWorkingWeekPart { Week = 45 }.ShareOf(40));
     }
 
-    // IL16: half-day leave.
+    // Half-day leave.
     [Fact]
     public void HalfDayLeave()
     {
@@ -147,7 +147,7 @@ public class LeaveTests
         Assert.False(LeaveHalfDay.CanSplit(new LeaveEntryDayValidation { IsWorkingDay = true, IsKeptOut = true, Shift = day.Shift }));
     }
 
-    // IL17: fit-note coverage (a gap is reported as Gap) and the decision it waits on.
+    // Fit-note coverage (a gap is reported as Gap) and the decision it waits on.
     [Fact]
     public void FitNoteCoverage()
     {
@@ -165,7 +165,7 @@ public class LeaveTests
         Assert.True(FitNoteRules.HoldsDecisionNotes(FitNoteAccommodationDecision.Accommodated));
     }
 
-    // IL18: clear-to-return and the door hold.
+    // Clear-to-return and the door hold.
     [Fact]
     public void ClearToReturnAndDoorHold()
     {
@@ -185,7 +185,7 @@ public class LeaveTests
         Assert.Equal(DoorHold.None, DoorHoldRules.Combine([]));
     }
 
-    // IL19: return-to-work type and interview rules.
+    // Return-to-work type and interview rules.
     [Fact]
     public void ReturnToWorkInterview()
     {
@@ -206,7 +206,7 @@ public class LeaveTests
         Assert.Null(ReturnToWorkForms.KindOf(PersonnelFormKind.PreEmployment));
     }
 
-    // IL22: the fit-note evidence hash is the upper-case SHA-256 of "FitNoteId\u001F{id:D}\u001E".
+    // The fit-note evidence hash is the upper-case SHA-256 of "FitNoteId\u001F{id:D}\u001E".
     [Fact]
     public void FitNoteEvidenceHash()
     {
@@ -214,7 +214,7 @@ public class LeaveTests
         Assert.NotEqual(ReadFitNoteCommandBase.EvidenceHash(G), ReadFitNoteCommandBase.EvidenceHash(Guid.Empty));
     }
 
-    // IL20: status transitions, permissions and message codes.
+    // Status transitions, permissions and message codes.
     [Fact]
     public void LeaveStatusTransitionsAndMessageCodes()
     {
@@ -234,7 +234,7 @@ public class LeaveTests
         Assert.False(ValidationMessageCodes.IsOfficeOnly(null));
     }
 
-    // IL8 (leave part): row paths; a path that does not read gives row -1.
+    // Leave row paths; a path that does not read gives row -1.
     [Fact]
     public void LeaveRowPaths()
     {
@@ -263,7 +263,7 @@ public class LeaveTests
         Assert.Equal(-1, row);
     }
 
-    // IL21: versioned audit and calculation JSON.
+    // Versioned audit and calculation JSON.
     [Fact]
     public void VersionedAuditAndCalculationJson()
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Reach.Tests.Integrations;
 
-// IL10: the migration configuration preflight gives English findings; none means the item passed.
+// The migration configuration preflight gives English findings; none means the item passed.
 public class MigrationPreflightTests
 {
     private static TimeSpan H(double hours) => TimeSpan.FromHours(hours);

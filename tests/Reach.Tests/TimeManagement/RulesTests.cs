@@ -18,13 +18,13 @@ using Xunit;
 
 namespace Reach.Tests.TimeManagement;
 
-// TM1-TM6: call-outs, devices, emergency flags, labour budgets, marketplace, overtime sharing.
+// Call-outs, devices, emergency flags, labour budgets, marketplace, overtime sharing.
 public class RulesTests
 {
     static DateTimeOffset T(string s) => DateTimeOffset.Parse(s, System.Globalization.CultureInfo.InvariantCulture);
 
     [Fact]
-    public void TM1_CallOutRules()
+    public void CallOutRuleChecks()
     {
         Assert.Equal(6, CallOutRules.DefaultCallCount(2));
         Assert.Equal(20, CallOutRules.DefaultCallCount(9));
@@ -40,7 +40,7 @@ public class RulesTests
     }
 
     [Fact]
-    public void TM2_DeviceRules()
+    public void DeviceRuleChecks()
     {
         Assert.False(DeviceRules.IsValidIpAddress("1.2.3"));
         Assert.True(DeviceRules.IsValidIpAddress("::1"));
@@ -61,11 +61,11 @@ public class RulesTests
     [InlineData(EmergencyProcedure.Lockdown, EmergencyKind.Incident, true)]
     [InlineData(EmergencyProcedure.Invacuate, EmergencyKind.Drill, false)]
     [InlineData(EmergencyProcedure.Evacuate, EmergencyKind.Incident, false)]
-    public void TM3_HoldsFireAlarm(EmergencyProcedure procedure, EmergencyKind kind, bool holds)
+    public void HoldsFireAlarm(EmergencyProcedure procedure, EmergencyKind kind, bool holds)
         => Assert.Equal(holds, EmergencyProcedureRules.HoldsFireAlarm(procedure, kind));
 
     [Fact]
-    public void TM4_LabourBudgetMonthGrid()
+    public void LabourBudgetMonthGrid()
     {
         var line = new LabourBudgetLineForGet();
         LabourBudgetMonths.Set(line, 1, 100m);
@@ -79,7 +79,7 @@ public class RulesTests
     }
 
     [Fact]
-    public void TM5_MarketplaceCapacity()
+    public void MarketplaceCapacity()
     {
         Guid a = Guid.NewGuid(), b = Guid.NewGuid(), other = Guid.NewGuid();
         var capacity = ShiftMarketplaceCapacityCalculator.Calculate(10, [(a, 3), (b, 4)], [a, a, null]);
@@ -100,7 +100,7 @@ public class RulesTests
     [InlineData(ShiftMarketplaceApplicantRanking.SkillsFirst, "bac")]
     [InlineData(ShiftMarketplaceApplicantRanking.SeniorityFirst, "cba")]
     [InlineData(ShiftMarketplaceApplicantRanking.FewestOvertimeFirst, "bca")]
-    public void TM5_MarketplaceRanking(ShiftMarketplaceApplicantRanking ranking, string expected)
+    public void MarketplaceRanking(ShiftMarketplaceApplicantRanking ranking, string expected)
     {
         var applicants = new[]
         {
@@ -112,7 +112,7 @@ public class RulesTests
     }
 
     [Fact]
-    public void TM5_MarketplaceJoiningAndDeadline()
+    public void MarketplaceJoiningAndDeadline()
     {
         Assert.Equal(new ShiftMarketplaceJoinOutcome(ShiftMarketplaceJoinVerb.RequestPlace, ShiftMarketplaceRequestStatus.Requested, true),
             ShiftMarketplaceJoinOutcomeResolver.Resolve(ShiftMarketplaceApprovalMode.RequiresApproval, false, false));
@@ -126,7 +126,7 @@ public class RulesTests
     }
 
     [Fact]
-    public void TM6_OvertimeSharingPeriodAndHours()
+    public void OvertimeSharingPeriodAndHours()
     {
         var today = new DateOnly(2025, 2, 10);
         Assert.Equal((new DateOnly(2024, 4, 1), new DateOnly(2025, 3, 31)),

@@ -18,14 +18,14 @@ using Xunit;
 
 namespace Reach.Tests.TimeManagement;
 
-// TM7-TM12: pay elements, field paths, shift windows, usual settings and names, rosters, staff policies.
+// Pay elements, field paths, shift windows, usual settings and names, rosters, staff policies.
 public class ShiftsAndPayTests
 {
     static readonly TimeZoneInfo London = TimeZoneInfo.FindSystemTimeZoneById("Europe/London");
     static TimeSpan H(double hours) => TimeSpan.FromHours(hours);
 
     [Fact]
-    public void TM7_PayElementDraftRoundTrip()
+    public void PayElementDraftRoundTrip()
     {
         var draft = new PayElementDraft("Night premium")
         {
@@ -43,7 +43,7 @@ public class ShiftsAndPayTests
     }
 
     [Fact]
-    public void TM7_PayElementRules()
+    public void PayElementRules()
     {
         Assert.Equal(new TimeSpan(1, 15, 0), PayElementTimeValue.FromDecimalHours(1.2583m));
         Assert.Equal(TimeSpan.FromMinutes(90), PayElementTimeValue.Read(PayElementValueType.HoursAndMinutesDecimal, null, 1.5m));
@@ -62,7 +62,7 @@ public class ShiftsAndPayTests
     }
 
     [Fact]
-    public void TM8_FieldPaths()
+    public void FieldPaths()
     {
         Assert.True(PayPolicyRowPath.TryParse("CostCentres[1].Rates[0].Amount", "CostCentres", out var row, out var rest));
         Assert.Equal((1, "Rates[0].Amount"), (row, rest));
@@ -90,7 +90,7 @@ public class ShiftsAndPayTests
     [InlineData("Lines[0123456789-0123456789-0123456789-012].March")] // not a Guid
     [InlineData("Lines[new-99999999999].March")]                    // position too large
     [InlineData("Lines[new-1].Foo.Bar")]                            // nested property
-    public void TM8_InvalidRowPathsLeaveNothingSet(string fieldName)
+    public void InvalidRowPathsLeaveNothingSet(string fieldName)
     {
         Assert.False(LabourBudgetRowPath.TryParse(fieldName, out var row, out var property));
         Assert.Equal(default, row);
@@ -98,7 +98,7 @@ public class ShiftsAndPayTests
     }
 
     [Fact]
-    public void TM8_InvalidWorkPatternPaths()
+    public void InvalidWorkPatternPaths()
     {
         Assert.False(WorkPatternFieldPath.TryParseDay("WeekRotations[1-Funday].Shifts", out _, out _, out _));
         Assert.False(WorkPatternFieldPath.TryParsePeriod("PayPeriod.VariableDates[2025-13-01].Limit", out _, out _));
@@ -106,7 +106,7 @@ public class ShiftsAndPayTests
     }
 
     [Fact]
-    public void TM9_ShiftWindows()
+    public void ShiftWindows()
     {
         var window = ShiftWindowCalculator.Window(London, new DateOnly(2025, 3, 29), H(22), H(6));
         Assert.Equal(DateTimeOffset.Parse("2025-03-29T22:00:00+00:00"), window.Start);
@@ -121,7 +121,7 @@ public class ShiftsAndPayTests
     }
 
     [Fact]
-    public void TM9_DaylightSavingGapMovesToFirstValidMinute()
+    public void DaylightSavingGapMovesToFirstValidMinute()
     {
         var at = ShiftWindowCalculator.At(London, new DateOnly(2025, 3, 30), H(1.5));
         Assert.Equal(DateTimeOffset.Parse("2025-03-30T02:00:00+01:00"), at);
@@ -132,7 +132,7 @@ public class ShiftsAndPayTests
     }
 
     [Fact]
-    public void TM10_UsualSettings()
+    public void UsualSettings()
     {
         var settings = ShiftUsualSettingsBuilder.Build(new ShiftUsualOptions(new TimeOnly(9, 0), new TimeOnly(17, 0)));
         Assert.Equal((new TimeOnly(7, 0), new TimeOnly(19, 0)), (settings.EarliestStart, settings.LatestClockOut));
@@ -147,7 +147,7 @@ public class ShiftsAndPayTests
     }
 
     [Fact]
-    public void TM10_ShiftName()
+    public void ShiftName()
     {
         Assert.Equal("06:00-14:00 " + Resource.ShiftToken_Early,
             ShiftNameComposer.Compose(H(6), H(14), ShiftWorkdayType.Workday, [], ""));
@@ -160,7 +160,7 @@ public class ShiftsAndPayTests
     }
 
     [Fact]
-    public void TM11_RosterHoursCopyWeekRest()
+    public void RosterHoursCopyWeekRest()
     {
         Assert.Equal(480, RosterHoursRules.PlannedMinutes(ShiftWorkdayType.Workday, null, H(22), H(6)));
         Assert.Equal(0, RosterHoursRules.PlannedMinutes(ShiftWorkdayType.Restday, 300, H(9), H(17)));
@@ -175,7 +175,7 @@ public class ShiftsAndPayTests
     }
 
     [Fact]
-    public void TM12_StaffPolicyArithmetic()
+    public void StaffPolicyArithmetic()
     {
         Assert.Equal(0, ShiftStaffPolicyRules.TotalMaximum([5, 0, 3]));
         Assert.Equal(10, ShiftStaffPolicyRules.TotalMaximum([4, 6]));

@@ -16,13 +16,13 @@ using Xunit;
 
 namespace Reach.Tests.TimeManagement;
 
-// TM13-TM17: timesheets, calculation log, visits, work patterns, shift exchanges.
+// Timesheets, calculation log, visits, work patterns, shift exchanges.
 public class TimesheetsAndPatternsTests
 {
     static DateTimeOffset T(string s) => DateTimeOffset.Parse(s, System.Globalization.CultureInfo.InvariantCulture);
 
     [Fact]
-    public void TM13_TimesheetAuthorisationAndShiftRules()
+    public void TimesheetAuthorisationAndShiftRules()
     {
         Assert.Equal(
             new HashSet<string> { PermissionNames.Timesheets.DeclinePayElement, PermissionNames.Timesheets.ApproveAndFinalisePayElement },
@@ -44,7 +44,7 @@ public class TimesheetsAndPatternsTests
     }
 
     [Fact]
-    public void TM14_CalculationLogBuilderAndAuditJson()
+    public void CalculationLogBuilderAndAuditJson()
     {
         var entry = CalculationLogEntryBuilder.Create(CalculationLogTypeKind.PayRule, "A", null!)
             .Text("Hi").Text("").Chip("x").Details(d => d.Text("in")).Build();
@@ -61,7 +61,7 @@ public class TimesheetsAndPatternsTests
     }
 
     [Fact]
-    public void TM15_VisitStateRules()
+    public void VisitStateRules()
     {
         var now = T("2025-01-06T09:00:00+00:00");
         Assert.True(VisitRules.CanMarkArrived(VisitStatus.Left, T("2025-01-06T08:00:00+00:00"), now));
@@ -73,7 +73,7 @@ public class TimesheetsAndPatternsTests
     }
 
     [Fact]
-    public void TM16_WorkPatterns()
+    public void WorkPatterns()
     {
         Assert.Equal("6am - 2pm Mon-Fri", WorkPatternNameComposer.Compose(["6am - 2pm"],
             [DayOfWeek.Monday, DayOfWeek.Tuesday, DayOfWeek.Wednesday, DayOfWeek.Thursday, DayOfWeek.Friday], 1, false));
@@ -91,7 +91,7 @@ public class TimesheetsAndPatternsTests
     }
 
     [Fact]
-    public void TM16_PayPeriodRows()
+    public void PayPeriodRows()
     {
         Guid a = Guid.NewGuid(), b = Guid.NewGuid(), c = Guid.NewGuid(), d = Guid.NewGuid(), x = Guid.NewGuid();
         var problems = PayPeriodRowLimitRules.Problems([(a, 60, b), (b, 30, a), (c, null, a), (d, 0, a)]);
@@ -105,7 +105,7 @@ public class TimesheetsAndPatternsTests
     }
 
     [Fact]
-    public void TM17_ShiftExchangeLocalTime()
+    public void ShiftExchangeLocalTime()
     {
         ShiftExchangeDayForGet Day(string? zone) => new(Guid.NewGuid(), new DateOnly(2025, 7, 1), Guid.NewGuid(), "Early", "Site", zone,
             T("2025-07-01T14:00:00+00:00"), null, 480, true);

@@ -100,7 +100,7 @@ public sealed class AccessGroupSynchronizer : IAccessGroupSynchronizer
 				_logger.LogDebug("Batch syncing {Count} access groups to evvarex...", batchGroups.Count);
 
 				// Process in chunks of 100, runs orphan cleanup only on last batch
-				var batches = batchGroups.Chunk(100).ToList();
+				var batches = batchGroups.Chunk(BatchConstants.BatchSize).ToList();
 				for (int i = 0; i < batches.Count; i++)
 				{
 					var batch = batches[i];

@@ -275,7 +275,7 @@ public sealed class BiostarEmployeeImporter : IBiostarEmployeeImporter
 
             // Employees are sent in requests of at most 100. A failure in one request stops the
             // later ones, but the counts from requests already sent are kept.
-            foreach (var chunk in employeesToSync.Chunk(100))
+            foreach (var chunk in employeesToSync.Chunk(BatchConstants.BatchSize))
             {
                 var batchRequest = new BatchEmployeesRequest
                 {

@@ -62,7 +62,7 @@ namespace Reach.Connectors.Agent.Core.Messaging
             // from ToString.
             serviceBusMessage.ApplicationProperties["TenantId"] = tenantId.ToString();
             // Schema version 1 marks the body layout for the receiver.
-            serviceBusMessage.ApplicationProperties["SchemaVersion"] = 1;
+            serviceBusMessage.ApplicationProperties["SchemaVersion"] = ConnectorMessageEnvelope.CurrentSchemaVersion;
 
             if (jobId.HasValue)
             {

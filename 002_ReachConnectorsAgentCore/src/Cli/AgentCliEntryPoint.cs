@@ -20,9 +20,9 @@ public static class AgentCliEntryPoint
         where TOptions : class, IAgentCommandLineOptions, new()
     {
         // The default parser writes help, version and error text to the console itself.
-        var parserType = CommandLine.Parser.Default.ParseArguments<TOptions>(args);
+        var parserResult = CommandLine.Parser.Default.ParseArguments<TOptions>(args);
 
-        if (parserType.Tag == CommandLine.ParserResultType.Parsed && parserType is CommandLine.Parsed<TOptions> parsed)
+        if (parserResult.Tag == CommandLine.ParserResultType.Parsed && parserResult is CommandLine.Parsed<TOptions> parsed)
         {
             var options = parsed.Value;
 
@@ -48,8 +48,8 @@ public static class AgentCliEntryPoint
             return 0;
         }
 
-        if (parserType.Tag == CommandLine.ParserResultType.NotParsed
-            && parserType is CommandLine.NotParsed<TOptions> notParsed)
+        if (parserResult.Tag == CommandLine.ParserResultType.NotParsed
+            && parserResult is CommandLine.NotParsed<TOptions> notParsed)
         {
             // --help and --version are handled by the parser's own output.
             if (notParsed.Errors.Any(e =>

@@ -170,9 +170,9 @@ public sealed class EmployeeSynchronizer : IEmployeeSynchronizer
                     employee.DoorHeld,
                     employee.DoorHeldUntil);
 
-                // An employee with a door hold is created in Biostar marked for deletion even when
+                // An employee with a door hold is created in Biostar disabled even when
                 // Disables returned false for them.
-                var toDelete = disabled || employee.DoorHeld;
+                var createDisabled = disabled || employee.DoorHeld;
 
                 // Only a positive integer counts as a linked ID; null, text, zero or a negative
                 // value takes the allocate-and-create path instead.
@@ -224,7 +224,7 @@ public sealed class EmployeeSynchronizer : IEmployeeSynchronizer
                         var createResult = await _userWriter.CreateWithReservedIdAsync(
                             biostarUserId,
                             employeeName,
-                            toDelete,
+                            createDisabled,
                             false,
                             cancellationToken);
 
@@ -246,7 +246,7 @@ public sealed class EmployeeSynchronizer : IEmployeeSynchronizer
                         _userIdAllocator,
                         employee.Id,
                         employeeName,
-                        toDelete,
+                        createDisabled,
                         cancellationToken);
 
                     if (writeResult.Outcome == BiostarUserWriteOutcome.ReserveFailed)

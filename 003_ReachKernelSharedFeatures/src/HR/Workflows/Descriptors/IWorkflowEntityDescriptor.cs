@@ -1,14 +1,14 @@
 namespace Reach.Kernel.Shared.Features.HR.Workflows.Descriptors;
 
 /// <summary>
-/// The contract every first-class workflow entity implements (epic #1499 pattern).
+/// The contract every first-class workflow entity implements.
 /// A descriptor declares, in plain data, the entity the workflow is raised on —
 /// its feature permissions, the tasks/meetings it can host, its bespoke
 /// <c>{Entity}.*</c> merge-parameter namespace, whether it has a Regards
 /// placeholder category, and which <c>LinkedObjectType</c> variant(s) reach it.
 /// The trigger catalog's entity sections are populated from these descriptors so
 /// adding an entity is registration, not a new WorkflowRules domain. See
-/// <c>docs/Developer/Build/Workflows-Trigger-Contract.md</c> and #2192/#2134.
+/// <c>docs/Developer/Build/Workflows-Trigger-Contract.md</c>.
 /// </summary>
 public interface IWorkflowEntityDescriptor
 {
@@ -18,7 +18,7 @@ public interface IWorkflowEntityDescriptor
     /// <summary>Human label, e.g. <c>Client Project(s)</c>.</summary>
     string DisplayName { get; }
 
-    /// <summary>The feature permission that gates viewing the entity, e.g. <c>ClientProject.View</c>. Grid-driven (WR-007).</summary>
+    /// <summary>The feature permission that gates viewing the entity, e.g. <c>ClientProject.View</c>. Grid-driven.</summary>
     string FeatureReadPermission { get; }
 
     /// <summary>The feature permission that gates creating the entity, e.g. <c>ClientProject.Create</c>. Null if it is not directly creatable.</summary>

@@ -8,7 +8,7 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Enums;
 /// tenant-administrative adjustment. Debit rows (the consumed and refunded movements of a
 /// check that ran) carry no source the funding column records that. The forward-only
 /// replacement for the old nullable SourceType column, which let an uncredited row through
-/// silently. See driving licence feature plan section 3.5.
+/// silently.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]
 public enum DrivingLicenceCheckCreditSource

@@ -9,8 +9,7 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Enums;
 /// stored, never a scheduled job. Renders identically on the detail and list, and when
 /// no tenant default cadence configured, a list row leaves this status <see cref="Never"/>
 /// rather than guessing. Not to be confused with <see cref="DrivingLicenceValidityState"/> (DVLA
-/// standing) or <see cref="DrivingLicenceSeverity"/> (icon colour dimension). See driving licence
-/// feature plan sections 6 and 9.
+/// standing) or <see cref="DrivingLicenceSeverity"/> (icon colour dimension).
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]
 public enum DrivingLicenceCheckState

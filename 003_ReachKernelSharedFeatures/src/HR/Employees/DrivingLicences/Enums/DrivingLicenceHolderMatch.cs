@@ -4,10 +4,10 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Enums;
 
 /// <summary>
 /// Whether a successful lookup's returned licence surname matched the record we asked for,
-/// per plan 4.4's deterministic comparison after a deterministic normaliser
+/// by a deterministic comparison after a deterministic normaliser
 /// (accent, punctuation, hyphen and whitespace fold). Not-yet-performed box standing in
 /// for the key absence was considered but dropped: when the lookup was not attempted,
-/// the aggregate on the row simply does not hold a lookup summary yet (review item 33), so nothing
+/// the aggregate on the row simply does not hold a lookup summary yet, so nothing
 /// in the data model carries that state.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]

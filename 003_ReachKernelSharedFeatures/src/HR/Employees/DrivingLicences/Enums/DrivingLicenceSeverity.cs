@@ -7,8 +7,8 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Enums;
 /// / NotApplicable (no posture to score against) / Ok (green) / Attention (amber) /
 /// Critical (red, muted green when inactive). Shared by the employee header check figures
 /// and, later, the HR overview; the computer ids ship these names as the pre-localisation
-/// placeholders, every render seam maps them to the reporting icon legend key
-/// (plan section 6.4). Not to be confused with <see cref="DrivingLicenceCheckState"/>: that enum is a
+/// placeholders, every render seam maps them to the reporting icon legend key.
+/// Not to be confused with <see cref="DrivingLicenceCheckState"/>: that enum is a
 /// check state (Never/Overdue/Due/Current), this one is the colour axis the icon picks
 /// from regardless of whether the underlying state is a problem.
 /// </summary>
@@ -16,7 +16,7 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Enums;
 public enum DrivingLicenceSeverity
 {
     /// <summary>
-    /// The check state the 8.7 label reads Never, or no declaration record. Carries the
+    /// The check state the label reads Never, or no declaration record. Carries the
     /// report icon legend's first colour (blue): never verified is simply unknown standing,
     /// not an error state. Distinct from <see cref="NotApplicable"/>.
     /// </summary>

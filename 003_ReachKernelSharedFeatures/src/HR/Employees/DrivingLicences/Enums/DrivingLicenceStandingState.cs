@@ -4,8 +4,7 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Enums;
 
 /// <summary>
 /// The DVLA standing state reported by a lookup, mapped once down to the app's three
-/// countable buckets and the unknown fallback per status value interpretation in
-/// driving licence feature plan section 10.3.
+/// countable buckets and the unknown fallback.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]
 public enum DrivingLicenceStandingState

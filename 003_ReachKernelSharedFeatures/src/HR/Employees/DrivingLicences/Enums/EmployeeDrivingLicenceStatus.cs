@@ -3,9 +3,8 @@ using System.Text.Json.Serialization;
 namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Enums;
 
 /// <summary>
-/// DVLA standing on the employees declared driving licence (vehicle-on-duty data
-/// model section 3.8). Authoritative for a field driving or supplier driving role, and
-/// gates whether a record is created at all (conditional existence per section 5.3).
+/// DVLA standing on the employees declared driving licence. Authoritative for a field driving
+/// or supplier driving role, and gates whether a record is created at all (conditional existence).
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]
 public enum EmployeeDrivingLicenceStatus

@@ -5,8 +5,8 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Interfaces;
 /// <summary>
 /// The endorsement facts the reporting computer reads: optionally
 /// carried by the result shape the driving pack consumes.
-/// Flattened: the endorsement value shape the 8.7 render (the reporting computers, section 8.2)
-/// reads from, plus the 30.20 additions the featured-date rule reads.
+/// Flattened: the endorsement value shape the render (the reporting computers) reads from,
+/// plus the additions the featured-date rule reads.
 /// </summary>
 public interface IDrivingLicenceEndorsementFacts
 {

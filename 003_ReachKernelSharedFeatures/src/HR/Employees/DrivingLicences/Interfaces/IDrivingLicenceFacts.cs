@@ -6,8 +6,7 @@ namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Interfaces;
 
 /// <summary>
 /// The EmployeeDrivingLicence fields the declaration computers and render seam read
-/// (declaration path section 3, section boundaries: the HR-owned
-/// half of the flattened result shape). A declaration field family slice
+/// (the HR-owned half of the flattened result shape). A declaration field family slice
 /// grows the matching members; a driving licence check slice extends this interface with the
 /// check fields and the array endorsements.
 /// </summary>

@@ -1,8 +1,8 @@
 namespace Reach.Kernel.Shared.Features.HR.Employees.DrivingLicences.Rules;
 
 /// <summary>
-/// Seeded defaults and shared bounds for the driving licence tenant policy
-/// section 8.4 / 8.5). The provisioning inserts the
+/// Seeded defaults and shared bounds for the driving licence tenant policy.
+/// The provisioning inserts the
 /// one policy row carrying AllowDrivingWithoutLicence true, the cadence values, and the
 /// reporting thresholds; these are the single shared defaults and ranges both the
 /// provisioning seeder and the Manage HR System Settings validators use.

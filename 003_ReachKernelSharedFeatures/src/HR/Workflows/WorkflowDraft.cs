@@ -83,7 +83,7 @@ public sealed record WorkflowDraft(string Name, string EntityType)
         }
 
         // The descriptor's key replaces the kind text from the query.
-        var draft = new WorkflowDraft(name, descriptor.Key)
+        return new WorkflowDraft(name, descriptor.Key)
         {
             Description = values.Text("description", MaxDescriptionLength),
             StartsOnAdd = values.Flag("add") == true,
@@ -96,7 +96,5 @@ public sealed record WorkflowDraft(string Name, string EntityType)
                 .Select(index => values.Text($"c{index}", MaxCommentLength)!)
                 .Where(comment => comment is not null).ToList())
         };
-
-        return draft;
     }
 }

@@ -1,4 +1,5 @@
 using System.Globalization;
+using Reach.Kernel.Shared.Common.Constants;
 using Reach.Kernel.Shared.Common.Models;
 
 namespace Reach.Kernel.Shared.Features.HR.Employees.Enrolments;
@@ -85,8 +86,8 @@ public sealed record PersonDraft(string FirstName, string Surname)
         return new PersonDraft(firstName!, surname!)
         {
             WorkEmail = query.Text("workEmail", MaxNameLength),
-            WorkMobile = query.Text("workMobile", 20),
-            PayrollNumber = query.Text("payrollNumber", 50),
+            WorkMobile = query.Text("workMobile", DataSchemaConstants.DefaultPhoneLength),
+            PayrollNumber = query.Text("payrollNumber", DataSchemaConstants.DefaultPayrollNumberLength),
             FirstDayOfWork = DateOnly.TryParseExact(
                 query.Text("firstDay", 10), "yyyy-MM-dd",
                 CultureInfo.InvariantCulture, DateTimeStyles.None, out var firstDay)

@@ -48,7 +48,7 @@ public sealed class WorkedDuringLeaveMetadata
 }
 
 /// <summary>
-/// Typed payload for the two strata of a WTD Rolling Cap warning (BLU-18034).
+/// Typed payload for the two strata of a WTD Rolling Cap warning.
 ///
 /// The rolling average stops breaching once enough *healthy* history -- history at least as long
 /// as the configured window, where a counted week contributes its full contracted hours rather than
@@ -58,7 +58,7 @@ public sealed class WorkedDuringLeaveMetadata
 /// </summary>
 
 /// <summary>
-/// <em>History-limited</em> short-circuit (BLU-18034): fewer healthy periods have crossed back into
+/// <em>History-limited</em> short-circuit: fewer healthy periods have crossed back into
 /// the window than the configured minimum, so the rolling-average check cannot yet be evaluated
 /// reliably. Carries the window the check would have run over and the number of missing periods.
 /// </summary>
@@ -82,7 +82,7 @@ public sealed record WtdRollingCapMetadata(
     decimal WeeklyHourCap)
 {
     /// <summary>
-    /// Opt-out reason (BLU-18034): the subject's period rule carried a live opt-out from the weekly
+    /// Opt-out reason: the subject's period rule carried a live opt-out from the weekly
     /// hour cap while its own threshold is still elevated above the global default, so this rule's
     /// breach is still meant to apply despite the cap being opted out of. "Elevated" means above
     /// the <em>global</em> default -- not just <c>&gt; 0</c> -- because a period rule's
@@ -91,20 +91,20 @@ public sealed record WtdRollingCapMetadata(
     /// </summary>
     public bool LimitFromOptOut { get; init; }
 
-    /// <summary>BLU-18034: the window length the tenant configured (<c>0</c> = "all available history").</summary>
+    /// <summary>The window length the tenant configured (<c>0</c> = "all available history").</summary>
     public int? ConfiguredWindowWeeks { get; init; }
 
-    /// <summary>BLU-18034: actual first date of the evaluated window, as persisted on the calc message.</summary>
+    /// <summary>Actual first date of the evaluated window, as persisted on the calc message.</summary>
     public DateOnly? WindowStart { get; init; }
 
-    /// <summary>BLU-18034: actual last date of the evaluated window, as persisted on the calc message.</summary>
+    /// <summary>Actual last date of the evaluated window, as persisted on the calc message.</summary>
     public DateOnly? WindowEnd { get; init; }
 
-    /// <summary>BLU-18034: first date available for the rolling check, as persisted on the calc message.</summary>
+    /// <summary>First date available for the rolling check, as persisted on the calc message.</summary>
     public DateOnly? AvailableDataStart { get; init; }
 
     /// <summary>
-    /// Snapshot of the user-assigned period rule settings behind this breach (BLU-18034), so the
+    /// Snapshot of the user-assigned period rule settings behind this breach, so the
     /// policy state can be reconstructed; the log API reads the typed bool / int? fields above for
     /// display.
     /// </summary>

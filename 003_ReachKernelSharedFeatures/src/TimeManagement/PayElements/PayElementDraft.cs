@@ -91,7 +91,7 @@ public sealed record PayElementDraft(string Name)
         {
             Type = type,
             Category = read.Choice<PayElementCategory>("category") ?? PayElementCategory.Unset,
-            Number = read.Number("number", 1, 99999),
+            Number = read.Number("number", 1, PayElementTypeRules.MaximumLogicalId),
             Records = records,
             CanGoBelowZero = read.Flag("belowZero") == true && records is not null
                              && PayElementTypeRules.AsksCanGoBelowZero(type, records.Value),

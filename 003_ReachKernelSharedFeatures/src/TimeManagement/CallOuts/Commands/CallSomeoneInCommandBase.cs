@@ -28,7 +28,7 @@ public class CallSomeoneInCommandBase
     /// outside the call's skill and without the listed people for it to have taken, up to the
     /// most people there can ever be working the shift.
     /// </summary>
-    public int PeopleNeeded { get; set; } = 1;
+    public int PeopleNeeded { get; set; } = CallOutRules.DefaultPeopleNeeded;
 
     /// <summary>
     /// Read together with ArrivalTime as site-local time, not as an offset.

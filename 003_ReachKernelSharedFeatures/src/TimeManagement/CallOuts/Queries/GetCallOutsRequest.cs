@@ -54,7 +54,7 @@ public class GetCallOutsResponse
     /// <summary>
     /// The default waiting time, in minutes.
     /// </summary>
-    public int DefaultWaitingMinutes { get; set; } = 15;
+    public int DefaultWaitingMinutes { get; set; } = CallOutRules.DefaultWaitingMinutes;
 
     /// <summary>
     /// Whether call-outs were left out of this result by the workforce filter.

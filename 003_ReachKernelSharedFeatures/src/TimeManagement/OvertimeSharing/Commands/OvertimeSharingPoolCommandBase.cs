@@ -37,17 +37,17 @@ public abstract class OvertimeSharingPoolCommandBase : IHasIdName, IHasId
     /// <remarks>
     /// Ignored when PeriodKind is calendar year.
     /// </remarks>
-    public int RollingWeeks { get; set; } = 13;
+    public int RollingWeeks { get; set; } = OvertimeSharingPoolRules.DefaultWeeks;
 
     /// <summary>
     /// Month (1-12) that the calendar year starts in.
     /// </summary>
-    public int YearStartMonth { get; set; } = 1;
+    public int YearStartMonth { get; set; } = OvertimeSharingPoolRules.DefaultYearStartMonth;
 
     /// <summary>
     /// Day of the month the calendar year starts on.
     /// </summary>
-    public int YearStartDay { get; set; } = 1;
+    public int YearStartDay { get; set; } = OvertimeSharingPoolRules.DefaultYearStartDay;
 
     /// <summary>
     /// Whether refused hours are counted in the totals.

@@ -80,7 +80,7 @@ public static class ShiftUsualSettingsBuilder
         // 360-minute day with a 120-minute window gives min(120, 210) = 120, a 240-minute day
         // gives 90. Below 30 no lunch is added.
         int lunchAt              = System.Math.Min(LunchWindowAt, scheduled - lunchWindow - ClearOfFinish);
-        bool nothingIntrudesNext = lunchMinutes > 0 && lunchAt >= ClearOfFinish;
+        bool lunchPlaced         = lunchMinutes > 0 && lunchAt >= ClearOfFinish;
 
         if (lunchMinutes > 0 && LunchWindowFits(options))
         {
@@ -88,17 +88,17 @@ public static class ShiftUsualSettingsBuilder
             // kept, whatever its distance from the finish.
             lunchAt              = MinutesBetween(options.Start, options.LunchFrom!.Value);
             lunchWindow          = MinutesBetween(options.LunchFrom.Value, options.LunchTo!.Value);
-            nothingIntrudesNext  = true;
+            lunchPlaced          = true;
         }
 
         // With no lunch placed the morning break goes in unchecked; otherwise it must end by the
         // time the lunch window opens (75 <= lunchAt).
-        if (shortBreaks && scheduled >= MorningBreakFromMinutes && (!nothingIntrudesNext || MorningBreakAt + ShortBreakMinutes <= lunchAt))
+        if (shortBreaks && scheduled >= MorningBreakFromMinutes && (!lunchPlaced || MorningBreakAt + ShortBreakMinutes <= lunchAt))
         {
             breaks.Add(Break(options.Start, MorningBreakAt, ShortBreakMinutes, ShortBreakMinutes, isPaid: true));
         }
 
-        if (nothingIntrudesNext)
+        if (lunchPlaced)
         {
             breaks.Add(Break(options.Start, lunchAt, lunchWindow, lunchMinutes, options.LunchIsPaid));
         }
@@ -108,7 +108,7 @@ public static class ShiftUsualSettingsBuilder
         if (shortBreaks && scheduled >= AfternoonBreakFromMinutes && scheduled - ClearOfFinish >= AfternoonBreakAt + ShortBreakMinutes)
         {
             // Only once the lunch window has closed.
-            if (!nothingIntrudesNext || AfternoonBreakAt >= lunchAt + lunchWindow)
+            if (!lunchPlaced || AfternoonBreakAt >= lunchAt + lunchWindow)
             {
                 breaks.Add(Break(options.Start, AfternoonBreakAt, ShortBreakMinutes, ShortBreakMinutes, isPaid: true));
             }

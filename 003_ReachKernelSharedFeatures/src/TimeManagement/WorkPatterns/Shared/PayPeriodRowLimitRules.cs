@@ -66,7 +66,7 @@ public static class PayPeriodRowLimitRules
         }
 
         var ready = new Queue<(Guid PayElement, Guid PaysAs)>(all.Where(limit => waitingOn[limit.PayElement] == 0));
-        var already = all.ToDictionary(limit => limit.PayElement, limit => limit.PaysAs);
+        var paysAsOf = all.ToDictionary(limit => limit.PayElement, limit => limit.PaysAs);
         while (ready.Count > 0)
         {
             var (payElement, paysAs) = ready.Dequeue();
@@ -75,7 +75,7 @@ public static class PayPeriodRowLimitRules
             // them.
             if (limited.Contains(paysAs) && --waitingOn[paysAs] <= 0)
             {
-                ready.Enqueue((paysAs, already[paysAs]));
+                ready.Enqueue((paysAs, paysAsOf[paysAs]));
             }
         }
 

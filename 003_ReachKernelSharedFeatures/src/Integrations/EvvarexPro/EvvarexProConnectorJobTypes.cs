@@ -3,8 +3,8 @@ namespace Reach.Kernel.Shared.Features.Integrations.EvvarexPro;
 /// <summary>
 /// Job-type string keys persisted into <c>ConnectorJob.JobType</c> for the
 /// Evvarex-Pro connector family. Multi-worker from day one: the constants
-/// are finalised here so the extraction workers (#2054-#2066) and the
-/// coordinator (#2067) compile against a contract rather than being scaffolded
+/// are finalised here so the extraction workers and the
+/// coordinator compile against a contract rather than being scaffolded
 /// later.
 ///
 /// <para>The constants are intentionally <c>const string</c> rather than a
@@ -24,7 +24,7 @@ public static class EvvarexProConnectorJobTypes
     /// <c>Reach.ItReporting.Migration.Connector</c> (a compiled assembly) and
     /// must equal this value. The gate test
     /// <c>Reach.ItReporting.Migration.Shared.Tests.FutureWorkerJobTypeAlignmentTest</c>
-    /// pins the equality. Real workers (#2054-#2066) register their own
+    /// pins the equality. Real workers register their own
     /// constants in this class and stop using NoOp once implemented.
     /// </summary>
     /// <doc-type>technical-reference</doc-type>

@@ -1,7 +1,7 @@
 namespace Reach.Kernel.Shared.Features.Integrations.EvvarexPro;
 
 /// <summary>
-/// The evvarexPro go-live request body. Carries its declared go-live from milestone 12's "Change my schedule"
+/// The evvarexPro go-live request body. Carries its declared go-live from the "Change my schedule"
 /// flow; today's onboarding sends none.
 /// </summary>
 public class EvvarexProGoLiveRequest

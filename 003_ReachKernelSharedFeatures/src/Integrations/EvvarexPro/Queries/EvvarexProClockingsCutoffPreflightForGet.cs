@@ -2,8 +2,8 @@ namespace Reach.Kernel.Shared.Features.Integrations.EvvarexPro.Queries;
 
 /// <summary>
 /// The live staleness and forwarding-health read for a tenant's evvarexProclockingscutoff page, today's
-/// milestone-11 snapshot replaced by a direct read at page-mount time between DI-3/DI-4's stop and re-run,
-/// per milestone-17's <c>stale-preflight-shapes</c> item. Every field is plain data, never pre-rendered text,
+/// snapshot replaced by a direct read at page-mount time between DI-3/DI-4's stop and re-run.
+/// Every field is plain data, never pre-rendered text,
 /// per the extension doc's own contract; the existing <c>ParkedFailedSwipesCount</c> extractor-call path is
 /// what every one of these already was today, just stamped into a snapshot column instead of re-read here.
 /// </summary>

@@ -1,7 +1,7 @@
 namespace Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries;
 
 /// <summary>
-/// Pure rules for "has the learner symptom-cleared?" (F2.9). Framework-agnostic so
+/// Pure rules for "has the learner symptom-cleared?". Framework-agnostic so
 /// they are unit-tested without a database.
 /// </summary>
 public static class ClearToReturnRules

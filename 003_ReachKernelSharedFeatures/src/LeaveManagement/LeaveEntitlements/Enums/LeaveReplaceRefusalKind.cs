@@ -8,8 +8,8 @@ namespace Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntitlements.Enums;
 /// <remarks>
 /// Serialised as camelCase string on the wire so the SPA reason text
 /// client receives matches the value the operator sees in the
-/// glance-and-confirm bullet list. Both kinds are deliberate refusals
-/// (#2072, #2073): the import stops so the supervisor can unlock /
+/// glance-and-confirm bullet list. Both kinds are deliberate refusals:
+/// the import stops so the supervisor can unlock /
 /// unmark paid the contested entry, or send rows for persons whose
 /// accrual is carrying pay, rather than each being reported silently
 /// dropped inside an otherwise-successful import.
@@ -29,7 +29,7 @@ public enum LeaveReplaceRefusalKind
     /// The replace database carries a deferred-payment subblock override and its
     /// provenance is paid. A deferred-payment contribution accrues toward the
     /// deferred bank rather than the balance a replace sets, so rebasing over
-    /// it would leave a claim the entitlement still never pays (#2073).
+    /// it would leave a claim the entitlement still never pays.
     /// </summary>
     PaidDeferredPayment = 2,
 }

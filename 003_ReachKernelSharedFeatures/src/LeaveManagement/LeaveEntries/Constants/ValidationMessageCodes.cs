@@ -1,9 +1,9 @@
 namespace Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Constants;
 
 /// <summary>
-/// Stable codes that key LCM validation messages (ValidateLeaveEntryCommandHandler,
-/// M4.34.7).  Each value is both a code — the Web UI translates it into a
-/// "ValidationMessages.*" resource (M4.34.10) — and the backend-phrased English
+/// Stable codes that key LCM validation messages (ValidateLeaveEntryCommandHandler).
+/// Each value is both a code — the Web UI translates it into a
+/// "ValidationMessages.*" resource — and the backend-phrased English
 /// fallback the handler returns.  New conditions: add a const + resources.
 /// </summary>
 public static class ValidationMessageCodes
@@ -44,11 +44,11 @@ public static class ValidationMessageCodes
     public const string StaffBelowMinimum = "StaffPolicy.BelowMinimum";
 
     // General prefixes of the health-record codes. Every code under one of these
-    // prefixes is office-only (M4.41.14). Adding a code keyed by the prefix
+    // prefixes is office-only. Adding a code keyed by the prefix
     // ships it office-only, no per-code wiring.
     private const string BradfordFactorPrefix = "BradfordFactor.";
 
-    /// <summary>General prefix of the absence-review codes (M2104-4 follow-up).
+    /// <summary>General prefix of the absence-review codes.
     /// The attention code and every future absence-review dashboard tile key
     /// under one name — adding a code below is enough.</summary>
     public const string AbsenceReviewPrefix = "AbsenceReview.";
@@ -63,7 +63,7 @@ public static class ValidationMessageCodes
     /// it is office-only.</summary>
     public const string EarlierRequestsPrefix = "EarlierRequests.";
 
-    /// <summary>Codes that nobody may see but office workers (M4.41.14):
+    /// <summary>Codes that nobody may see but office workers:
     /// Bradford Factor, absence review, company sick pay, earlier requests
     /// and the birthday-proximity pattern.</summary>
     public static bool IsOfficeOnly(string? code) =>
@@ -74,7 +74,7 @@ public static class ValidationMessageCodes
             || code == BirthdayProximity.PatternDetected);
 
     /// <summary>Codes whose staff message hides every medical word
-    /// (M4.41.14) — the health-record codes. The rest keep their staff
+    /// — the health-record codes. The rest keep their staff
     /// wording on an office member's own account.</summary>
     public static bool IsHealthRecord(string? code) =>
         code is not null && (code.StartsWith(BradfordFactorPrefix, StringComparison.Ordinal)

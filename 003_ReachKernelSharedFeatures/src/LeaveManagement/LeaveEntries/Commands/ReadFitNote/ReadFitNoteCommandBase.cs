@@ -5,7 +5,7 @@ namespace Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Commands.Rea
 
 /// <summary>
 /// Base for the read-fit-note preview: the provider reads what a stored fit note
-/// says (capability bundle 3). The note is a WORM evidence document (M3204-1), so
+/// says. The note is a WORM evidence document, so
 /// no exception code is declared.
 /// </summary>
 public class ReadFitNoteCommandBase : AiSuggestionCommandBase

@@ -5,7 +5,7 @@ namespace Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Commands.Res
 
 /// <summary>
 /// Base for the three legs of the early-return sickness resolution: converting,
-/// splitting or keeping the leave the staff member broke (M4.37.13 to M4.37.15).
+/// splitting or keeping the leave the staff member broke.
 /// The chosen leg sits on the request; each leg's own fields stay on its command.
 /// </summary>
 public class ResolveEarlyReturnCommandBase

@@ -58,7 +58,7 @@ public sealed record LeavePolicyDraftBand(int FromYears, decimal Allowance, deci
         List<LeavePolicyDraftBand> tidied =
         [
             .. (bands ?? [])
-                .Where(band => band.FromYears is >= 0 and <= 99
+                .Where(band => band.FromYears is >= 0 and <= LeavePolicyLimits.MaximumServiceYears
                     && band.Allowance is >= 0 and <= LeavePolicyLimits.MaximumBandMinutes
                     && band.Carryover is >= 0 and <= LeavePolicyLimits.MaximumBandMinutes)
                 .GroupBy(band => band.FromYears)

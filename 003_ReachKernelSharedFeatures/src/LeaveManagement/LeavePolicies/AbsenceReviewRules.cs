@@ -32,7 +32,7 @@ public static class AbsenceReviewRules
     /// A count, or nothing for no point on that end.
     /// </summary>
     public static bool IsReviewAbsencesValid(int reviewAfterAbsences) =>
-        reviewAfterAbsences >= 0 && reviewAfterAbsences <= 99;
+        reviewAfterAbsences >= 0 && reviewAfterAbsences <= LeavePolicyLimits.MaximumReviewAbsences;
 
     /// <summary>
     /// Days of leave, or nothing for no point on that end.
@@ -45,5 +45,5 @@ public static class AbsenceReviewRules
     /// with no history there is nothing to review.
     /// </summary>
     public static bool IsHistoryValid(int lookbackMonths) =>
-        lookbackMonths is >= 1 and <= 24;
+        lookbackMonths is >= 1 and <= LeavePolicyLimits.MaximumHistoryMonths;
 }

@@ -24,13 +24,13 @@ public static class BookingLimitRules
     /// Whole days ahead, so no more than a year, and at least one.
     /// </summary>
     public static bool IsNoticeDaysValid(int noticeDays) =>
-        noticeDays is >= 1 and <= 365;
+        noticeDays is >= 1 and <= LeavePolicyLimits.MaximumNoticeDays;
 
     /// <summary>
     /// The longest booking, so at least a day and no more than a year.
     /// </summary>
     public static bool IsBookingDaysValid(int bookingDays) =>
-        bookingDays is >= 1 and <= 365;
+        bookingDays is >= 1 and <= LeavePolicyLimits.MaximumBookingDays;
 
     /// <summary>
     /// The last day notice may be given, reckoned back from the first day of the leave.

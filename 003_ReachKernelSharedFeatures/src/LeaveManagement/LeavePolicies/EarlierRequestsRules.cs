@@ -14,5 +14,5 @@ public static class EarlierRequestsRules
     /// Looks back between one and three whole years.
     /// </summary>
     public static bool IsLookbackYearsValid(int lookbackYears) =>
-        lookbackYears is >= 1 and <= 3;
+        lookbackYears is >= 1 and <= LeavePolicyLimits.MaximumLookbackYears;
 }

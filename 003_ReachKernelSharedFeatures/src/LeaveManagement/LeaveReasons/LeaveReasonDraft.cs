@@ -152,7 +152,7 @@ public sealed record LeaveReasonDraft(string Name)
             LeaveCategoryId = values.Id("category"),
             LeaveCategoryName = values.Text("categoryName", MaxNameLength),
             IsPaid = values.Flag("paid") ?? defaults.IsPaid,
-            DailyDeduction = values.Amount("deduction", 0m, 100m) ?? defaults.DailyDeduction,
+            DailyDeduction = values.Amount("deduction", 0m, LeaveReasonLimits.MaximumDayFactor) ?? defaults.DailyDeduction,
             NeedsApproval = values.Flag("approval") ?? defaults.NeedsApproval,
             ShowInApp = values.Flag("app") ?? false,
             AskForNote = values.Flag("note") ?? false,
@@ -160,10 +160,10 @@ public sealed record LeaveReasonDraft(string Name)
             IsBankHoliday = values.Flag("bankHoliday") ?? false,
             OpenEnded = values.Flag("openEnded") ?? false,
             AskForInterview = values.Flag("interview") ?? false,
-            InterviewMinimumDays = values.Number("interviewDays", 1, 365),
+            InterviewMinimumDays = values.Number("interviewDays", 1, LeaveReasonLimits.MaximumTriggerDays),
             AskForFitNote = values.Flag("fitNote") ?? false,
-            FitNoteFromDay = values.Number("fitNoteDay", 1, 365),
-            KeepOffHours = values.Number("keepOffHours", 1, 720),
+            FitNoteFromDay = values.Number("fitNoteDay", 1, LeaveReasonLimits.MaximumTriggerDays),
+            KeepOffHours = values.Number("keepOffHours", 1, LeaveReasonLimits.MaximumClearPeriodHours),
             NeedsClearance = values.Flag("clearance") ?? false
         };
     }

@@ -108,7 +108,7 @@ public static class TimeOffInLieuRules {
     public static bool IsFixedMinutesValid(int? fixedMinutes)
     {
         // Same bounds as the fixed-minute constants; null fails.
-        return fixedMinutes is >= 1 and <= 1440;
+        return fixedMinutes is >= MinimumFixedMinutes and <= MaximumFixedMinutes;
     }
 
     /* A ratio can only be applied to a base that is an amount of time. */

@@ -1,6 +1,7 @@
 using Reach.Kernel.Shared.Common.Models;
 using Reach.Kernel.Shared.Common.Models.Employees;
 using Reach.Kernel.Shared.Common.Models.QueryFilters;
+using Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Services;
 
 namespace Reach.Kernel.Shared.Features.LeaveManagement.LeaveEntries.Queries;
 
@@ -11,5 +12,5 @@ public class GetFitNoteWorklistQueryBase : FilterableQuery
     /// <summary>
     /// Defaults to 7 whenever the incoming request leaves this value unset.
     /// </summary>
-    public int ExpiryWarningDays { get; set; } = 7;
+    public int ExpiryWarningDays { get; set; } = FitNoteCoverageClassifier.DefaultExpiryWarningDays;
 }

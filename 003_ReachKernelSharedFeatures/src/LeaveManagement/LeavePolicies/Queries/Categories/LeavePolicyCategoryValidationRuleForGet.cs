@@ -133,12 +133,12 @@ public record LeavePolicyCategoryValidationRuleForGet : ILeaveValidationRuleSett
 	/// <summary>
 	/// Minimum days ahead of the first day of the request that the last day of leave can fall. Default: 14.
 	/// </summary>
-	public int MinimumNoticeDays { get; set; } = 14;
+	public int MinimumNoticeDays { get; set; } = BookingLimitRules.DefaultNoticeDays;
 
 	/// <summary>
 	/// Maximum days ahead of the first day of the request that the last day of leave can fall. Default: 10.
 	/// </summary>
-	public int MaximumBookingDays { get; set; } = 10;
+	public int MaximumBookingDays { get; set; } = BookingLimitRules.DefaultBookingDays;
 
 	/// <summary>
 	/// Checkpoints shown on the forecast chart - a watermark at each day-equivalent count the employer wants visible.

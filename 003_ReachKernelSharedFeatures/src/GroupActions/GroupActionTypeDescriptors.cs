@@ -29,7 +29,7 @@ public static class GroupActionTypeDescriptors
         GroupActionRunMode.Background,
         GroupActionMode.KeepInLine,
         RunWritesAreAudited: true,
-        MaximumPeople: 2000,
+        MaximumPeople: GroupActionCourseRules.MaximumPeople,
         // Any of a person's course bookings can be ended, so every verb is available.
         Verbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
         // Every reason the course binder can leave a person off with.
@@ -86,7 +86,7 @@ public static class GroupActionTypeDescriptors
         GroupActionRunMode.Background,
         GroupActionMode.KeepInLine,
         RunWritesAreAudited: true,
-        MaximumPeople: 2000,
+        MaximumPeople: GroupActionReviewRoundRules.MaximumPeople,
         // Any of a person's round reviews can be ended, so every verb is available.
         Verbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
         // The round's own reasons plus the group action ones shared with every type.
@@ -144,7 +144,7 @@ public static class GroupActionTypeDescriptors
         // A person has one health assessment against them, so it can only be given once.
         GroupActionMode.CreateOnce,
         RunWritesAreAudited: true,
-        MaximumPeople: 2000,
+        MaximumPeople: GroupActionHealthAssessmentRules.MaximumPeople,
         // Any assessment a person has submitted against them can be deleted, so all verbs apply.
         Verbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
         Reasons: new HashSet<GroupActionReason>
@@ -190,7 +190,7 @@ public static class GroupActionTypeDescriptors
         // A benefit is given once.
         GroupActionMode.CreateOnce,
         RunWritesAreAudited: true,
-        MaximumPeople: 2000,
+        MaximumPeople: GroupActionBenefitRules.MaximumPeople,
         // Any verb applies to the data the action created.
         Verbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
         Reasons: new HashSet<GroupActionReason>
@@ -237,7 +237,7 @@ public static class GroupActionTypeDescriptors
         GroupActionRunMode.Background,
         GroupActionMode.CreateOnce,
         RunWritesAreAudited: true,
-        MaximumPeople: 2000,
+        MaximumPeople: GroupActionPolicyChangeRules.MaximumPeople,
         // Every verb but Cancel applies.
         Verbs: System.Enum.GetValues<GroupActionVerb>().Where(verb => verb != GroupActionVerb.Cancel).ToHashSet(),
         Reasons: new HashSet<GroupActionReason>
@@ -284,7 +284,7 @@ public static class GroupActionTypeDescriptors
         GroupActionRunMode.Background,
         GroupActionMode.CreateOnce,
         RunWritesAreAudited: true,
-        MaximumPeople: 2000,
+        MaximumPeople: GroupActionWorkPatternChangeRules.MaximumPeople,
         Verbs: System.Enum.GetValues<GroupActionVerb>().ToHashSet(),
         Reasons: new HashSet<GroupActionReason>
         {

@@ -185,7 +185,7 @@ public static class MigrationCostCentreSourcePreflight
             // These are whole-minute counts taken from each wall-clock end. A span of 09:00:30 to
             // 09:30:30 gives 30 and passes. A span of 09:00:30 to 09:30:00 lasts 29.5 minutes
             // against a count of 30, so it is rejected.
-            var ticks = row.End.DateTime.Ticks / TimeSpan.TicksPerMinute -
+            var wholeMinutes = row.End.DateTime.Ticks / TimeSpan.TicksPerMinute -
                 row.Start.DateTime.Ticks / TimeSpan.TicksPerMinute;
             decimal expectedCost;
             // 36,000,000,000 is the number of ticks in an hour. For example, 90 minutes at a rate
@@ -198,7 +198,7 @@ public static class MigrationCostCentreSourcePreflight
             // If the elapsed time differs from the wall-clock difference, the two ends carry
             // different offsets, so an interval crossing an offset change is rejected.
             if (elapsed <= TimeSpan.Zero || elapsed != row.End.DateTime - row.Start.DateTime ||
-                elapsed.Ticks / (decimal)TimeSpan.TicksPerMinute != ticks || row.SourceMinutes != ticks ||
+                elapsed.Ticks / (decimal)TimeSpan.TicksPerMinute != wholeMinutes || row.SourceMinutes != wholeMinutes ||
                 row.SourceHourlyRate < 0 || row.SourceCost < 0 || row.SourceCost != expectedCost)
             {
                 return Finding("DifferentSourceCosting", "The source's saved time or amount does not exactly match elapsed work at the selected rate. Review its calculation and inputs.");

@@ -314,10 +314,8 @@ namespace Reach.Kernel.Shared.Features.Integrations.EvvarexPro.Ingest
             if (restDayShiftExternalIds != null && restDayShiftExternalIds.Count == 0 && unfilledWeeks.Count > 0)
                 findings.Add($"week(s) {string.Join(", ", unfilledWeeks)} of the source's {item.NumberOfWeeks} have no days, and no delivered shift is a rest day to fill them with - rejected (fewer weeks would put everybody on the pattern on another week)");
             if (System.String.IsNullOrWhiteSpace(item.Name)) findings.Add("the pattern has no name - rejected (NameRequired)");
-            var shortfallIds = shortfallPayElementExternalIds;
-            // Without a shortfall set nothing is reported. The set is read through the local
-            // captured by the lambda.
-            foreach (var id in item.AllSegments().Select(segment => segment.PayElementExternalId).Distinct(System.StringComparer.Ordinal).Where(id => shortfallIds != null && shortfallIds.Contains(id)))
+            // Without a shortfall set nothing is reported.
+            foreach (var id in item.AllSegments().Select(segment => segment.PayElementExternalId).Distinct(System.StringComparer.Ordinal).Where(id => shortfallPayElementExternalIds != null && shortfallPayElementExternalIds.Contains(id)))
                 findings.Add($"a pay-period row references '{id}', the period shortfall's pay element, which no period row may name - rejected (only standard pay elements)");
             // De-duplicated so a shift used on many days is named once.
             foreach (var id in item.Days.Select(day => day.ShiftExternalId).Distinct(System.StringComparer.Ordinal).Where(id => !knownShiftExternalIds.Contains(id)))

@@ -104,10 +104,10 @@ public static class DataSchemaConstants
     public const int DefaultExtendedFileNameLength = 512;
     public const int DefaultLongDescriptionLength = 2000;
     public const int DefaultContentTypeLength = 256;
-    public const int DefaultApiKeyHashLength = 64;     // Person.ApiKey: SHA256 hex, CHAR(64) (Epic 66)
-    public const int DefaultApiKeyPrefixLength = 20;   // Person.ApiKey: display prefix, NVARCHAR(20) (Epic 66)
-    public const int DefaultApiKeyScopesLength = 4000; // Person.ApiKey: space/comma-separated scopes (Epic 66)
-    public const int DefaultIdempotencyKeyLength = 255; // API: request idempotency key (Epic 66)
+    public const int DefaultApiKeyHashLength = 64;     // Person.ApiKey: SHA256 hex, CHAR(64)
+    public const int DefaultApiKeyPrefixLength = 20;   // Person.ApiKey: display prefix, NVARCHAR(20)
+    public const int DefaultApiKeyScopesLength = 4000; // Person.ApiKey: space/comma-separated scopes
+    public const int DefaultIdempotencyKeyLength = 255; // API: request idempotency key
     public const int DefaultProviderNameLength = 255;
     public const int DefaultPolicyNumberLength = 100;
     public const int DefaultEligibilityCriteriaLength = 1000;

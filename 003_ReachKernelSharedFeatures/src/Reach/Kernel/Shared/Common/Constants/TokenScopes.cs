@@ -1,7 +1,7 @@
 namespace Reach.Kernel.Shared.Common.Constants;
 
 /// <summary>
-/// Scope claim values stamped onto issued access tokens (Epic 69). The scope narrows what the token
+/// Scope claim values stamped onto issued access tokens. The scope narrows what the token
 /// authorises; <c>null</c> scope = full access (the normal case).
 /// </summary>
 public static class TokenScopes

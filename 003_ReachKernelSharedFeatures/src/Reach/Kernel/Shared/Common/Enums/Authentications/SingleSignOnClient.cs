@@ -3,8 +3,8 @@ using System.Text.Json.Serialization;
 namespace Reach.Kernel.Shared.Common.Enums.Authentications;
 
 /// <summary>
-/// Which front end a sign-in came from, carried on the SSO handoff code (Epic 69, Ticket 2).
-/// The redaction pass (infra-1336) reads it on redemption: a portal sign-in (<see cref="SafetyMarshal"/>)
+/// Which front end a sign-in came from, carried on the SSO handoff code.
+/// The redaction pass reads it on redemption: a portal sign-in (<see cref="SafetyMarshal"/>)
 /// renders only the portal slice; an ESS sign-in (<see cref="Ess"/>) renders only the facts slice.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]
@@ -13,7 +13,7 @@ public enum SingleSignOnClient
 	/// <summary>The core Reach SPA (or any client that does not announce itself).</summary>
 	Web = 0,
 
-	/// <summary>The safety-marshal portal — sign-in only (infra-1335): no self-service surfaces, no session.</summary>
+	/// <summary>The safety-marshal portal — sign-in only: no self-service surfaces, no session.</summary>
 	SafetyMarshal = 1,
 
 	/// <summary>Reach-managed ESS (and the dual-path hybrid) — full read, never sees portal management data.</summary>

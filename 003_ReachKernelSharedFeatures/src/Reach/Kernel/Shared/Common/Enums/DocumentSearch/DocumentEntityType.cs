@@ -35,11 +35,11 @@ public enum DocumentEntityType
     LeaveEntry = 22,
     TrainingCourse = 23,
     DrivingLicence = 24,
-    FitNote = 25,    // Epic 65: Sickness-absence fit-note evidence.
-    Acknowledgement = 26,    // Epic 66: file a signed acknowledgement of company documents.
-    Assessment = 27,    // Epic 66: attach evidence to an assessment.
-    SelfAssessment = 28,    // Epic 66: attach evidence to a self-assessment.
-    Observation = 29,    // Epic 66: attach evidence to an observation.
-    Vehicle = 30,    // Epic 69: attach a V5C / insurance certificate to a personal-file vehicle.
-    Journey = 31     // Epic 71: attach a document to a journey or its mileage claim.
+    FitNote = 25,    // Sickness-absence fit-note evidence.
+    Acknowledgement = 26,    // File a signed acknowledgement of company documents.
+    Assessment = 27,    // Attach evidence to an assessment.
+    SelfAssessment = 28,    // Attach evidence to a self-assessment.
+    Observation = 29,    // Attach evidence to an observation.
+    Vehicle = 30,    // Attach a V5C / insurance certificate to a personal-file vehicle.
+    Journey = 31     // Attach a document to a journey or its mileage claim.
 }

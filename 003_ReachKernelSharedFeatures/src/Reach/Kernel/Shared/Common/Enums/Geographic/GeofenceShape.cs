@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 namespace Reach.Kernel.Shared.Common.Enums.Geographic;
 
 /// <summary>
-/// The geometry kind of a geofence source coordinate (Epic 69, Ticket 1). A circle is centre +
+/// The geometry kind of a geofence source coordinate. A circle is centre +
 /// <c>Radius</c> metres; a polygon is an ordered vertex list stored as a <c>Geography.GeofencePolygon</c>
 /// row.
 /// </summary>

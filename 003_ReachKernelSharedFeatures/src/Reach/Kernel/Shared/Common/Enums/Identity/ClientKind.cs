@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 namespace Reach.Kernel.Shared.Common.Enums.Identity;
 
 /// <summary>
-/// What kind of client an issued token pair is for (Epic 69, Ticket 1).
+/// What kind of client an issued token pair is for.
 /// Web = session-cookie SPA (today's full trust); Mobile = bearer mobile client (limited trust);
 /// Assistant = NO refresh token (mints access tokens only).
 /// Round-tripped on refresh — a mobile refresh can NEVER yield a Web token.

@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 namespace Reach.Kernel.Shared.Common.Enums.Identity;
 
 /// <summary>
-/// How a sign-in was proved — the method that succeeded on a login attempt (Epic 69, Ticket 1).
+/// How a sign-in was proved — the method that succeeded on a login attempt.
 /// Recorded on every <c>Security.LoginAttempt</c>. Orthogonal to the two-factor
 /// <c>Def.TwoFactorMethod</c>: that names the enrolled 2FA method (OTP / authenticator / email / SMS);
 /// this names the sign-in mechanism, including the non-enrolled SSO paths.
@@ -21,8 +21,8 @@ public enum SignInMethod
     RecoveryCode = 3,
     EntraSso = 4,
     SupportEntra = 5,
-    /// <summary>Epic 69: the staff Safety Marshal's 6-digit verification code.</summary>
+    /// <summary>The staff Safety Marshal's 6-digit verification code.</summary>
     VerificationCode = 6,
-    /// <summary>Google tenant sign-in/SSO (Epic 69).</summary>
+    /// <summary>Google tenant sign-in/SSO.</summary>
     GoogleSso = 7
 }

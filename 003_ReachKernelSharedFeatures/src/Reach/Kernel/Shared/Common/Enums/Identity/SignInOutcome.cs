@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 namespace Reach.Kernel.Shared.Common.Enums.Identity;
 
 /// <summary>
-/// The outcome of one sign-in event (Epic 69, Ticket 1). Recorded on every
+/// The outcome of one sign-in event. Recorded on every
 /// <c>Security.LoginAttempt</c>; the member set grows as those paths ship.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]

@@ -27,7 +27,7 @@ public enum LifecycleReminderType
 	EmployeeExitInterview           = 14,
 	EmployeeGrievance               = 15,
 	EmployeeHealthAssessment        = 16,
-	EmployeeJourney                 = 17, // Epic 71
+	EmployeeJourney                 = 17,
 	EmployeeMentalWellbeing         = 18,
 	EmployeeObservation             = 19,
 	EmployeePensionScheme           = 20,

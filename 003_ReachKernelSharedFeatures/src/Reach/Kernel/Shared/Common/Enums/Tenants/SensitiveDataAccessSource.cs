@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 namespace Reach.Kernel.Shared.Common.Enums.Tenants;
 
 /// <summary>
-/// Where a sensitive reveal happened (Epic 66 / DR21) — <see cref="Web"/> is the staff editor's interactive reveal.
+/// Where a sensitive reveal happened — <see cref="Web"/> is the staff editor's interactive reveal.
 /// The wire convention serialises the NAME — <see cref="Api"/> MUST serialise as <c>"Api"</c>, never 1.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]
@@ -15,6 +15,6 @@ public enum SensitiveDataAccessSource
 	/// </summary>
 	Web = 0,
 	Api = 1,
-	Support = 2,   // Epic 69: Support tenant-access slice.
-	Assistant = 3  // Epic 69: the AI assistant reading sensitive data.
+	Support = 2,   // Support tenant-access slice.
+	Assistant = 3  // The AI assistant reading sensitive data.
 }

@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 namespace Reach.Kernel.Shared.Common.Enums.Tenants;
 
 /// <summary>
-/// The remote sensitive-data envelope's section names (Epic 66 / DR16) — STABLE COPY, never derived from
+/// The remote sensitive-data envelope's section names — STABLE COPY, never derived from
 /// another enum's names.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]

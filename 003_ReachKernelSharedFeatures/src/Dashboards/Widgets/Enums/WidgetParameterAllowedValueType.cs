@@ -5,7 +5,7 @@ namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Enums;
 /// <summary>
 /// How an <see cref="Models.WidgetParameter"/>'s allowed values are declared on a
 /// <see cref="Models.WidgetDefinition"/> — see that type's doc comment. Serialized as a
-/// string name rather than a numeric value (collection-contract rule #2 —
+/// string name rather than a numeric value (collection-contract rule —
 /// <c>DashboardSerializerProfile</c>: "enums serialize as strings").
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]

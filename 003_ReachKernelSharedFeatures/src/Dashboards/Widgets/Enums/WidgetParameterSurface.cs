@@ -8,7 +8,7 @@ namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Enums;
 /// policy AND a user-personal preference (e.g. the Overtime Sharing threshold); such a
 /// dual-scope parameter surfaces on whichever surface the widget instance passes its context
 /// for, and declared once, not duplicated per surface. Serialized as a comma-separated string
-/// name list rather than a numeric value (collection-contract rule #2 —
+/// name list rather than a numeric value (collection-contract rule —
 /// <c>DashboardSerializerProfile</c>: "enums serialize as strings"), e.g. <c>"Policy"</c>,
 /// <c>"Drilldown"</c>, or <c>"Policy, Drilldown"</c>.
 /// </summary>

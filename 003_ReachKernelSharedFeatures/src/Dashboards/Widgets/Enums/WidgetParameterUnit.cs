@@ -6,7 +6,7 @@ namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Enums;
 /// The unit a numeric <see cref="Models.WidgetParameter"/> is expressed in (e.g. "Days" for
 /// "Unplanned Absence Days"; "Months" for planned/staying-away cut-offs) — see that type's doc
 /// comment. Serialized as a string name rather than a numeric value (collection-contract rule
-/// #2 — <c>DashboardSerializerProfile</c>: "enums serialize as strings").
+/// — <c>DashboardSerializerProfile</c>: "enums serialize as strings").
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]
 public enum WidgetParameterUnit

@@ -7,7 +7,7 @@ namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Enums;
 /// (<c>Shared/Hr/Leave/AttendanceMovements</c> = Attendance, see
 /// <c>Features/Dashboards/Data/DashboardNames.cs</c>) — NOT directly the Reporting Dataset
 /// Constructor's Report <c>Section</c> enum (which this feature decouples from). Used by the
-/// Operational Alerts "Widget Section Filter" (Seed-24, §7.5), which iterates the distinct
+/// Operational Alerts "Widget Section Filter", which iterates the distinct
 /// Section values actually present in a built-in dashboard's seed.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]

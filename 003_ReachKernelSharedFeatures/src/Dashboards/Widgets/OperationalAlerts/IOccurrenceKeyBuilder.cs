@@ -1,14 +1,14 @@
 namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.OperationalAlerts;
 
 /// <summary>
-/// Seed-24 §3.2 — composes a deterministic occurrence key out of ordered, delimiter-escaped
+/// Composes a deterministic occurrence key out of ordered, delimiter-escaped
 /// parts, then bounded-hashes the result to the column's 64-char maximum via
 /// <c>HashUtility.GetMd5(…).ToBase64()</c> (the pattern already used in
 /// <c>RecalculationDataLoader.cs:156-164</c>).
 /// </summary>
 public interface IOccurrenceKeyBuilder
 {
-    // Period family (convention #6).
+    // Period family.
     string ForWeek(DateTimeOffset now);
     /// <summary>
     /// Each period method returns a key shared by every call within the same period, so repeated
@@ -18,7 +18,7 @@ public interface IOccurrenceKeyBuilder
     string ForDay(DateTimeOffset now);
     string ForQuarter(DateTimeOffset now);
 
-    // State-coupled family (convention #7).
+    // State-coupled family.
     string ForEntity(Guid entityId, DateTimeOffset stateAnchor);
     /// <summary>
     /// The string overload lets callers anchor on a non-date state value while keeping the same
@@ -26,7 +26,7 @@ public interface IOccurrenceKeyBuilder
     /// </summary>
     string ForEntity(Guid entityId, string stateAnchor);
 
-    // Set family (convention #8).
+    // Set family.
     string ForSet<T>(IEnumerable<T> ids, int hashLength = 8);
 
     /// <summary>
@@ -37,8 +37,8 @@ public interface IOccurrenceKeyBuilder
 
     /// <summary>
     /// The distinguished no-alert key for a <see cref="OperationalAlertKind.Muted"/> row
-    /// (§7.2 #2/#3) — never a time/state key, so a Mute neither expires nor is deleted by
-    /// any Resolver's reap pass (each reaps a time/state key only, per #6/#7). A constant
+    /// — never a time/state key, so a Mute neither expires nor is deleted by
+    /// any Resolver's reap pass (each reaps a time/state key only). A constant
     /// string, not a family-tagged part list (its <c>Compose()</c> tag-sort/hash output is
     /// never verified to match this exact literal).
     /// </summary>

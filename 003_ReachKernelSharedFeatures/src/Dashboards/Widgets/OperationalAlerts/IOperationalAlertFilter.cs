@@ -26,7 +26,7 @@ public interface IOperationalAlertFilter
     void InvalidateCache();
 
     /// <summary>
-    /// Lazy cleanup (§6 #1): deletes the single Snoozed row matching
+    /// Lazy cleanup: deletes the single Snoozed row matching
     /// <paramref name="widgetId"/> + <paramref name="row"/>'s key if that row's
     /// <c>SnoozedUntil</c> has passed — so the Personalise panel's "Snoozed" list never
     /// shows a snooze that's already expired. Mirrors the Recalculation Service's

@@ -11,12 +11,12 @@ public enum OperationalAlertKind
     Snoozed,
     Dismissed,
     /// <summary>
-    /// Seed-24 §7.2 #1: a third per-occurrence state meaning "this alert should not be
+    /// A third per-occurrence state meaning "this alert should not be
     /// shown again at all" (vs <see cref="Dismissed"/>, which means "I've seen this
     /// occurrence, hide it"). Persists under the dedicated distinguished
-    /// <c>IOccurrenceKeyBuilder.Pending</c> key (§7.2 #2), which no time/state Resolver
-    /// ever reaps (Resolution 7.17), so a Mute is effectively Forever until explicitly
-    /// re-enabled. The whole widget instance is what's Muted (§7.1, Resolution 7.11).
+    /// <c>IOccurrenceKeyBuilder.Pending</c> key, which no time/state Resolver
+    /// ever reaps, so a Mute is effectively Forever until explicitly
+    /// re-enabled. The whole widget instance is what's Muted.
     /// </summary>
     Muted
 }

@@ -2,9 +2,9 @@ using System.Text.Json.Serialization;
 
 namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.OperationalAlerts;
 /// <summary>
-/// Per-widget operational-alert preference (§5.5). Persisted as a string on
+/// Per-widget operational-alert preference. Persisted as a string on
 /// <c>UserDashboard.OperationalAlertOverrides</c><c>["&lt;widgetId&gt;"]</c> — never the numeric
-/// value (Convention #7): adding/renaming a value does NOT require a data Migration. An
+/// value: adding/renaming a value does NOT require a data Migration. An
 /// absent entry is the same as <see cref="Inherit"/>.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]

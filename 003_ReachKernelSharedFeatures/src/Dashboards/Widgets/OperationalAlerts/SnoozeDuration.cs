@@ -2,9 +2,9 @@ using System.Text.Json.Serialization;
 
 namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.OperationalAlerts;
 /// <summary>
-/// Seed-24 §6 — a user's chosen snooze length, Whole Row only. Drives the
-/// Personalise panel's snooze control (§7.5) and the watch/resolve pair's own
-/// "Until Something New" check (§6 #3) — nothing server-side persists which
+/// A user's chosen snooze length, Whole Row only. Drives the
+/// Personalise panel's snooze control and the watch/resolve pair's own
+/// "Until Something New" check — nothing server-side persists which
 /// duration a given snooze used; it's a modal's UI choice, translated to a concrete
 /// <c>SnoozedUntil</c> date at snooze time.
 /// </summary>

@@ -17,7 +17,7 @@ public enum OperationsRowActionMode
     /// <summary>Plain modal populated with an <see cref="OperationsContentWindow"/> (view-only data
     /// drill-in like <see cref="Drilldown"/>, fetched through <see cref="OperationsContentActionGateway"/>).</summary>
     /// <remarks>
-    /// Seed-24 §7.3 — MUST keep this single shared endpoint so an ad-hoc widget instance and a
+    /// MUST keep this single shared endpoint so an ad-hoc widget instance and a
     /// branded KPI template that both carry <see cref="Modal"/> produce byte-identical
     /// <c>OperationsRow.ActionJson</c>: <c>"mode":"Modal","url":"OperationsPanel?action=ShowContentAction"</c>.
     /// </remarks>
@@ -25,7 +25,7 @@ public enum OperationsRowActionMode
 
     /// <summary>Same modal behaviour as <see cref="Modal"/>, but a distinct value with its own
     /// serialized name.</summary>
-    /// <remarks>Seed-24 §7.3: <see cref="Modal"/> stays the sole general-purpose seeding
+    /// <remarks><see cref="Modal"/> stays the sole general-purpose seeding
     /// source; the ONE exception is the read-only Pinned Row / View pair, where the seed must
     /// produce the BYTE-IDENTICAL string <c>"mode":"ViewModal"</c> one convention "Pinned Row / View"
     /// widget already uses — so those rows seed <see cref="ViewModal"/> directly named (never

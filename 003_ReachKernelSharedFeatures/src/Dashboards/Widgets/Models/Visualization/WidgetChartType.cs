@@ -6,7 +6,7 @@ namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Models.Visualization;
 /// Widget-facing presentation type — decouples widget authors from the underlying
 /// charting engine. The client (<c>WidgetUtility.js → createWidgetChart</c>) maps each
 /// value to a concrete Chart.js config. Adding/renaming a value does NOT require a data
-/// Migration (convention #7) — it is serialized as a string name, not a stored numeric.
+/// Migration — it is serialized as a string name, not a stored numeric.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]
 public enum WidgetChartType
@@ -27,15 +27,15 @@ public enum WidgetChartType
     Pie,
     /// <summary>Signed bar diverging from a zero baseline — positive and negative magnitudes
     /// over the same category axis, each with its own (opposing) color. Add new
-    /// above/below-a-baseline charts here — do NOT instantiate Chart.js newly (convention #8).</summary>
+    /// above/below-a-baseline charts here — do NOT instantiate Chart.js newly.</summary>
     DivergingBar,
     /// <summary>Filled line over an ordered (typically temporal) axis — trend, same axis shape
     /// as <see cref="Line"/>, but fills the area beneath the line. Add new trend/area-style
-    /// charts here — do NOT instantiate Chart.js newly (convention #8).</summary>
+    /// charts here — do NOT instantiate Chart.js newly.</summary>
     AreaLine,
     /// <summary>Bar drawn horizontally (categories on the y axis, value on the x axis) —
     /// comparison across categories where the category labels are long enough that a vertical
     /// orientation would crowd or overlap them. Add new long-label comparison charts here —
-    /// do NOT instantiate Chart.js newly (convention #8).</summary>
+    /// do NOT instantiate Chart.js newly.</summary>
     HorizontalBar
 }

@@ -2,10 +2,10 @@ using System.Text.Json.Serialization;
 
 namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Attendance.CostCentresOverBudget;
 
-/// <summary>Drilldown content actions for "Cost Centres Over Budget" (Seed-24 §7.4).</summary>
+/// <summary>Drilldown content actions for "Cost Centres Over Budget".</summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]
 public enum CostCentresOverBudgetContentAction
 {
-    /// <summary>Read-only per-line drill-down (Method 2).</summary>
+    /// <summary>Read-only per-line drill-down.</summary>
     ViewLines
 }

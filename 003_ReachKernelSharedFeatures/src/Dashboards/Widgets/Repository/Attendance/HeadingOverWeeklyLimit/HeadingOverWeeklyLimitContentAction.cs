@@ -2,10 +2,10 @@ using System.Text.Json.Serialization;
 
 namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Attendance.HeadingOverWeeklyLimit;
 
-/// <summary>Drilldown content actions for "Heading Over Weekly Limit" (Seed-24 §7.4).</summary>
+/// <summary>Drilldown content actions for "Heading Over Weekly Limit".</summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]
 public enum HeadingOverWeeklyLimitContentAction
 {
-    /// <summary>Read-only per-person drill-down (Method 2).</summary>
+    /// <summary>Read-only per-person drill-down.</summary>
     ViewPeople
 }

@@ -6,7 +6,7 @@ using Reach.Kernel.Shared.Features.TimeManagement.Marketplace.Enums;
 namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Attendance.Marketplace;
 
 /// <summary>
-/// One row of the Marketplace operational queue (spec §3.2) – a live listing or a specific roster
+/// One row of the Marketplace operational queue – a live listing or a specific roster
 /// (per listing, or per eligibility-lost hold), with the site/shift/window/fill context, the
 /// Added &gt; Eligible &gt; Offered &gt; Applied &gt; Approved &gt; Filled funnel and who is blocking it. Either
 /// kind is actionable on its recommended next action.
@@ -56,10 +56,10 @@ public class MarketplaceQueueItem
 
     public int PendingCount { get; set; }
 
-    /// <summary>Whole hours this row has waited since demand appeared (§3.1/§3.2 time colour).</summary>
+    /// <summary>Whole hours this row has waited since demand appeared (time colour).</summary>
     public int? OldestWaitingHours { get; set; }
 
-    /// <summary>Seats filled through the displaced-person return path (§3.4), display only.</summary>
+    /// <summary>Seats filled through the displaced-person return path, display only.</summary>
     public bool IsPlaceFreed { get; set; }
 
     /// <summary>The single "who is blocking" attention reason; null when nothing is blocking.</summary>

@@ -3,8 +3,8 @@ using System.Text.Json.Serialization;
 namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Attendance.OvertimeSharing;
 
 /// <summary>
-/// Drill-down content actions for the "Overtime Sharing" widget (Seed-17 §6.7b) — one
-/// per group this widget can outlier (looser-filter-2026-spec's new nuance: this widget
+/// Drill-down content actions for the "Overtime Sharing" widget — one
+/// per group this widget can outlier (this widget
 /// is the ONLY one in the entire plan firing in BOTH directions, so each gets its own
 /// distinct content action + its own caller-contract detail query; never reuses the
 /// other).

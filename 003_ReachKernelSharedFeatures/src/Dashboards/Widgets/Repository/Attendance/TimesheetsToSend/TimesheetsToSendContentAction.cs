@@ -2,7 +2,7 @@ using System.Text.Json.Serialization;
 
 namespace Reach.Kernel.Shared.Features.Dashboards.Widgets.Repository.Attendance.TimesheetsToSend;
 
-/// <summary>"Row action → specific modal action wiring" (Seed-24 §7.4) — "Send Now"
+/// <summary>"Row action → specific modal action wiring" — "Send Now"
 /// launches the <c>TimesheetConfirmationSummary Batch Send</c> Modal Action.
 /// </summary>
 [JsonConverter(typeof(JsonStringEnumConverter))]

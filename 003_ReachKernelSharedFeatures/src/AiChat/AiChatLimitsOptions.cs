@@ -30,7 +30,7 @@ public class AiChatLimitsOptions
     /// <summary>Upper bound of the saveable per-tenant daily-query ceiling.</summary>
     public int MaxQueriesPerDay { get; set; } = 200;
 
-    /// <summary>Lowest saveable per-tenant daily-query ceiling — the MaxQueriesPerDay value is the upper bound of that DB-CHECK range (see spec §5.10).</summary>
+    /// <summary>Lowest saveable per-tenant daily-query ceiling — the MaxQueriesPerDay value is the upper bound of that DB-CHECK range.</summary>
     public int TenantMinQueriesPerDay { get; set; } = 100;
 
     /// <summary>A tenant earns this many daily Query slots per live Employee — the scaling half of the cost control; a tenant's allowance can exceed <see cref="MaxQueriesPerDay"/> off the back of its own headcount.</summary>
@@ -71,7 +71,7 @@ public class AiChatLimitsOptions
     /// <summary>Record-scope wording improvement — turning this off removes the reword button from free-text fields.</summary>
     public bool RewordEnabled { get; set; } = true;
 
-    /// <summary>Byte budget for a broker call's user-data portion — the callers' record context is small and typed (see spec §5.3.1).</summary>
+    /// <summary>Byte budget for a broker call's user-data portion — the callers' record context is small and typed.</summary>
     public int SuggestionInputByteBudget { get; set; } = 12_000;
 
     /// <summary>Completion cap for a broker call — picker shortlists are the largest payload.</summary>

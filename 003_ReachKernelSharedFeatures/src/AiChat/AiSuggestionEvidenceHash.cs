@@ -4,7 +4,7 @@ using System.Text;
 namespace Reach.Kernel.Shared.Features.AiChat;
 
 /// <summary>
-/// Serialization and hashing for the Suggestions evidence hash (see spec §5.3.2) — the
+/// Serialization and hashing for the Suggestions evidence hash — the
 /// UI recomputes it from the current form and disables [Apply] on any mismatch with the
 /// value on a suggestion DTO.
 ///

@@ -1,7 +1,7 @@
 namespace Reach.Kernel.Shared.Features.AiChat.Suggestions;
 
 /// <summary>
-/// Wire contracts for the AI Suggestions broker (see spec §5.3).
+/// Wire contracts for the AI Suggestions broker.
 /// The UI recomputes <see cref="AiSuggestionEvidenceHash.Compute"/> over the owning record's
 /// evidence fields and only re-enables [Apply] on a match with the DTO's own hash.
 /// </summary>
@@ -12,7 +12,7 @@ public abstract class AiSuggestionForGetBase : IAiSuggestionForGet
     /// This must equal AiSuggestionEvidenceHash.Compute over the same evidence fields the UI
     /// re-collects. Any difference keeps [Apply] disabled.
     /// </summary>
-    public string EvidenceHash { get; set; } = null!; // spec §5.3.2
+    public string EvidenceHash { get; set; } = null!;
     public bool EvidenceWasTruncated { get; set; }
     public DateTimeOffset GeneratedAt { get; set; }
     /// <summary>
@@ -21,7 +21,7 @@ public abstract class AiSuggestionForGetBase : IAiSuggestionForGet
     public Queries.AiChatDailyUsageForGet Usage { get; set; } = null!;
 }
 
-/// <summary>One record-bound value suggestion. See spec §5.3.4.</summary>
+/// <summary>One record-bound value suggestion.</summary>
 public class AiValueSuggestion<T>
 {
     public T Value { get; set; } = default!;

@@ -13,13 +13,13 @@ namespace Reach.Kernel.Shared
         {
             // HashAlgorithm.Create returns null for an unknown name, so an unrecognised
             // HashFuncName throws here.
-            var hashfunc = HashAlgorithm
+            var hashBytes = HashAlgorithm
                 .Create(HashFuncName)
                 .ComputeHash(Encoding.UTF8
                     .GetBytes(Salt + value));
 
-            var Resulthex = new StringBuilder(hashfunc.Length * 2);
-            foreach (byte b in hashfunc)
+            var Resulthex = new StringBuilder(hashBytes.Length * 2);
+            foreach (byte b in hashBytes)
                 Resulthex.AppendFormat("{0:x2}", b);
 
             return Resulthex.ToString();

@@ -130,7 +130,7 @@ public sealed record ReportDraft(Guid ReportContentId, string Name)
             DateRange = range,
             RollingAmount = range is { } rolling_range && ReportDateRangeRules.IsRolling(rolling_range) && rolling is not 0 ? rolling : null,
             FirstDay = range is { } first_range && ReportDateRangeRules.UsesDateFrom(first_range) ? first : null,
-            LastDay = range is { } range_range && ReportDateRangeRules.UsesDateRange(range_range) && first is { } from && last is { } until && until >= from ? last : null,
+            LastDay = range is { } last_range && ReportDateRangeRules.UsesDateRange(last_range) && first is { } from && last is { } until && until >= from ? last : null,
             FileType = read.Choice<ReportDocumentType>("file") is { } file && file != ReportDocumentType.Custom ? file : null,
             IsFavourite = read.Flag("favourite") == true,
             RunsDaily = string.Equals(read.Text("often", 10), Daily, StringComparison.OrdinalIgnoreCase),

@@ -52,7 +52,7 @@ public sealed record DashboardPolicyDraft(string Name)
         // Any other value, including an over-long one that Text rejects, leaves Email null, so
         // SendsEmail is false.
         email = email is Never or Daily or Monthly ? email : null;
-        var draft = new DashboardPolicyDraft(name)
+        return new DashboardPolicyDraft(name)
         {
             LikePolicyId = read.Id("like"),
             LikePolicyName = read.Text("likeName", MaxNameLength),
@@ -79,7 +79,6 @@ public sealed record DashboardPolicyDraft(string Name)
                     ? time
                     : null
         };
-        return draft;
     }
 }
 

@@ -37,14 +37,12 @@ public static class CountryPhoneCodeProvider
 
         // Regions that .NET cannot describe are dropped. Names and order are captured at first use
         // and never refreshed.
-        var countries = phoneUtil.GetSupportedRegions()
+        return phoneUtil.GetSupportedRegions()
             .Select(r => new { RegionCode = r, RegionInfo = TryGetRegionInfo(r), CountryCode = phoneUtil.GetCountryCodeForRegion(r) })
             .Where(r => r.RegionInfo != null)
             .Select(r => new CountryPhoneCode(r.RegionCode, r.RegionInfo!.DisplayName, r.CountryCode))
             .OrderBy(c => c.CountryName)
             .ToList();
-
-        return countries;
     }
 
     private static System.Globalization.RegionInfo? TryGetRegionInfo(string regionCode)

@@ -73,7 +73,7 @@ public sealed record DashboardPolicyDraft(string Name)
                     .Distinct()
                     .ToList()
                 : [],
-            DayOfMonth = email == Monthly ? read.Number("dayOfMonth", 1, 28) : null,
+            DayOfMonth = email == Monthly ? read.Number("dayOfMonth", 1, DashboardPolicyScheduleRules.LatestDayOfMonth) : null,
             Time = email is Daily or Monthly
                 && TimeOnly.TryParseExact(read.Text("at", 5), TimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out TimeOnly time)
                     ? time

@@ -86,7 +86,7 @@ public static class BuzzRules
     /// </summary>
     public static bool IsSignUpPlacesAllowed(int? places)
     {
-        return places is null || places is >= 1 and <= 10000;
+        return places is null || places is >= 1 and <= Common.Constants.BuzzConstants.MaxSignUpPlaces;
     }
 
     /// <summary>

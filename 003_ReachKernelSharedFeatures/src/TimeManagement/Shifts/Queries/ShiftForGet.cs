@@ -144,7 +144,7 @@ public record ShiftForGet : IHasIdName, IAudit, IRetirable
     public PaidBreakThresholdBasis PaidBreakThresholdBasis { get; set; } = PaidBreakThresholdBasis.FixedDuration;
     /// <summary>
     /// When a payload omits this value, System.Text.Json keeps the initializer, so it reads as 30
-    /// minutes and not 0. The Duration basis above behaves the same way.
+    /// minutes and not 0. The FixedDuration basis above behaves the same way.
     /// </summary>
     public int PaidBreakThresholdMinutes { get; set; } = 30;
     public List<int> PaidBreakSourcePayElementLogicalIds { get; set; } = new();
